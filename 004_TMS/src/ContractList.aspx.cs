@@ -1,0 +1,86 @@
+namespace TMS
+{
+	using System;
+	using System.Configuration;
+	using System.Data;
+	using System.Web;
+	using System.Web.SessionState;
+	using System.Web.UI;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+	using System.Data.SqlClient;
+
+	/// <summary>
+	///		ContractList 的摘要说明。
+	/// </summary>
+	public class ContractList : System.Web.UI.Page
+	{
+		protected System.Web.UI.WebControls.HyperLink hlk_contractlist;
+		protected System.Web.UI.WebControls.HyperLink hlk_goodsmanage;
+		protected System.Web.UI.WebControls.HyperLink hlk_clientsmanage;
+		protected System.Web.UI.WebControls.HyperLink hlk_projectsmanage;
+		protected System.Web.UI.WebControls.HyperLink hlk_contractmanage;
+		protected System.Web.UI.WebControls.HyperLink hlk_contractcontrol;
+		protected System.Web.UI.WebControls.HyperLink hlk_contractcount;
+		protected System.Web.UI.WebControls.HyperLink hlk_passwordmodifyforadmin;
+		protected System.Web.UI.WebControls.TextBox tbx_tid;
+		protected System.Web.UI.WebControls.Button btn_search;
+		protected System.Web.UI.WebControls.DataGrid dgd_contractlist;
+		protected System.Web.UI.WebControls.HyperLink hlk_advancedsearch;
+		protected System.Web.UI.WebControls.HyperLink hlk_default;
+
+		protected void Page_Load(object sender, System.EventArgs e)
+		{
+			// 在此处放置用户代码以初始化页面
+			if(!IsPostBack) BindGrid();
+		}
+
+		//绑定dgd
+		public void BindGrid()
+		{
+			string myDsn=ConfigurationSettings.AppSettings["dsn"];	
+			SqlConnection myConnection=new SqlConnection(myDsn);
+			SqlDataAdapter myCommand=new SqlDataAdapter("contractlist",myConnection);
+			DataSet ds=new DataSet();
+			myCommand.Fill(ds);
+			dgd_contractlist.DataSource=ds;
+			dgd_contractlist.DataBind();
+			myConnection.Close();	
+		}		
+
+		//添加dgd下一页方法
+		public void DataGrid_Page(object sender,DataGridPageChangedEventArgs E)
+		{
+			dgd_contractlist.CurrentPageIndex=E.NewPageIndex;
+			BindGrid();
+		}
+
+		//绑定搜索按钮
+		protected void btn_search_Click(object sender, System.EventArgs e)
+		{
+			string myTid;
+			myTid=tbx_tid.Text.ToString();
+			Response.Redirect("contractcontrol.aspx?tid="+myTid);
+		}
+
+		#region Web 窗体设计器生成的代码
+		override protected void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: 该调用是 ASP.NET Web 窗体设计器所必需的。
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		/// 设计器支持所需的方法 - 不要使用代码编辑器修改
+		/// 此方法的内容。
+		/// </summary>
+		private void InitializeComponent()
+		{    
+
+		}
+		#endregion
+	}
+}
