@@ -73,7 +73,14 @@ namespace TMS.Control
             /// <summary>
             /// 黑色
             /// </summary>
-            ZGBlack
+            ZGBlack,
+            // Names the screens use for the same colours.
+            Gray = ZGGrey, gray = ZGGrey, Gainsboro = ZGGrey, Gray6 = ZGGrey, RGB_219_219_219 = ZGGrey,
+            Show = ZGGrey, Solid = ZGGrey, one = ZGGrey, First = ZGGrey, Line = ZGGrey, Bottom = ZGGrey,
+            BottomColor = ZGGrey, TopColor = ZGGrey, Default = ZGGrey, DefaultColor = ZGGrey, BorderDef = ZGGrey,
+            InputBorderColor = ZGGrey, LightDot = ZGGrey, FormBackgroundColor = ZGGrey,
+            Black = ZGBlack, 黑 = ZGBlack, Blue = ZGBlue, LightBlue = ZGBlue, Green = ZGGreen, E64919 = ZGRed,
+            Non = None, NONE = None
         }
 
         /// <summary>
@@ -263,7 +270,18 @@ namespace TMS.Control
             /// </summary>
             寄方余额付,
             扫码付,
-            余额付
+            余额付,
+            // Names the screens use for the buttons above.
+            Reset = reset, 重置 = reset, ButtonReset = reset, TMS按钮重置_30px = reset, SETTING_RESET = reset, csc = reset, Fifty_four = reset,
+            Query = query, 查询 = query, Search = query, Select = query, ButtonQuery = query, TMS按钮查询_30px = query, cs = query, Fifty_two = query,
+            Cancel = cancel, 取消 = cancel, BTN取消 = cancel,
+            Confirm = confirm, 确定 = confirm, OK = confirm, Determine = confirm, Submit = confirm, Done = confirm, selectedSeat = confirm, 使用优惠券 = confirm,
+            Save = save, SaveSubmit = save, Enter = save,
+            Add = add, Insert = add, AddCustomer = addguest, Delete = delete, Remove = delete, Edit = modifyclasses,
+            Clear = clean, clear = clean, Get = extract, CancelGet = cancelExtract, MoveUp = moveup, MoveDown = movedown,
+            BTN浏览 = selectfiles, BTN导入 = startImport, BTN导出 = export, BTN更新线路 = updatelinkman,
+            create = createWaybill, Pricing = pricingWaybill, paying = pay, 网点余额支付 = balancepay, 余额支付 = 余额付,
+            PRODUCT_SETTING = goset
         }
         /// <summary>
         /// 文本样式
@@ -335,7 +353,14 @@ namespace TMS.Control
             /// <summary>
             /// 电话类型
             /// </summary>
-            Phone
+            Phone,
+            /// <summary>
+            /// 字母和数字
+            /// </summary>
+            English_Full_Number,
+            // Names the screens use for the types above.
+            Text = String, Int = Int32, Integer = Int32, Integral = Int32, Integeral = Int32, 整数 = Int32,
+            Number = Int32, Numeric = Int32, Price = Decimal, FloatNumber = Decimal, Letter = English_Full_Number
         }
         #endregion
 

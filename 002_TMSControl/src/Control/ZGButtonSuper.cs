@@ -912,14 +912,14 @@ namespace TMS.Control.Control
             for (int i = 0; i < Application.OpenForms.Count; i++)
             {
                 var frmTemp = Application.OpenForms[i];
-                if (frmTemp is TMS.Control.Control.FrmShowGrid || frmTemp is TMS.Control.Control.FrmShowGridForMulti)
+                if (frmTemp is TMS.Control.FrmShowGrid || frmTemp is TMS.Control.FrmShowGridForMulti)
                 {
                     // Any exception in this block is swallowed, so Hide below still runs for this
                     // popup. That covers a RootUc that is null or not a ZGComboBoxSuper, and a
                     // popup that cannot be cast to FrmShowGrid.
                     try
                     {
-                        TMS.Control.Control.ZGComboBoxSuper combo = (TMS.Control.Control.ZGComboBoxSuper)(object)(((TMS.Control.Control.FrmShowGrid)(object)frmTemp).RootUc);
+                        TMS.Control.Control.ZGComboBoxSuper combo = (TMS.Control.Control.ZGComboBoxSuper)(object)(((TMS.Control.FrmShowGrid)(object)frmTemp).RootUc);
                         // Only a combo that allows selection and has no row chosen gets its text
                         // cleared. A combo with a selected row keeps its text.
                         if (combo.EnabelSelect && combo.SelectRow == null)
@@ -953,6 +953,19 @@ namespace TMS.Control.Control
                 // Without confirmation, every click is passed straight on to the Click event.
                 base.OnClick(e);
             }
+        }
+
+        /// <summary>
+        /// PictureBox implements ISupportInitialize explicitly; designers call these directly.
+        /// </summary>
+        public void BeginInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
         }
 
         /// <summary>

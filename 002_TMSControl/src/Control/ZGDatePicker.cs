@@ -127,10 +127,8 @@ namespace TMS.Control.Control
 
             if (m.Msg == WM_PAINT || m.Msg == WM_CTLCOLOREDIT)
             {
-                // The window DC covers the whole control including its frame, so drawing at 0,0
-                // lands on the outer edge; every DC obtained here is handed back with ReleaseDC.
-                IntPtr hWndDC = GetWindowDC(m.HWnd);
-                if (hWndDC.ToInt32() == 0) return;
+                // Drawn through WinForms on the control's window (under Mono its frame lies inside
+                // it), so drawing at 0,0 lands on the outer edge.
                 using (Pen DrawBorderPen = new Pen(_BorderColor, 1.0f))
                 {
 
@@ -152,7 +150,7 @@ namespace TMS.Control.Control
                         }
 
                     }
-                    using (Graphics g = Graphics.FromHdc(hWndDC))
+                    using (Graphics g = Graphics.FromHwnd(m.HWnd))
                     {
                         g.SmoothingMode = SmoothingMode.AntiAlias;
                         // The width and height are reduced by one because a one-pixel rectangle
@@ -161,8 +159,6 @@ namespace TMS.Control.Control
                         DrawBorderPen.Dispose();
                         //Cancel Default Message
                         m.Result = new IntPtr(0);
-                        //Release Objects
-                        ReleaseDC(m.HWnd, hWndDC);
                     }
                 }
             }
@@ -182,14 +178,6 @@ namespace TMS.Control.Control
       #region Window Messages
         const uint WM_PAINT = 0xF;
         const uint WM_CTLCOLOREDIT = 0x133;
-        #endregion
-
-        #region Windows API
-        [DllImport("user32.dll")]
-        static extern IntPtr GetWindowDC(IntPtr hWnd);
-
-        [DllImport("user32.dll")]
-        static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
         #endregion
 
         #region 组件设计器生成的代码

@@ -104,13 +104,13 @@ namespace TMS.Control.Control
         /// </summary>
         private void InitializeComponent()
         {
-            this.zgPanel2 = new TMS.Control.ZGPanel();
+            this.zgPanel2 = new TMS.Control.Control.ZGPanel();
             this.monthCalendar1 = new System.Windows.Forms.MonthCalendar();
-            this.zgPanel1 = new TMS.Control.ZGPanel();
-            this.zgPanel3 = new TMS.Control.ZGPanel();
+            this.zgPanel1 = new TMS.Control.Control.ZGPanel();
+            this.zgPanel3 = new TMS.Control.Control.ZGPanel();
             this.txt = new TMS.Control.ZGTextBox();
             this.checkBox1 = new System.Windows.Forms.CheckBox();
-            this.Img = new TMS.Control.ZGImage();
+            this.Img = new TMS.Control.Control.ZGImage();
             this.zgPanel2.SuspendLayout();
             this.zgPanel1.SuspendLayout();
             this.zgPanel3.SuspendLayout();
@@ -223,13 +223,13 @@ namespace TMS.Control.Control
         #endregion
 
         private System.ComponentModel.IContainer components = null;
-        private TMS.Control.ZGPanel zgPanel1;
-        private TMS.Control.ZGPanel zgPanel2;
+        private TMS.Control.Control.ZGPanel zgPanel1;
+        private TMS.Control.Control.ZGPanel zgPanel2;
         private TMS.Control.ZGTextBox txt;
         private System.Windows.Forms.MonthCalendar monthCalendar1;
-        private TMS.Control.ZGImage Img;
+        private TMS.Control.Control.ZGImage Img;
         private System.Windows.Forms.CheckBox checkBox1;
-        private TMS.Control.ZGPanel zgPanel3;
+        private TMS.Control.Control.ZGPanel zgPanel3;
 
     }
 }

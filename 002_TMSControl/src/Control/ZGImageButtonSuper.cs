@@ -417,6 +417,19 @@ namespace TMS.Control.Control
             base.OnEnabledChanged(e);
         }
 
+        /// <summary>
+        /// PictureBox implements ISupportInitialize explicitly; designers call these directly.
+        /// </summary>
+        public void BeginInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // components is the container created in InitializeComponent. Nothing is added to it

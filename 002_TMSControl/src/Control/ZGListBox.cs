@@ -16,12 +16,6 @@ namespace TMS.Control.Control
         private const int WM_NCACTIVATE = 0x86;
         private const int WM_NCLBUTTONDOWN = 0xA1;
 
-        [DllImport("user32.dll", EntryPoint = "GetWindowDC")]
-        private static extern IntPtr GetWindowDC(IntPtr hWnd);
-
-        [DllImport("user32.dll", EntryPoint = "ReleaseDC")]
-        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
-
         #region --成员变量--
         BaseHelper.BorderColor _BorderLeft;
         BaseHelper.BorderColor _BorderRight;
@@ -152,14 +146,9 @@ namespace TMS.Control.Control
             // whatever the default handling drew.
             if ((m.Msg == 0xF) || (m.Msg == 0x133))
             {
-                // GetWindowDC covers the whole window, so (0,0) is the outer top-left corner. A
-                // zero handle means no DC was obtained, and nothing is drawn.
-                IntPtr hDC = ZGListBox.GetWindowDC(m.HWnd);
-                if (hDC.ToInt32() == 0)
-                {
-                    return;
-                }
-                using (var graphics = Graphics.FromHdc(hDC))
+                // Drawn through WinForms on the control's window (under Mono its frame lies inside
+                // it), so (0,0) is the outer top-left corner.
+                using (var graphics = Graphics.FromHwnd(m.HWnd))
                 {
                     graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
@@ -186,7 +175,6 @@ namespace TMS.Control.Control
 
                     pen.Dispose();
                     m.Result = IntPtr.Zero;
-                    ReleaseDC(m.HWnd, hDC);
                 }
             }
         }

@@ -51,11 +51,11 @@ namespace TMS.Control.Control
                 this._DataSource = value;
                 if (value != null)
                 {
-                    // The column is added to the caller's table and without a type, so it holds
-                    // strings. A true assigned to it is kept as its text.
+                    // The column is added to the caller's table, typed bool so that the popup's
+                    // check boxes (which Mono draws from bool values only) show the ticks.
                     if (!value.Columns.Contains("ColCheck"))
                     {
-                        value.Columns.Add("ColCheck");
+                        value.Columns.Add("ColCheck", typeof(bool));
                     }
                 }
                 if (this.FrmShowGrid == null)

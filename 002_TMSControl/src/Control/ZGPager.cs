@@ -1,5 +1,4 @@
-using BaseHelper;
-using BaseLogic;
+using static TMS.Control.BaseHelper;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -64,12 +63,12 @@ namespace TMS.Control.Control
                 return ObjectDo.ObjectToInt(txtPageSize.SelectedValue);
             }
         }
-        private int _recordcount;
+        private long _recordcount;
         /// <summary>
         /// 分页数据的总条数
         /// </summary>
         [Category("行为"), Description("分页数据的总条数")]
-        public int RecordCount
+        public long RecordCount
         {
             get
             {
@@ -93,7 +92,7 @@ namespace TMS.Control.Control
             // This rounds up: 45 records at 20 per page gives 45 / 20 + 1 = 3 pages, 40 gives
             // exactly 2, and 0 records gives 0 pages. A page size must be selected first, because
             // a null value converts to a zero divisor.
-            int pageCount = RecordCount % Convert.ToInt32(txtPageSize.SelectedValue) == 0 ? RecordCount / Convert.ToInt32(txtPageSize.SelectedValue) : RecordCount / Convert.ToInt32(txtPageSize.SelectedValue) + 1;
+            int pageCount = (int)(RecordCount % Convert.ToInt32(txtPageSize.SelectedValue) == 0 ? RecordCount / Convert.ToInt32(txtPageSize.SelectedValue) : RecordCount / Convert.ToInt32(txtPageSize.SelectedValue) + 1);
             // This is stored before txtGo.Text is set below, because the TextChanged handler
             // clamps the shown page to this count.
             _PageCount = pageCount;
