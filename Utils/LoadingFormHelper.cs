@@ -8,11 +8,11 @@ namespace Utils
     public static class LoadingFormHelper
     {
         /// <summary>
-        /// Runs action on a worker thread while a small modal window shows message over owner, and returns only
+        /// Runs action on a worker thread while a small modal window shows msg over owner, and returns only
         /// when the action has finished. An exception of the action is logged, not thrown (the caller then sees
         /// whatever the action had not yet assigned). topMost keeps the window above other programs.
         /// </summary>
-        public static void AsyncAction(Control owner, Action action, string message, bool topMost = false)
+        public static void AsyncAction(Control owner, Action action, string msg, bool topMost = false)
         {
             bool done = false;
             using (Form form = new Form
@@ -25,7 +25,7 @@ namespace Utils
                 TopMost = topMost
             })
             {
-                form.Controls.Add(new Label { Text = message, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+                form.Controls.Add(new Label { Text = msg, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
                 form.FormClosing += (s, e) => e.Cancel = !done;
                 form.Shown += (s, e) =>
                 {
@@ -37,7 +37,7 @@ namespace Utils
                         }
                         catch (Exception ex)
                         {
-                            TxtLog.Log(LogType.Error, message + " " + ex);
+                            TxtLog.Log(LogType.Error, msg + " " + ex);
                         }
                     }).ContinueWith(t => form.BeginInvoke((Action)(() =>
                     {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using TMS.Basis;
 using TMS.Control;
 using TMS.Control.Control;
 using Utils;

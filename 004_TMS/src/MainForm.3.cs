@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using TMS.Control.MenuBar;
-using TMS.Control.MenuType;
-using TMS.Property;
-using TMS.Property.Prints;
 using System.Threading;
 using TMS.Control.Control;
 using Utils;
@@ -18,14 +15,8 @@ using Model;
 using TMS.Canvassion;
 using System.Threading.Tasks;
 using System.IO;
-using TMS.Control.MsgBox;
-using Stimulsoft.Report;
-using TMS.ReportForm.Completion;
 using System.Management;
-using TMS.Net;
 using Newtonsoft.Json.Linq;
-using Utils.model;
-using TMS.DataAccess.Busin;
 
 namespace TMS
 {

@@ -2,13 +2,8 @@ using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
 using System;
-using Common.AcceptMessage;
-using Common.ClientSearch;
-using Common.ImgHelper;
-using Common.QcodeHelper;
 using Model;
 using TMS.Control.MenuBar;
-using TMS.Control.Image;
 using Utils;
 
 namespace TMS

@@ -4,16 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using Utils;
-using Common.Entity;
-using Common.Busines;
-using Common.Data;
-using Stimulsoft.Report;
-using Stimulsoft.Report.Print;
-using TMS.Admin;
-using TMS.Admin.Report;
-using OtherHelp;
 
 namespace TMS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Model;
-using x.Controls;
 using System.Diagnostics;
 using System.Net;
 using Utils;
@@ -9,7 +8,6 @@ using System.Threading;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using System.IO;
-using Model.ModelHelper;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace TMS

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TMS.Control.Control;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using Utils;
 using TMS.Properties;
 using System.Linq;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Utils;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using ICSharpCode.SharpZipLib.Zip;
 using Model;
 

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using Utils;
 using Model;
-using Model.Result;
-using Stimulsoft.Report.Components;
-using TMS.Tool;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Report.Dictionary;
+using TMS.Control;
 
 namespace TMS.Account
 {

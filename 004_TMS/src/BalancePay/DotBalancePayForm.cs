@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TMS;
 using TMS.Control.Control;
 using Utils;
-using TMS.QueryPrint;
 using TMS.Control;
 using TMS.BasicData;
 using Model;

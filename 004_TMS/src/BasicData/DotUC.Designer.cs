@@ -1,5 +1,5 @@
 using TMS.Control;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
 
 namespace TMS.BasicData

@@ -3,7 +3,7 @@ using System;
 using System.Linq;
 using TMS.Control;
 using System.Data;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
 using System.Windows.Forms;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TMS.Control.Control;
 using TMS.Control;
 using Utils;
-using Common;
 
 namespace TMS.BasicData
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TMS.Control.Control;
-using Model.Common;
 
 namespace TMS.BasicData
 {

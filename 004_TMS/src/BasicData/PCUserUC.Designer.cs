@@ -1,4 +1,4 @@
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
 
 namespace TMS.BasicData

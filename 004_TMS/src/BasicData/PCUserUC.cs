@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
 using Utils;
 
@@ -193,7 +193,7 @@ namespace TMS.BasicData
                 if (ClientHelper.ShowConfirm("是否重置密码？"))
                 {
                     Pars pars = new Pars();
-                    string userId = SysData.User.id;; 
+                    string userId = SysData.User.id.ToString();; 
                     pars.Add("userId", userId);
                     pars.Add("pcUserId", dgvpcuser.CurrentRow.Cells["id"].Value);
 
@@ -231,9 +231,9 @@ namespace TMS.BasicData
             }
             Pars pars = new Pars();
             int pageSize = zgPager1.PageSize;
-            string userId = SysData.User.id;; 
+            string userId = SysData.User.id.ToString();; 
             pars.Add("userId", userId);
-            string storeId = SysData.Store.id;
+            string storeId = SysData.Store.id.ToString();
             pars.Add("storeId", storeId);
             // Only a dot id that is a natural number is sent. Any other selection sends no dotId,
             // leaving the branch unfiltered.
@@ -374,9 +374,9 @@ namespace TMS.BasicData
             }
             Pars pars = new Pars();
             int pageSize = zgPager1.PageSize;
-            string userId = SysData.User.id;; 
+            string userId = SysData.User.id.ToString();; 
             pars.Add("userId", userId);
-            string storeId = SysData.Store.id;
+            string storeId = SysData.Store.id.ToString();
             pars.Add("storeId", storeId);
             pars.Add("currentPage", pageIndex);
             pars.Add("pageSize", pageSize);
@@ -563,7 +563,7 @@ namespace TMS.BasicData
                 if (ClientHelper.ShowConfirm(string.Format("是否确定设置员工工作网点至【{0}】？", setMachineDotForm.CustomValue1)))
                 {
                     Pars pars = new Pars();                    
-                    string userId = SysData.User.id;;
+                    string userId = SysData.User.id.ToString();;
                     pars.Add("userId", userId);
                     pars.Add("userIds", ids);                    
                     pars.Add("dotId", setMachineDotForm.ID);

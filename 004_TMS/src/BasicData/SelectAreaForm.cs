@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ZGWxApi.JsApi;
 
 namespace TMS.BasicData
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using Utils;
 
 namespace TMS.Canvassion
@@ -44,7 +44,7 @@ namespace TMS.Canvassion
             // Each checked box in groupBox2 contributes its Tag, so a new search field needs a
             // checkbox there with a Tag, e.g. "tel,address" for two boxes. None checked writes an
             // empty value.
-            foreach (Control item in groupBox2.Controls)
+            foreach (System.Windows.Forms.Control item in groupBox2.Controls)
             {
                 if (item is CheckBox && (item as CheckBox).Checked)
                 {
@@ -108,7 +108,7 @@ namespace TMS.Canvassion
                 List<string> guides = new List<string>(guide.Split(','));
                 if (guides.Count > 0)
                 {
-                    foreach (Control item in groupBox2.Controls)
+                    foreach (System.Windows.Forms.Control item in groupBox2.Controls)
                     {
                         // Matches on Tag objects against the split strings, so checkbox Tags must
                         // be exactly the stored tokens with no spaces.

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Utils;
-using TMS_Helper;
 using TMS.SystemFrm;
 using TMS.CodeHelper;
 using TMS.Control;

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using TMS.Control.Control;
 using Utils;
 using Model;
-using TMS.DB;
 
 namespace TMS.Canvassion
 {

@@ -6,26 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using Model;
-using Model.FormView;
 using TMS.CodeHelper;
 using TMS.Control;
-using TMS.Goods;
-using TMS.Finance;
-using TMS.Model;
 using TMS.Dispatch;
 using TMS.Query;
-using Model.InParam;
-using TMS.OutsideManager;
-using Stimulsoft.Report;
-using Stimulsoft.Report.Dictionary;
 using Newtonsoft.Json;
 using TMS.ExceptionManage;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using Model.Print;
-using Common;
 namespace TMS.Canvassion
 {
     public partial class UCCanvassion : BaseControl

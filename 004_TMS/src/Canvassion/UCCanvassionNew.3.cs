@@ -6,15 +6,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.Control.Control.FlowLayoutPanel;
-using TMS.Model;
-using TMS.Model.BaseObj;
 using Utils;
 using ICSharpCode.SharpZipLib.Zip;
 using TMS.CodeHelper;
 using TMS.SystemFrm;
 using Newtonsoft.Json;
-using Stimulsoft.Report;
 
 
 

@@ -1,9 +1,5 @@
 using Model;
 using Newtonsoft.Json.Linq;
-using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Print;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,7 +10,6 @@ using System.Windows.Forms;
 using TMS.CodeHelper;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.Template;
 using Utils;
 
 namespace TMS.Canvassion

@@ -9,14 +9,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Model;
 using Utils;
-using BaiduMapApi;
 using TMS.Properties;
 using TMS.CodeHelper;
 using TMS.MembershipCard;
-using TMS.Canvassion.Summary;
 using TMS.Canvassion;
-using TMS.Guest;
-using TMS.Canvassion.Order;
 using TMS.Dispatch;
 
 namespace TMS.Canvassion
@@ -394,8 +390,8 @@ namespace TMS.Canvassion
         /// </summary>
         private void defaultPay()
         {
-            string appdir = TMS.CodeHelper.Public.AppPath();//获取当前应用程序的路径
-            string appname = TMS.CodeHelper.Public.AppName();//获取当前应用程序的名称
+            string appdir = Utils.Public.AppPath();//获取当前应用程序的路径
+            string appname = Utils.Public.AppName();//获取当前应用程序的名称
             IniHelper iniPara = new IniHelper(appdir + "/" + appname + ".ini");//新建IniHelper
             // A missing ini value counts as 否. Sender-pays wins when both are 是; when neither is,
             // no payment side is checked.

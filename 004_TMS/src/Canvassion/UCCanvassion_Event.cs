@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Utils;
 using Model;
-using Common;
 using TMS.Control.Control;
 using TMS.Control;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Model;
 using System.Data;
 using Utils;
-using BRINENOR.EmmaPrintPreview;
 using System.Drawing.Printing;
 using TMS.Control.Control;
 

@@ -3,23 +3,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Stimulsoft.Report;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.Control.EnumType;
-using TMS.Canvassion.SignReceive;
 using TMS.CodeHelper;
 using Model;
 using System.Windows.Forms.DataVisualization.Charting;
-using Print;
 using Utils;
-using TMS.Canvassion.Model;
-using Util;
-using TMS.Canvassion.SelfSign;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using Newtonsoft.Json;
-using TMS.Canvassion.PopForm;
 
 namespace TMS.Canvassion
 {

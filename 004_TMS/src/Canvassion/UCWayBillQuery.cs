@@ -7,10 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Model;
 using Utils;
-using Utils.Api;
 using ICSharpCode.SharpZipLib.Zip;
-using System.Data.SQLite;
-using Stimulsoft.Report;
 using TMS.Control.Control;
 
 namespace TMS.Canvassion

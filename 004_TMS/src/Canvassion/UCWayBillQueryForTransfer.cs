@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using TMS.Control.Control;
-using TMS.SystemCode;
 using Utils;
 
 namespace TMS.Canvassion
@@ -33,7 +32,7 @@ namespace TMS.Canvassion
             this.cbsReceiver.FilterFields = "guestname,tel,address,linkman,pinyinCode";
             this.cbsReceiver.TextMember = "guestname";
             this.cbsReceiver.ValueMember = "guestno";
-            string destDotName = SysFunc.GetDotByStoreId(SysData.Store.id.ToObjStr());
+            DataTable destDotName = SysFunc.GetDotByStoreId(SysData.Store.id.ToObjStr());
 
             string[] statusArray = new string[] { "8", "20", "60", "70", "200" };
             mcStatus.TextMember = "name";

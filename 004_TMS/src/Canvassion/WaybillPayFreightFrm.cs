@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Utils;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using System.Windows.Forms.DataVisualization.Charting;
 using TMS.Control.Control;
 using TMS.BasicData;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TMS.Control.Control;
-using Utils.Common;
-using Utils.Database;
 
 namespace TMS.Dispatch
 {

@@ -44,7 +44,7 @@ namespace TMS.DotInit
             }
             catch (Exception ex)
             {
-                TMS.ClientHelper.ShowMsg(ex.Message + ex.StackTrace);
+                ClientHelper.ShowMsg(ex.Message + ex.StackTrace);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Utils;
 using Model;
-using TMS.ModelDefault;
 using System.Data;
 using TMS.Control.Control;
 using TMS.Control;

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using TMS.Control;
-using Stimulsoft.Report;
 using System.Drawing.Imaging;
 using Utils;
 using TMS.CodeHelper;

@@ -3,10 +3,7 @@ using Utils;
 using System.Windows.Forms;
 using System.Data;
 using TMS;
-using TMS.Model;
 using Model;
-using TMS.PayInterface;
-using TMS.Control.Model;
 using System.Collections.Generic;
 
 namespace TMS.PackageMonthly

@@ -5,10 +5,9 @@ namespace TMS.PackageMonthly
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;
     using System.Windows.Forms;
-    using TMS.Control.BaseHelper;
+    using static TMS.Control.BaseHelper;
+    using ButtonType = TMS.Control.BaseHelper.ButtonType;
     using TMS.Control.Control;
-    using TMS.Enum;
-    using TMS.Helper;
 
     /// <summary>
     /// Confirmation dialog for voiding a monthly plan. Callers should proceed only on OK.

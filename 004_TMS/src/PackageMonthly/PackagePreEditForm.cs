@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using TMS.BalancePay;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.ElectronicSheet;
 using Utils;
 
 namespace TMS.PackageMonthly

@@ -6,9 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using Utils;
-using TMS.Utils;
 
 namespace TMS.Query
 {
@@ -62,7 +61,7 @@ namespace TMS.Query
             pars.Add("pageSize", this.zgPager1.PageSize);
             pars.Add("currentPage", this.zgPager1.PageIndex);
             // Only the current user's covered areas are sent, joined with commas.
-            pars.Add("areaNos", string.Join(",",Query.SysData.strCoverArea.ToArray()));
+            pars.Add("areaNos", string.Join(",",SysData.strCoverArea.ToArray()));
             // The server takes the bounds only as numeric timestamps, so the picker text is parsed
             // at midnight and converted.
             pars.Add("startEndDate", Public.DateTimeToTimeStamp(DateTime.Parse(this.txtDate1.Text + " 00:00:00 ")));//仅有时间戳 为numebr类型
@@ -135,7 +134,7 @@ namespace TMS.Query
 
             DataTable dt = new DataTable();
             Pars pars = new Pars();
-            pars.Add("areaNos", string.Join(",",Query.SysData.strCoverArea.ToArray()));
+            pars.Add("areaNos", string.Join(",",SysData.strCoverArea.ToArray()));
             pars.Add("startEndDate", Public.DateTimeToTimeStamp(DateTime.Parse(this.txtDate1.Text+ " 00:00:00 ")));//仅有时间戳 为numebr类型
             pars.Add("endEndDate", Public.DateTimeToTimeStamp(DateTime.Parse(this.txtDate2.Text +" 00:00:00 ").AddDays(1)));
             if (!Public.IsNullOrEmpty(this.txtname.Text))

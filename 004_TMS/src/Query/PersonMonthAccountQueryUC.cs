@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
 using Utils;
 

@@ -2,9 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TMS.Control;
-using TMS.Control.BaseHelper;
+using static TMS.Control.BaseHelper;
 using TMS.Control.Control;
-using TMS.Model;
 using Utils;
 
 

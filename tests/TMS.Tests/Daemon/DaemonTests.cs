@@ -35,7 +35,7 @@ namespace TMS.Tests.Daemon
             }
             finally
             {
-                daemon.Kill();
+                if (!daemon.HasExited) daemon.Kill();
                 foreach (Process p in Process.GetProcesses().Where(p => IsIn(p, dir))) p.Kill();
             }
         }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using TMS.Control.Control;
 using TMS.Control;
-using TMS.Model;
 using Utils;
 
 namespace TMS.Dispatch.Local

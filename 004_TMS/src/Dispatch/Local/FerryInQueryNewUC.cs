@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TMS.BaseData.Class;
 using Utils;
 using TMS.Control;
-using TMS.Dispatch.Class;
 using TMS.Control.Control;
 
 namespace TMS.Dispatch.Local

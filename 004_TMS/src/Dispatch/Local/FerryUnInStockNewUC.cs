@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Utils;
 using TMS.Control.Control;
 using Newtonsoft.Json;
-using TMS.Stock.Export;
 
 namespace TMS.Dispatch.Local
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TMS_Model;
 using Utils;
 
 namespace TMS.Dispatch.Local

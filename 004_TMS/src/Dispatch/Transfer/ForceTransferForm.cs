@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TMS.Control.BaseHelper;
-using TMS.Control.Enumer;
-using TMS.Control.Model;
+using static TMS.Control.BaseHelper;
 using Utils;
 
 namespace TMS.Dispatch.Transfer

@@ -1,0 +1,17 @@
+// PLACEHOLDER: written by a later issue.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TMS.Account
+{
+    /// <summary>充值：第四步: a page that only shows its title until its issue writes it.</summary>
+    public class RechargeFourUC : BaseControl
+    {
+        public RechargeFourUC()
+        {
+            Controls.Add(new Label { Text = "充值：第四步", AutoSize = true, Location = new Point(20, 20) });
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// PLACEHOLDER: written by a later issue.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TMS.BasicData
+{
+    /// <summary>制单费修改记录: a window that only shows its title until its issue writes it.</summary>
+    public class BillingQueryForm : BaseForm
+    {
+        public string lineId;
+        public int lineType;
+
+        public BillingQueryForm()
+        {
+            Title = "制单费修改记录";
+            ClientSize = new Size(420, 160);
+            Controls.Add(new Label { Text = "制单费修改记录", AutoSize = true, Location = new Point(20, 60) });
+        }
+    }
+}

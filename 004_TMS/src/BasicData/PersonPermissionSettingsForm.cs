@@ -1,0 +1,21 @@
+// PLACEHOLDER: written by a later issue.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TMS.BasicData
+{
+    /// <summary>配送员工权限设置: a window that only shows its title until its issue writes it.</summary>
+    public class PersonPermissionSettingsForm : BaseForm
+    {
+        public string personIds;
+
+        public PersonPermissionSettingsForm()
+        {
+            Title = "配送员工权限设置";
+            ClientSize = new Size(420, 160);
+            Controls.Add(new Label { Text = "配送员工权限设置", AutoSize = true, Location = new Point(20, 60) });
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// PLACEHOLDER: written by a later issue.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TMS.Query
+{
+    /// <summary>配送员收益月报: a page that only shows its title until its issue writes it.</summary>
+    public class PersonIncomeStatisticsUC : BaseControl
+    {
+        public PersonIncomeStatisticsUC()
+        {
+            Controls.Add(new Label { Text = "配送员收益月报", AutoSize = true, Location = new Point(20, 20) });
+        }
+    }
+}

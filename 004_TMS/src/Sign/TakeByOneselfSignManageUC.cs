@@ -1,0 +1,17 @@
+// PLACEHOLDER: written by a later issue.
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TMS.Sign
+{
+    /// <summary>自提签收: a page that only shows its title until its issue writes it.</summary>
+    public class TakeByOneselfSignManageUC : BaseControl
+    {
+        public TakeByOneselfSignManageUC()
+        {
+            Controls.Add(new Label { Text = "自提签收", AutoSize = true, Location = new Point(20, 20) });
+        }
+    }
+}

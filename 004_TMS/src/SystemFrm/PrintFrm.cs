@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace TMS.SystemFrm
+{
+    /// <summary>
+    /// The print dialog the screens open: a preview of the rows it is given (DataSet, one block per
+    /// table, titled by TableName) and a print button. No report designer: each table prints as its
+    /// column names and rows. Without printBox the box-label table ("箱标") is left out.
+    /// </summary>
+    public class PrintFrm : Form
+    {
+        private readonly string reportName;
+        private readonly bool printBox;
+        private readonly PrintDocument document = new PrintDocument();
+        private readonly PrintPreviewControl preview = new PrintPreviewControl();
+        private List<string> lines;
+        private int nextLine;
+
+        /// <summary>The tables to print.</summary>
+        public DataSet DataSet { get; set; }
+
+        public PrintFrm(string reportName) : this(reportName, true)
+        {
+        }
+
+        public PrintFrm(string reportName, bool printBox)
+        {
+            this.reportName = reportName;
+            this.printBox = printBox;
+            Text = "打印 - " + reportName;
+            Size = new Size(900, 700);
+            StartPosition = FormStartPosition.CenterParent;
+
+            document.DocumentName = reportName;
+            document.BeginPrint += (s, e) => { lines = BuildLines(); nextLine = 0; };
+            document.PrintPage += Document_PrintPage;
+
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
+            Button btnClose = new Button { Text = "关闭", Width = 90 };
+            btnClose.Click += (s, e) => Close();
+            Button btnPrint = new Button { Text = "打印", Width = 90 };
+            btnPrint.Click += btnPrint_Click;
+            buttons.Controls.Add(btnClose);
+            buttons.Controls.Add(btnPrint);
+
+            preview.Dock = DockStyle.Fill;
+            Controls.Add(preview);
+            Controls.Add(buttons);
+            Load += (s, e) => preview.Document = document;
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    document.Print();
+                }
+            }
+        }
+
+        /// <summary>The report as text lines: the title, then per table its name, header and rows.</summary>
+        private List<string> BuildLines()
+        {
+            List<string> result = new List<string> { reportName, "" };
+            if (DataSet == null)
+            {
+                return result;
+            }
+            foreach (DataTable table in DataSet.Tables)
+            {
+                if (!printBox && table.TableName == "箱标")
+                {
+                    continue;
+                }
+                result.Add("【" + table.TableName + "】");
+                List<string> header = new List<string>();
+                foreach (DataColumn column in table.Columns)
+                {
+                    header.Add(column.ColumnName);
+                }
+                result.Add(string.Join("    ", header));
+                foreach (DataRow row in table.Rows)
+                {
+                    List<string> cells = new List<string>();
+                    foreach (DataColumn column in table.Columns)
+                    {
+                        cells.Add(Convert.ToString(row[column]));
+                    }
+                    result.Add(string.Join("    ", cells));
+                }
+                result.Add("");
+            }
+            return result;
+        }
+
+        private void Document_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            using (Font font = new Font("SimSun", 10f))
+            {
+                float y = e.MarginBounds.Top;
+                float lineHeight = font.GetHeight(e.Graphics);
+                while (nextLine < lines.Count && y + lineHeight <= e.MarginBounds.Bottom)
+                {
+                    e.Graphics.DrawString(lines[nextLine], font, Brushes.Black, e.MarginBounds.Left, y);
+                    y += lineHeight;
+                    nextLine++;
+                }
+            }
+            e.HasMorePages = nextLine < lines.Count;
+        }
+    }
+}
