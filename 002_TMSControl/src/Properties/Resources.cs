@@ -3,12 +3,18 @@ using System.Drawing;
 namespace TMS.Control.Properties
 {
     /// <summary>
-    /// The images of the controls. Their art is missing, so every name gives a blank (transparent)
-    /// 16x16 placeholder; a new bitmap each time, as a generated resource class does.
+    /// The images of the controls. Their art is missing, so every name gives a blank (plain grey, so
+    /// that an image button can be seen) 16x16 placeholder; a new bitmap each time, as a generated
+    /// resource class does.
     /// </summary>
     internal static class Resources
     {
-        private static Bitmap Blank() { return new Bitmap(16, 16); }
+        private static Bitmap Blank()
+        {
+            Bitmap bitmap = new Bitmap(16, 16);
+            using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.Gainsboro);
+            return bitmap;
+        }
 
         internal static Bitmap _out => Blank();
         internal static Bitmap _return => Blank();
