@@ -109,9 +109,8 @@ namespace TMS.MembershipCard
             {
                 Invoke(new Action(() =>
                 {
-                    // This branch is also taken when result is null, in which case reading Message
-                    // throws.
-                    ClientHelper.ShowMsg(result.Message);
+                    // A null result is a failed request: the server's message is then missing.
+                    ClientHelper.ShowMsg(result == null ? "获取二维码失败" : result.Message);
                     btnCancelPay_Click(null, null);
                     this.Close();
                 }));
