@@ -49,14 +49,15 @@ namespace TMS.Dispatch
             this.lb1 = new System.Windows.Forms.Label();
             this.dgvResult = new TMS.Control.Control.ZGGridView();
             this.no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.zgPanel1.SuspendLayout();
             this.zgPanel4.SuspendLayout();
             this.zgPanel5.SuspendLayout();
@@ -289,14 +290,15 @@ namespace TMS.Dispatch
             this.dgvResult.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvResult.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.no,
+            this.Column9,
             this.Column1,
             this.Column2,
             this.Column3,
+            this.Column7,
             this.Column4,
             this.Column5,
-            this.Column6,
-            this.Column7,
-            this.Column8});
+            this.Column8,
+            this.Column6});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -323,6 +325,14 @@ namespace TMS.Dispatch
             this.no.ReadOnly = true;
             this.no.Width = 100;
             // 
+            // Column9
+            // 
+            this.Column9.DataPropertyName = "inputDate1";
+            this.Column9.HeaderText = "开单时间";
+            this.Column9.Name = "Column9";
+            this.Column9.ReadOnly = true;
+            this.Column9.Width = 130;
+            // 
             // Column1
             // 
             this.Column1.DataPropertyName = "waybillSourceName";
@@ -347,6 +357,14 @@ namespace TMS.Dispatch
             this.Column3.ReadOnly = true;
             this.Column3.Width = 130;
             // 
+            // Column7
+            // 
+            this.Column7.DataPropertyName = "senderName";
+            this.Column7.HeaderText = "发货单位";
+            this.Column7.Name = "Column7";
+            this.Column7.ReadOnly = true;
+            this.Column7.Width = 150;
+            // 
             // Column4
             // 
             this.Column4.DataPropertyName = "receiverName";
@@ -363,6 +381,14 @@ namespace TMS.Dispatch
             this.Column5.ReadOnly = true;
             this.Column5.Width = 200;
             // 
+            // Column8
+            // 
+            this.Column8.DataPropertyName = "goodsName";
+            this.Column8.HeaderText = "货物名称";
+            this.Column8.Name = "Column8";
+            this.Column8.ReadOnly = true;
+            this.Column8.Width = 90;
+            // 
             // Column6
             // 
             this.Column6.DataPropertyName = "goodsQuantity";
@@ -370,22 +396,6 @@ namespace TMS.Dispatch
             this.Column6.Name = "Column6";
             this.Column6.ReadOnly = true;
             this.Column6.Width = 60;
-            // 
-            // Column7
-            // 
-            this.Column7.DataPropertyName = "freightAmount";
-            this.Column7.HeaderText = "运费";
-            this.Column7.Name = "Column7";
-            this.Column7.ReadOnly = true;
-            this.Column7.Width = 70;
-            // 
-            // Column8
-            // 
-            this.Column8.DataPropertyName = "goodsAmount";
-            this.Column8.HeaderText = "代收货款";
-            this.Column8.Name = "Column8";
-            this.Column8.ReadOnly = true;
-            this.Column8.Width = 80;
             // 
             // WayBillPickingSortingUC
             // 
@@ -439,13 +449,14 @@ namespace TMS.Dispatch
         private System.Windows.Forms.Label lb1;
         private TMS.Control.Control.ZGGridView dgvResult;
         private System.Windows.Forms.DataGridViewTextBoxColumn no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
     }
 }

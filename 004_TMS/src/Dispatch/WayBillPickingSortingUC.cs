@@ -91,8 +91,13 @@ namespace TMS.Dispatch
                 if (!dt.Columns.Contains("shipTypename")) dt.Columns.Add("shipTypename");
                 if (!dt.Columns.Contains("Linename")) dt.Columns.Add("Linename");
                 if (!dt.Columns.Contains("waybillSourceName")) dt.Columns.Add("waybillSourceName");
+                if (!dt.Columns.Contains("inputDate1")) dt.Columns.Add("inputDate1");
                 foreach (DataRow row in dt.Rows)
                 {
+                    if (dt.Columns.Contains("inputDate") && !Public.IsNullOrEmpty(row["inputDate"]))
+                    {
+                        row["inputDate1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(row["inputDate"]));
+                    }
                     // The line column names what the waybill is sorted to: a delivery line (0), a
                     // pickup dot (1) or a transfer store (2).
                     if (row["shipType"].ToString() == "0")
