@@ -65,8 +65,6 @@ namespace TMS.Canvassion
             this.tbWaybillNo = new TMS.Control.ZGTextBox();
             this.label45 = new System.Windows.Forms.Label();
             this.cbsInputStore = new TMS.Control.Control.ZGComboBoxSuper();
-            this.label44 = new System.Windows.Forms.Label();
-            this.cbbLine = new TMS.Control.Control.ZGComboBoxSuper();
             this.label43 = new System.Windows.Forms.Label();
             this.dpStartCheckDate = new TMS.Control.Control.ZGDatePicker();
             this.label42 = new System.Windows.Forms.Label();
@@ -75,8 +73,6 @@ namespace TMS.Canvassion
             this.cbsSender = new TMS.Control.Control.ZGComboBoxSuper();
             this.label40 = new System.Windows.Forms.Label();
             this.cbsInputDot = new TMS.Control.Control.ZGComboBoxSuper();
-            this.label39 = new System.Windows.Forms.Label();
-            this.cbbBatch = new TMS.Control.Control.ZGComboBoxSuper();
             this.label14 = new System.Windows.Forms.Label();
             this.dpStartSignDate = new TMS.Control.Control.ZGDatePicker();
             this.label12 = new System.Windows.Forms.Label();
@@ -85,22 +81,26 @@ namespace TMS.Canvassion
             this.cbsReceiver = new TMS.Control.Control.ZGComboBoxSuper();
             this.label9 = new System.Windows.Forms.Label();
             this.cbsStartDot = new TMS.Control.Control.ZGComboBoxSuper();
-            this.label50 = new System.Windows.Forms.Label();
-            this.cbsSinceDot = new TMS.Control.Control.ZGComboBoxSuper();
             this.label30 = new System.Windows.Forms.Label();
             this.mcStatus = new TMS.Control.Control.ZGMultiSelectComboBox();
             this.cmbsendPersonName = new TMS.Control.Control.ZGComboBox();
             this.tbInputPerson = new TMS.Control.ZGTextBox();
-            this.label38 = new System.Windows.Forms.Label();
-            this.cbsDestinationStore = new TMS.Control.Control.ZGComboBoxSuper();
-            this.label32 = new System.Windows.Forms.Label();
-            this.tbsign_op_person = new TMS.Control.ZGTextBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.cbsSinceDot = new TMS.Control.Control.ZGComboBoxSuper();
             this.label35 = new System.Windows.Forms.Label();
             this.cbbWaybillSource = new TMS.Control.Control.ZGComboBox();
             this.label29 = new System.Windows.Forms.Label();
             this.cmbPayType = new TMS.Control.Control.ZGComboBox();
             this.label33 = new System.Windows.Forms.Label();
             this.cbbPayType = new TMS.Control.Control.ZGComboBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.cbsDestinationStore = new TMS.Control.Control.ZGComboBoxSuper();
+            this.label44 = new System.Windows.Forms.Label();
+            this.cbbLine = new TMS.Control.Control.ZGComboBoxSuper();
+            this.label39 = new System.Windows.Forms.Label();
+            this.cbbBatch = new TMS.Control.Control.ZGComboBoxSuper();
+            this.label32 = new System.Windows.Forms.Label();
+            this.tbsign_op_person = new TMS.Control.ZGTextBox();
             this.cbIsUseCoupon = new TMS.Control.ZGCheckBox();
             this.cbMonthlyPay = new TMS.Control.ZGCheckBox();
             this.cbPrePay = new TMS.Control.ZGCheckBox();
@@ -115,6 +115,8 @@ namespace TMS.Canvassion
             this.zgPanel8 = new TMS.Control.Control.ZGPanel();
             this.lblWaybillCount = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
+            this.lblGoodsQuantity = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
             this.lblFreightAmount = new System.Windows.Forms.Label();
             this.label20 = new System.Windows.Forms.Label();
             this.lblOldFreightAmount = new System.Windows.Forms.Label();
@@ -123,14 +125,6 @@ namespace TMS.Canvassion
             this.label51 = new System.Windows.Forms.Label();
             this.lbsumDiscountedPrice = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
-            this.lblsumModifyAmountLoss = new System.Windows.Forms.Label();
-            this.label24 = new System.Windows.Forms.Label();
-            this.lblCouponCount = new System.Windows.Forms.Label();
-            this.label28 = new System.Windows.Forms.Label();
-            this.lblMakeBillAmount = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.Label();
-            this.lblGoodsQuantity = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
             this.lblGoodsAmount = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.lblPoudageAmount = new System.Windows.Forms.Label();
@@ -139,6 +133,12 @@ namespace TMS.Canvassion
             this.label23 = new System.Windows.Forms.Label();
             this.lblIncomeAmount = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
+            this.lblsumModifyAmountLoss = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.lblMakeBillAmount = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.lblCouponCount = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
             this.lblCouponAmount = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
             this.lbSinceFeeAmount = new System.Windows.Forms.Label();
@@ -666,7 +666,7 @@ namespace TMS.Canvassion
             this.zgPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.zgPanel1.Location = new System.Drawing.Point(0, 0);
             this.zgPanel1.Name = "zgPanel1";
-            this.zgPanel1.Size = new System.Drawing.Size(1180, 80);
+            this.zgPanel1.Size = new System.Drawing.Size(1000, 80);
             this.zgPanel1.TabIndex = 0;
             // 
             // label8
@@ -804,7 +804,7 @@ namespace TMS.Canvassion
             this.pnlConditionsSimple.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlConditionsSimple.Location = new System.Drawing.Point(0, 80);
             this.pnlConditionsSimple.Name = "pnlConditionsSimple";
-            this.pnlConditionsSimple.Size = new System.Drawing.Size(1180, 42);
+            this.pnlConditionsSimple.Size = new System.Drawing.Size(1000, 42);
             this.pnlConditionsSimple.TabIndex = 21;
             // 
             // label47
@@ -906,39 +906,6 @@ namespace TMS.Canvassion
             this.cbsInputStore.TextMember = null;
             this.cbsInputStore.ValueMember = null;
             // 
-            // label44
-            // 
-            this.label44.AutoSize = true;
-            this.label44.BackColor = System.Drawing.Color.White;
-            this.label44.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label44.Location = new System.Drawing.Point(810, 12);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(60, 12);
-            this.label44.TabIndex = 30;
-            this.label44.Text = "配送线路：";
-            // 
-            // cbbLine
-            // 
-            this.cbbLine.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.cbbLine.AutoAllData = false;
-            this.cbbLine.AutoEnter = false;
-            this.cbbLine.DataSource = null;
-            this.cbbLine.GridWidth = 0;
-            this.cbbLine.InputText = null;
-            this.cbbLine.Location = new System.Drawing.Point(875, 8);
-            this.cbbLine.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbbLine.MinimumSize = new System.Drawing.Size(149, 21);
-            this.cbbLine.Name = "cbbLine";
-            this.cbbLine.SelectText = null;
-            this.cbbLine.SelectValue = null;
-            this.cbbLine.ShowPic = true;
-            this.cbbLine.Size = new System.Drawing.Size(149, 21);
-            this.cbbLine.TabIndex = 31;
-            this.cbbLine.TempText = null;
-            this.cbbLine.TextMember = null;
-            this.cbbLine.ValueMember = null;
-            this.cbbLine.OnSelectedIndexChanged += new TMS.Control.Control.ZGComboBoxSuper.SelectedIndexChanged(this.cbbLine_OnSelectedIndexChanged);
-            // 
             // label43
             // 
             this.label43.AutoSize = true;
@@ -947,7 +914,7 @@ namespace TMS.Canvassion
             this.label43.Location = new System.Drawing.Point(15, 41);
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(60, 12);
-            this.label43.TabIndex = 32;
+            this.label43.TabIndex = 30;
             this.label43.Text = "审核日期：";
             // 
             // dpStartCheckDate
@@ -960,7 +927,7 @@ namespace TMS.Canvassion
             this.dpStartCheckDate.Name = "dpStartCheckDate";
             this.dpStartCheckDate.ShowCheckBox = true;
             this.dpStartCheckDate.Size = new System.Drawing.Size(140, 21);
-            this.dpStartCheckDate.TabIndex = 33;
+            this.dpStartCheckDate.TabIndex = 31;
             // 
             // label42
             // 
@@ -970,7 +937,7 @@ namespace TMS.Canvassion
             this.label42.Location = new System.Drawing.Point(225, 41);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(12, 12);
-            this.label42.TabIndex = 34;
+            this.label42.TabIndex = 32;
             this.label42.Text = "至";
             // 
             // dpEndCheckDate
@@ -983,7 +950,7 @@ namespace TMS.Canvassion
             this.dpEndCheckDate.Name = "dpEndCheckDate";
             this.dpEndCheckDate.ShowCheckBox = true;
             this.dpEndCheckDate.Size = new System.Drawing.Size(140, 21);
-            this.dpEndCheckDate.TabIndex = 35;
+            this.dpEndCheckDate.TabIndex = 33;
             // 
             // label41
             // 
@@ -993,7 +960,7 @@ namespace TMS.Canvassion
             this.label41.Location = new System.Drawing.Point(400, 41);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(60, 12);
-            this.label41.TabIndex = 36;
+            this.label41.TabIndex = 34;
             this.label41.Text = "寄 件 方：";
             // 
             // cbsSender
@@ -1012,7 +979,7 @@ namespace TMS.Canvassion
             this.cbsSender.SelectValue = null;
             this.cbsSender.ShowPic = true;
             this.cbsSender.Size = new System.Drawing.Size(120, 21);
-            this.cbsSender.TabIndex = 37;
+            this.cbsSender.TabIndex = 35;
             this.cbsSender.TempText = null;
             this.cbsSender.TextMember = null;
             this.cbsSender.ValueMember = null;
@@ -1025,7 +992,7 @@ namespace TMS.Canvassion
             this.label40.Location = new System.Drawing.Point(600, 41);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(60, 12);
-            this.label40.TabIndex = 38;
+            this.label40.TabIndex = 36;
             this.label40.Text = "开单网点：";
             // 
             // cbsInputDot
@@ -1044,42 +1011,10 @@ namespace TMS.Canvassion
             this.cbsInputDot.SelectValue = null;
             this.cbsInputDot.ShowPic = true;
             this.cbsInputDot.Size = new System.Drawing.Size(149, 21);
-            this.cbsInputDot.TabIndex = 39;
+            this.cbsInputDot.TabIndex = 37;
             this.cbsInputDot.TempText = null;
             this.cbsInputDot.TextMember = null;
             this.cbsInputDot.ValueMember = null;
-            // 
-            // label39
-            // 
-            this.label39.AutoSize = true;
-            this.label39.BackColor = System.Drawing.Color.White;
-            this.label39.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label39.Location = new System.Drawing.Point(810, 41);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(60, 12);
-            this.label39.TabIndex = 40;
-            this.label39.Text = "配送班次：";
-            // 
-            // cbbBatch
-            // 
-            this.cbbBatch.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.cbbBatch.AutoAllData = false;
-            this.cbbBatch.AutoEnter = false;
-            this.cbbBatch.DataSource = null;
-            this.cbbBatch.GridWidth = 0;
-            this.cbbBatch.InputText = null;
-            this.cbbBatch.Location = new System.Drawing.Point(875, 37);
-            this.cbbBatch.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbbBatch.MinimumSize = new System.Drawing.Size(149, 21);
-            this.cbbBatch.Name = "cbbBatch";
-            this.cbbBatch.SelectText = null;
-            this.cbbBatch.SelectValue = null;
-            this.cbbBatch.ShowPic = true;
-            this.cbbBatch.Size = new System.Drawing.Size(149, 21);
-            this.cbbBatch.TabIndex = 41;
-            this.cbbBatch.TempText = null;
-            this.cbbBatch.TextMember = null;
-            this.cbbBatch.ValueMember = null;
             // 
             // label14
             // 
@@ -1089,7 +1024,7 @@ namespace TMS.Canvassion
             this.label14.Location = new System.Drawing.Point(15, 70);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(60, 12);
-            this.label14.TabIndex = 42;
+            this.label14.TabIndex = 38;
             this.label14.Text = "签收日期：";
             // 
             // dpStartSignDate
@@ -1102,7 +1037,7 @@ namespace TMS.Canvassion
             this.dpStartSignDate.Name = "dpStartSignDate";
             this.dpStartSignDate.ShowCheckBox = true;
             this.dpStartSignDate.Size = new System.Drawing.Size(140, 21);
-            this.dpStartSignDate.TabIndex = 43;
+            this.dpStartSignDate.TabIndex = 39;
             // 
             // label12
             // 
@@ -1112,7 +1047,7 @@ namespace TMS.Canvassion
             this.label12.Location = new System.Drawing.Point(225, 70);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(12, 12);
-            this.label12.TabIndex = 44;
+            this.label12.TabIndex = 40;
             this.label12.Text = "至";
             // 
             // dpEndSignDate
@@ -1125,7 +1060,7 @@ namespace TMS.Canvassion
             this.dpEndSignDate.Name = "dpEndSignDate";
             this.dpEndSignDate.ShowCheckBox = true;
             this.dpEndSignDate.Size = new System.Drawing.Size(140, 21);
-            this.dpEndSignDate.TabIndex = 45;
+            this.dpEndSignDate.TabIndex = 41;
             // 
             // label37
             // 
@@ -1135,7 +1070,7 @@ namespace TMS.Canvassion
             this.label37.Location = new System.Drawing.Point(400, 70);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(60, 12);
-            this.label37.TabIndex = 46;
+            this.label37.TabIndex = 42;
             this.label37.Text = "收 件 方：";
             // 
             // cbsReceiver
@@ -1154,7 +1089,7 @@ namespace TMS.Canvassion
             this.cbsReceiver.SelectValue = null;
             this.cbsReceiver.ShowPic = true;
             this.cbsReceiver.Size = new System.Drawing.Size(120, 21);
-            this.cbsReceiver.TabIndex = 47;
+            this.cbsReceiver.TabIndex = 43;
             this.cbsReceiver.TempText = null;
             this.cbsReceiver.TextMember = null;
             this.cbsReceiver.ValueMember = null;
@@ -1167,7 +1102,7 @@ namespace TMS.Canvassion
             this.label9.Location = new System.Drawing.Point(600, 70);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(60, 12);
-            this.label9.TabIndex = 48;
+            this.label9.TabIndex = 44;
             this.label9.Text = "发车网点：";
             // 
             // cbsStartDot
@@ -1186,17 +1121,61 @@ namespace TMS.Canvassion
             this.cbsStartDot.SelectValue = null;
             this.cbsStartDot.ShowPic = true;
             this.cbsStartDot.Size = new System.Drawing.Size(149, 21);
-            this.cbsStartDot.TabIndex = 49;
+            this.cbsStartDot.TabIndex = 45;
             this.cbsStartDot.TempText = null;
             this.cbsStartDot.TextMember = null;
             this.cbsStartDot.ValueMember = null;
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.BackColor = System.Drawing.Color.White;
+            this.label30.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label30.Location = new System.Drawing.Point(15, 99);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(60, 12);
+            this.label30.TabIndex = 46;
+            this.label30.Text = "运单状态：";
+            // 
+            // mcStatus
+            // 
+            this.mcStatus.DataSource = null;
+            this.mcStatus.Location = new System.Drawing.Point(80, 95);
+            this.mcStatus.Name = "mcStatus";
+            this.mcStatus.SelectedCheckedValueArray = null;
+            this.mcStatus.Size = new System.Drawing.Size(305, 21);
+            this.mcStatus.TabIndex = 47;
+            this.mcStatus.TextMember = null;
+            this.mcStatus.ValueMember = null;
+            // 
+            // cmbsendPersonName
+            // 
+            this.cmbsendPersonName.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
+            this.cmbsendPersonName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbsendPersonName.FormattingEnabled = true;
+            this.cmbsendPersonName.Location = new System.Drawing.Point(400, 95);
+            this.cmbsendPersonName.Name = "cmbsendPersonName";
+            this.cmbsendPersonName.Size = new System.Drawing.Size(62, 20);
+            this.cmbsendPersonName.TabIndex = 48;
+            // 
+            // tbInputPerson
+            // 
+            this.tbInputPerson.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
+            this.tbInputPerson.FilterChars = null;
+            this.tbInputPerson.FormatString = "########0.####";
+            this.tbInputPerson.Location = new System.Drawing.Point(465, 95);
+            this.tbInputPerson.MeasureName = "";
+            this.tbInputPerson.Name = "tbInputPerson";
+            this.tbInputPerson.NullText = "";
+            this.tbInputPerson.Size = new System.Drawing.Size(120, 21);
+            this.tbInputPerson.TabIndex = 49;
             // 
             // label50
             // 
             this.label50.AutoSize = true;
             this.label50.BackColor = System.Drawing.Color.White;
             this.label50.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label50.Location = new System.Drawing.Point(810, 70);
+            this.label50.Location = new System.Drawing.Point(600, 99);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(60, 12);
             this.label50.TabIndex = 50;
@@ -1210,7 +1189,7 @@ namespace TMS.Canvassion
             this.cbsSinceDot.DataSource = null;
             this.cbsSinceDot.GridWidth = 0;
             this.cbsSinceDot.InputText = null;
-            this.cbsSinceDot.Location = new System.Drawing.Point(875, 66);
+            this.cbsSinceDot.Location = new System.Drawing.Point(665, 95);
             this.cbsSinceDot.MaximumSize = new System.Drawing.Size(0, 21);
             this.cbsSinceDot.MinimumSize = new System.Drawing.Size(149, 21);
             this.cbsSinceDot.Name = "cbsSinceDot";
@@ -1223,105 +1202,6 @@ namespace TMS.Canvassion
             this.cbsSinceDot.TextMember = null;
             this.cbsSinceDot.ValueMember = null;
             // 
-            // label30
-            // 
-            this.label30.AutoSize = true;
-            this.label30.BackColor = System.Drawing.Color.White;
-            this.label30.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label30.Location = new System.Drawing.Point(15, 99);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(60, 12);
-            this.label30.TabIndex = 52;
-            this.label30.Text = "运单状态：";
-            // 
-            // mcStatus
-            // 
-            this.mcStatus.DataSource = null;
-            this.mcStatus.Location = new System.Drawing.Point(80, 95);
-            this.mcStatus.Name = "mcStatus";
-            this.mcStatus.SelectedCheckedValueArray = null;
-            this.mcStatus.Size = new System.Drawing.Size(305, 21);
-            this.mcStatus.TabIndex = 53;
-            this.mcStatus.TextMember = null;
-            this.mcStatus.ValueMember = null;
-            // 
-            // cmbsendPersonName
-            // 
-            this.cmbsendPersonName.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
-            this.cmbsendPersonName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbsendPersonName.FormattingEnabled = true;
-            this.cmbsendPersonName.Location = new System.Drawing.Point(400, 95);
-            this.cmbsendPersonName.Name = "cmbsendPersonName";
-            this.cmbsendPersonName.Size = new System.Drawing.Size(62, 20);
-            this.cmbsendPersonName.TabIndex = 54;
-            // 
-            // tbInputPerson
-            // 
-            this.tbInputPerson.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
-            this.tbInputPerson.FilterChars = null;
-            this.tbInputPerson.FormatString = "########0.####";
-            this.tbInputPerson.Location = new System.Drawing.Point(465, 95);
-            this.tbInputPerson.MeasureName = "";
-            this.tbInputPerson.Name = "tbInputPerson";
-            this.tbInputPerson.NullText = "";
-            this.tbInputPerson.Size = new System.Drawing.Size(120, 21);
-            this.tbInputPerson.TabIndex = 55;
-            // 
-            // label38
-            // 
-            this.label38.AutoSize = true;
-            this.label38.BackColor = System.Drawing.Color.White;
-            this.label38.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label38.Location = new System.Drawing.Point(600, 99);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(60, 12);
-            this.label38.TabIndex = 56;
-            this.label38.Text = "到达站点：";
-            // 
-            // cbsDestinationStore
-            // 
-            this.cbsDestinationStore.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.cbsDestinationStore.AutoAllData = false;
-            this.cbsDestinationStore.AutoEnter = false;
-            this.cbsDestinationStore.DataSource = null;
-            this.cbsDestinationStore.GridWidth = 0;
-            this.cbsDestinationStore.InputText = null;
-            this.cbsDestinationStore.Location = new System.Drawing.Point(665, 95);
-            this.cbsDestinationStore.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsDestinationStore.MinimumSize = new System.Drawing.Size(149, 21);
-            this.cbsDestinationStore.Name = "cbsDestinationStore";
-            this.cbsDestinationStore.SelectText = null;
-            this.cbsDestinationStore.SelectValue = null;
-            this.cbsDestinationStore.ShowPic = true;
-            this.cbsDestinationStore.Size = new System.Drawing.Size(149, 21);
-            this.cbsDestinationStore.TabIndex = 57;
-            this.cbsDestinationStore.TempText = null;
-            this.cbsDestinationStore.TextMember = null;
-            this.cbsDestinationStore.ValueMember = null;
-            // 
-            // label32
-            // 
-            this.label32.AutoSize = true;
-            this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label32.Location = new System.Drawing.Point(798, 99);
-            this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(72, 12);
-            this.label32.TabIndex = 58;
-            this.label32.Text = "签收操作人：";
-            // 
-            // tbsign_op_person
-            // 
-            this.tbsign_op_person.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
-            this.tbsign_op_person.FilterChars = null;
-            this.tbsign_op_person.FormatString = "########0.####";
-            this.tbsign_op_person.Location = new System.Drawing.Point(875, 95);
-            this.tbsign_op_person.MeasureName = "";
-            this.tbsign_op_person.Name = "tbsign_op_person";
-            this.tbsign_op_person.NullText = "";
-            this.tbsign_op_person.Size = new System.Drawing.Size(149, 21);
-            this.tbsign_op_person.TabIndex = 59;
-            // 
             // label35
             // 
             this.label35.AutoSize = true;
@@ -1330,7 +1210,7 @@ namespace TMS.Canvassion
             this.label35.Location = new System.Drawing.Point(15, 128);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(60, 12);
-            this.label35.TabIndex = 60;
+            this.label35.TabIndex = 52;
             this.label35.Text = "运单来源：";
             // 
             // cbbWaybillSource
@@ -1341,7 +1221,7 @@ namespace TMS.Canvassion
             this.cbbWaybillSource.Location = new System.Drawing.Point(80, 124);
             this.cbbWaybillSource.Name = "cbbWaybillSource";
             this.cbbWaybillSource.Size = new System.Drawing.Size(140, 20);
-            this.cbbWaybillSource.TabIndex = 61;
+            this.cbbWaybillSource.TabIndex = 53;
             // 
             // label29
             // 
@@ -1351,7 +1231,7 @@ namespace TMS.Canvassion
             this.label29.Location = new System.Drawing.Point(235, 128);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(60, 12);
-            this.label29.TabIndex = 62;
+            this.label29.TabIndex = 54;
             this.label29.Text = "代收货款：";
             // 
             // cmbPayType
@@ -1366,7 +1246,7 @@ namespace TMS.Canvassion
             this.cmbPayType.Location = new System.Drawing.Point(300, 124);
             this.cmbPayType.Name = "cmbPayType";
             this.cmbPayType.Size = new System.Drawing.Size(85, 20);
-            this.cmbPayType.TabIndex = 63;
+            this.cmbPayType.TabIndex = 55;
             // 
             // label33
             // 
@@ -1376,7 +1256,7 @@ namespace TMS.Canvassion
             this.label33.Location = new System.Drawing.Point(400, 128);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(60, 12);
-            this.label33.TabIndex = 64;
+            this.label33.TabIndex = 56;
             this.label33.Text = "付款方式：";
             // 
             // cbbPayType
@@ -1387,14 +1267,134 @@ namespace TMS.Canvassion
             this.cbbPayType.Location = new System.Drawing.Point(465, 124);
             this.cbbPayType.Name = "cbbPayType";
             this.cbbPayType.Size = new System.Drawing.Size(120, 20);
-            this.cbbPayType.TabIndex = 65;
+            this.cbbPayType.TabIndex = 57;
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.BackColor = System.Drawing.Color.White;
+            this.label38.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label38.Location = new System.Drawing.Point(600, 128);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(60, 12);
+            this.label38.TabIndex = 58;
+            this.label38.Text = "到达站点：";
+            // 
+            // cbsDestinationStore
+            // 
+            this.cbsDestinationStore.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.cbsDestinationStore.AutoAllData = false;
+            this.cbsDestinationStore.AutoEnter = false;
+            this.cbsDestinationStore.DataSource = null;
+            this.cbsDestinationStore.GridWidth = 0;
+            this.cbsDestinationStore.InputText = null;
+            this.cbsDestinationStore.Location = new System.Drawing.Point(665, 124);
+            this.cbsDestinationStore.MaximumSize = new System.Drawing.Size(0, 21);
+            this.cbsDestinationStore.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsDestinationStore.Name = "cbsDestinationStore";
+            this.cbsDestinationStore.SelectText = null;
+            this.cbsDestinationStore.SelectValue = null;
+            this.cbsDestinationStore.ShowPic = true;
+            this.cbsDestinationStore.Size = new System.Drawing.Size(149, 21);
+            this.cbsDestinationStore.TabIndex = 59;
+            this.cbsDestinationStore.TempText = null;
+            this.cbsDestinationStore.TextMember = null;
+            this.cbsDestinationStore.ValueMember = null;
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.BackColor = System.Drawing.Color.White;
+            this.label44.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label44.Location = new System.Drawing.Point(15, 157);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(60, 12);
+            this.label44.TabIndex = 60;
+            this.label44.Text = "配送线路：";
+            // 
+            // cbbLine
+            // 
+            this.cbbLine.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.cbbLine.AutoAllData = false;
+            this.cbbLine.AutoEnter = false;
+            this.cbbLine.DataSource = null;
+            this.cbbLine.GridWidth = 0;
+            this.cbbLine.InputText = null;
+            this.cbbLine.Location = new System.Drawing.Point(80, 153);
+            this.cbbLine.MaximumSize = new System.Drawing.Size(0, 21);
+            this.cbbLine.MinimumSize = new System.Drawing.Size(140, 21);
+            this.cbbLine.Name = "cbbLine";
+            this.cbbLine.SelectText = null;
+            this.cbbLine.SelectValue = null;
+            this.cbbLine.ShowPic = true;
+            this.cbbLine.Size = new System.Drawing.Size(140, 21);
+            this.cbbLine.TabIndex = 61;
+            this.cbbLine.TempText = null;
+            this.cbbLine.TextMember = null;
+            this.cbbLine.ValueMember = null;
+            this.cbbLine.OnSelectedIndexChanged += new TMS.Control.Control.ZGComboBoxSuper.SelectedIndexChanged(this.cbbLine_OnSelectedIndexChanged);
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.BackColor = System.Drawing.Color.White;
+            this.label39.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label39.Location = new System.Drawing.Point(235, 157);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(36, 12);
+            this.label39.TabIndex = 62;
+            this.label39.Text = "班次：";
+            // 
+            // cbbBatch
+            // 
+            this.cbbBatch.AborderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.cbbBatch.AutoAllData = false;
+            this.cbbBatch.AutoEnter = false;
+            this.cbbBatch.DataSource = null;
+            this.cbbBatch.GridWidth = 0;
+            this.cbbBatch.InputText = null;
+            this.cbbBatch.Location = new System.Drawing.Point(275, 153);
+            this.cbbBatch.MaximumSize = new System.Drawing.Size(0, 21);
+            this.cbbBatch.MinimumSize = new System.Drawing.Size(110, 21);
+            this.cbbBatch.Name = "cbbBatch";
+            this.cbbBatch.SelectText = null;
+            this.cbbBatch.SelectValue = null;
+            this.cbbBatch.ShowPic = true;
+            this.cbbBatch.Size = new System.Drawing.Size(110, 21);
+            this.cbbBatch.TabIndex = 63;
+            this.cbbBatch.TempText = null;
+            this.cbbBatch.TextMember = null;
+            this.cbbBatch.ValueMember = null;
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.BackColor = System.Drawing.Color.White;
+            this.label32.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label32.Location = new System.Drawing.Point(400, 157);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(60, 12);
+            this.label32.TabIndex = 64;
+            this.label32.Text = "签收操作：";
+            // 
+            // tbsign_op_person
+            // 
+            this.tbsign_op_person.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
+            this.tbsign_op_person.FilterChars = null;
+            this.tbsign_op_person.FormatString = "########0.####";
+            this.tbsign_op_person.Location = new System.Drawing.Point(465, 153);
+            this.tbsign_op_person.MeasureName = "";
+            this.tbsign_op_person.Name = "tbsign_op_person";
+            this.tbsign_op_person.NullText = "";
+            this.tbsign_op_person.Size = new System.Drawing.Size(120, 21);
+            this.tbsign_op_person.TabIndex = 65;
             // 
             // cbIsUseCoupon
             // 
             this.cbIsUseCoupon.AutoSize = true;
             this.cbIsUseCoupon.BackColor = System.Drawing.Color.Transparent;
             this.cbIsUseCoupon.BorderColor = System.Drawing.Color.Transparent;
-            this.cbIsUseCoupon.Location = new System.Drawing.Point(600, 126);
+            this.cbIsUseCoupon.Location = new System.Drawing.Point(15, 184);
             this.cbIsUseCoupon.Name = "cbIsUseCoupon";
             this.cbIsUseCoupon.Size = new System.Drawing.Size(79, 16);
             this.cbIsUseCoupon.TabIndex = 66;
@@ -1406,7 +1406,7 @@ namespace TMS.Canvassion
             this.cbMonthlyPay.AutoSize = true;
             this.cbMonthlyPay.BackColor = System.Drawing.Color.Transparent;
             this.cbMonthlyPay.BorderColor = System.Drawing.Color.Transparent;
-            this.cbMonthlyPay.Location = new System.Drawing.Point(695, 126);
+            this.cbMonthlyPay.Location = new System.Drawing.Point(114, 184);
             this.cbMonthlyPay.Name = "cbMonthlyPay";
             this.cbMonthlyPay.Size = new System.Drawing.Size(43, 16);
             this.cbMonthlyPay.TabIndex = 67;
@@ -1418,7 +1418,7 @@ namespace TMS.Canvassion
             this.cbPrePay.AutoSize = true;
             this.cbPrePay.BackColor = System.Drawing.Color.Transparent;
             this.cbPrePay.BorderColor = System.Drawing.Color.Transparent;
-            this.cbPrePay.Location = new System.Drawing.Point(750, 126);
+            this.cbPrePay.Location = new System.Drawing.Point(177, 184);
             this.cbPrePay.Name = "cbPrePay";
             this.cbPrePay.Size = new System.Drawing.Size(43, 16);
             this.cbPrePay.TabIndex = 68;
@@ -1430,7 +1430,7 @@ namespace TMS.Canvassion
             this.cbSendPersonEditFreightAmount.AutoSize = true;
             this.cbSendPersonEditFreightAmount.BackColor = System.Drawing.Color.Transparent;
             this.cbSendPersonEditFreightAmount.BorderColor = System.Drawing.Color.Transparent;
-            this.cbSendPersonEditFreightAmount.Location = new System.Drawing.Point(810, 126);
+            this.cbSendPersonEditFreightAmount.Location = new System.Drawing.Point(240, 184);
             this.cbSendPersonEditFreightAmount.Name = "cbSendPersonEditFreightAmount";
             this.cbSendPersonEditFreightAmount.Size = new System.Drawing.Size(103, 16);
             this.cbSendPersonEditFreightAmount.TabIndex = 69;
@@ -1442,7 +1442,7 @@ namespace TMS.Canvassion
             this.cbisDiscount.AutoSize = true;
             this.cbisDiscount.BackColor = System.Drawing.Color.Transparent;
             this.cbisDiscount.BorderColor = System.Drawing.Color.Transparent;
-            this.cbisDiscount.Location = new System.Drawing.Point(15, 155);
+            this.cbisDiscount.Location = new System.Drawing.Point(363, 184);
             this.cbisDiscount.Name = "cbisDiscount";
             this.cbisDiscount.Size = new System.Drawing.Size(67, 16);
             this.cbisDiscount.TabIndex = 70;
@@ -1454,7 +1454,7 @@ namespace TMS.Canvassion
             this.cbisPoundage.AutoSize = true;
             this.cbisPoundage.BackColor = System.Drawing.Color.Transparent;
             this.cbisPoundage.BorderColor = System.Drawing.Color.Transparent;
-            this.cbisPoundage.Location = new System.Drawing.Point(100, 155);
+            this.cbisPoundage.Location = new System.Drawing.Point(450, 184);
             this.cbisPoundage.Name = "cbisPoundage";
             this.cbisPoundage.Size = new System.Drawing.Size(103, 16);
             this.cbisPoundage.TabIndex = 71;
@@ -1466,7 +1466,7 @@ namespace TMS.Canvassion
             this.cbNoPrice.AutoSize = true;
             this.cbNoPrice.BackColor = System.Drawing.Color.Transparent;
             this.cbNoPrice.BorderColor = System.Drawing.Color.Transparent;
-            this.cbNoPrice.Location = new System.Drawing.Point(235, 155);
+            this.cbNoPrice.Location = new System.Drawing.Point(573, 184);
             this.cbNoPrice.Name = "cbNoPrice";
             this.cbNoPrice.Size = new System.Drawing.Size(79, 16);
             this.cbNoPrice.TabIndex = 72;
@@ -1478,7 +1478,7 @@ namespace TMS.Canvassion
             this.cbSortingstatus.AutoSize = true;
             this.cbSortingstatus.BackColor = System.Drawing.Color.Transparent;
             this.cbSortingstatus.BorderColor = System.Drawing.Color.Transparent;
-            this.cbSortingstatus.Location = new System.Drawing.Point(340, 155);
+            this.cbSortingstatus.Location = new System.Drawing.Point(672, 184);
             this.cbSortingstatus.Name = "cbSortingstatus";
             this.cbSortingstatus.Size = new System.Drawing.Size(55, 16);
             this.cbSortingstatus.TabIndex = 73;
@@ -1490,7 +1490,7 @@ namespace TMS.Canvassion
             this.btnSearchComplex.ButtonType = TMS.Control.BaseHelper.ButtonType.query;
             this.btnSearchComplex.ConfirmText = null;
             this.btnSearchComplex.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSearchComplex.Location = new System.Drawing.Point(1045, 8);
+            this.btnSearchComplex.Location = new System.Drawing.Point(830, 8);
             this.btnSearchComplex.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnSearchComplex.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnSearchComplex.Name = "btnSearchComplex";
@@ -1504,7 +1504,7 @@ namespace TMS.Canvassion
             this.btnEscComplex.ButtonType = TMS.Control.BaseHelper.ButtonType.reset;
             this.btnEscComplex.ConfirmText = null;
             this.btnEscComplex.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnEscComplex.Location = new System.Drawing.Point(1045, 43);
+            this.btnEscComplex.Location = new System.Drawing.Point(830, 43);
             this.btnEscComplex.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnEscComplex.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnEscComplex.Name = "btnEscComplex";
@@ -1518,7 +1518,7 @@ namespace TMS.Canvassion
             this.btnReturn.ButtonType = TMS.Control.BaseHelper.ButtonType.Return;
             this.btnReturn.ConfirmText = null;
             this.btnReturn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnReturn.Location = new System.Drawing.Point(1045, 78);
+            this.btnReturn.Location = new System.Drawing.Point(830, 78);
             this.btnReturn.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnReturn.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnReturn.Name = "btnReturn";
@@ -1539,8 +1539,6 @@ namespace TMS.Canvassion
             this.pnlConditionsComplex.Controls.Add(this.tbWaybillNo);
             this.pnlConditionsComplex.Controls.Add(this.label45);
             this.pnlConditionsComplex.Controls.Add(this.cbsInputStore);
-            this.pnlConditionsComplex.Controls.Add(this.label44);
-            this.pnlConditionsComplex.Controls.Add(this.cbbLine);
             this.pnlConditionsComplex.Controls.Add(this.label43);
             this.pnlConditionsComplex.Controls.Add(this.dpStartCheckDate);
             this.pnlConditionsComplex.Controls.Add(this.label42);
@@ -1549,8 +1547,6 @@ namespace TMS.Canvassion
             this.pnlConditionsComplex.Controls.Add(this.cbsSender);
             this.pnlConditionsComplex.Controls.Add(this.label40);
             this.pnlConditionsComplex.Controls.Add(this.cbsInputDot);
-            this.pnlConditionsComplex.Controls.Add(this.label39);
-            this.pnlConditionsComplex.Controls.Add(this.cbbBatch);
             this.pnlConditionsComplex.Controls.Add(this.label14);
             this.pnlConditionsComplex.Controls.Add(this.dpStartSignDate);
             this.pnlConditionsComplex.Controls.Add(this.label12);
@@ -1559,22 +1555,26 @@ namespace TMS.Canvassion
             this.pnlConditionsComplex.Controls.Add(this.cbsReceiver);
             this.pnlConditionsComplex.Controls.Add(this.label9);
             this.pnlConditionsComplex.Controls.Add(this.cbsStartDot);
-            this.pnlConditionsComplex.Controls.Add(this.label50);
-            this.pnlConditionsComplex.Controls.Add(this.cbsSinceDot);
             this.pnlConditionsComplex.Controls.Add(this.label30);
             this.pnlConditionsComplex.Controls.Add(this.mcStatus);
             this.pnlConditionsComplex.Controls.Add(this.cmbsendPersonName);
             this.pnlConditionsComplex.Controls.Add(this.tbInputPerson);
-            this.pnlConditionsComplex.Controls.Add(this.label38);
-            this.pnlConditionsComplex.Controls.Add(this.cbsDestinationStore);
-            this.pnlConditionsComplex.Controls.Add(this.label32);
-            this.pnlConditionsComplex.Controls.Add(this.tbsign_op_person);
+            this.pnlConditionsComplex.Controls.Add(this.label50);
+            this.pnlConditionsComplex.Controls.Add(this.cbsSinceDot);
             this.pnlConditionsComplex.Controls.Add(this.label35);
             this.pnlConditionsComplex.Controls.Add(this.cbbWaybillSource);
             this.pnlConditionsComplex.Controls.Add(this.label29);
             this.pnlConditionsComplex.Controls.Add(this.cmbPayType);
             this.pnlConditionsComplex.Controls.Add(this.label33);
             this.pnlConditionsComplex.Controls.Add(this.cbbPayType);
+            this.pnlConditionsComplex.Controls.Add(this.label38);
+            this.pnlConditionsComplex.Controls.Add(this.cbsDestinationStore);
+            this.pnlConditionsComplex.Controls.Add(this.label44);
+            this.pnlConditionsComplex.Controls.Add(this.cbbLine);
+            this.pnlConditionsComplex.Controls.Add(this.label39);
+            this.pnlConditionsComplex.Controls.Add(this.cbbBatch);
+            this.pnlConditionsComplex.Controls.Add(this.label32);
+            this.pnlConditionsComplex.Controls.Add(this.tbsign_op_person);
             this.pnlConditionsComplex.Controls.Add(this.cbIsUseCoupon);
             this.pnlConditionsComplex.Controls.Add(this.cbMonthlyPay);
             this.pnlConditionsComplex.Controls.Add(this.cbPrePay);
@@ -1589,7 +1589,7 @@ namespace TMS.Canvassion
             this.pnlConditionsComplex.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlConditionsComplex.Location = new System.Drawing.Point(0, 122);
             this.pnlConditionsComplex.Name = "pnlConditionsComplex";
-            this.pnlConditionsComplex.Size = new System.Drawing.Size(1180, 182);
+            this.pnlConditionsComplex.Size = new System.Drawing.Size(1000, 211);
             this.pnlConditionsComplex.TabIndex = 77;
             // 
             // lblWaybillCount
@@ -1597,7 +1597,7 @@ namespace TMS.Canvassion
             this.lblWaybillCount.AutoSize = true;
             this.lblWaybillCount.BackColor = System.Drawing.Color.Transparent;
             this.lblWaybillCount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblWaybillCount.Location = new System.Drawing.Point(58, 15);
+            this.lblWaybillCount.Location = new System.Drawing.Point(58, 8);
             this.lblWaybillCount.Name = "lblWaybillCount";
             this.lblWaybillCount.Size = new System.Drawing.Size(6, 12);
             this.lblWaybillCount.TabIndex = 78;
@@ -1608,175 +1608,21 @@ namespace TMS.Canvassion
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
             this.label6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label6.Location = new System.Drawing.Point(10, 15);
+            this.label6.Location = new System.Drawing.Point(10, 8);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(48, 12);
             this.label6.TabIndex = 79;
             this.label6.Text = "单据数：";
-            // 
-            // lblFreightAmount
-            // 
-            this.lblFreightAmount.AutoSize = true;
-            this.lblFreightAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lblFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblFreightAmount.Location = new System.Drawing.Point(190, 15);
-            this.lblFreightAmount.Name = "lblFreightAmount";
-            this.lblFreightAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblFreightAmount.TabIndex = 80;
-            this.lblFreightAmount.Text = "0";
-            // 
-            // label20
-            // 
-            this.label20.AutoSize = true;
-            this.label20.BackColor = System.Drawing.Color.Transparent;
-            this.label20.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label20.Location = new System.Drawing.Point(130, 15);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(60, 12);
-            this.label20.TabIndex = 81;
-            this.label20.Text = "运费合计：";
-            // 
-            // lblOldFreightAmount
-            // 
-            this.lblOldFreightAmount.AutoSize = true;
-            this.lblOldFreightAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lblOldFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblOldFreightAmount.Location = new System.Drawing.Point(352, 15);
-            this.lblOldFreightAmount.Name = "lblOldFreightAmount";
-            this.lblOldFreightAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblOldFreightAmount.TabIndex = 82;
-            this.lblOldFreightAmount.Text = "0";
-            // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.BackColor = System.Drawing.Color.Transparent;
-            this.label22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label22.Location = new System.Drawing.Point(280, 15);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(72, 12);
-            this.label22.TabIndex = 83;
-            this.label22.Text = "原运费合计：";
-            // 
-            // lbsumDiscountFreightAmount
-            // 
-            this.lbsumDiscountFreightAmount.AutoSize = true;
-            this.lbsumDiscountFreightAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lbsumDiscountFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbsumDiscountFreightAmount.Location = new System.Drawing.Point(524, 15);
-            this.lbsumDiscountFreightAmount.Name = "lbsumDiscountFreightAmount";
-            this.lbsumDiscountFreightAmount.Size = new System.Drawing.Size(6, 12);
-            this.lbsumDiscountFreightAmount.TabIndex = 84;
-            this.lbsumDiscountFreightAmount.Text = "0";
-            // 
-            // label51
-            // 
-            this.label51.AutoSize = true;
-            this.label51.BackColor = System.Drawing.Color.Transparent;
-            this.label51.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label51.Location = new System.Drawing.Point(440, 15);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(84, 12);
-            this.label51.TabIndex = 85;
-            this.label51.Text = "折后运费合计：";
-            // 
-            // lbsumDiscountedPrice
-            // 
-            this.lbsumDiscountedPrice.AutoSize = true;
-            this.lbsumDiscountedPrice.BackColor = System.Drawing.Color.Transparent;
-            this.lbsumDiscountedPrice.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbsumDiscountedPrice.Location = new System.Drawing.Point(684, 15);
-            this.lbsumDiscountedPrice.Name = "lbsumDiscountedPrice";
-            this.lbsumDiscountedPrice.Size = new System.Drawing.Size(6, 12);
-            this.lbsumDiscountedPrice.TabIndex = 86;
-            this.lbsumDiscountedPrice.Text = "0";
-            // 
-            // label36
-            // 
-            this.label36.AutoSize = true;
-            this.label36.BackColor = System.Drawing.Color.Transparent;
-            this.label36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label36.Location = new System.Drawing.Point(600, 15);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(84, 12);
-            this.label36.TabIndex = 87;
-            this.label36.Text = "优惠金额合计：";
-            // 
-            // lblsumModifyAmountLoss
-            // 
-            this.lblsumModifyAmountLoss.AutoSize = true;
-            this.lblsumModifyAmountLoss.BackColor = System.Drawing.Color.Transparent;
-            this.lblsumModifyAmountLoss.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblsumModifyAmountLoss.Location = new System.Drawing.Point(844, 15);
-            this.lblsumModifyAmountLoss.Name = "lblsumModifyAmountLoss";
-            this.lblsumModifyAmountLoss.Size = new System.Drawing.Size(6, 12);
-            this.lblsumModifyAmountLoss.TabIndex = 88;
-            this.lblsumModifyAmountLoss.Text = "0";
-            // 
-            // label24
-            // 
-            this.label24.AutoSize = true;
-            this.label24.BackColor = System.Drawing.Color.Transparent;
-            this.label24.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label24.Location = new System.Drawing.Point(760, 15);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(84, 12);
-            this.label24.TabIndex = 89;
-            this.label24.Text = "改价损失合计：";
-            // 
-            // lblCouponCount
-            // 
-            this.lblCouponCount.AutoSize = true;
-            this.lblCouponCount.BackColor = System.Drawing.Color.Transparent;
-            this.lblCouponCount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblCouponCount.Location = new System.Drawing.Point(992, 15);
-            this.lblCouponCount.Name = "lblCouponCount";
-            this.lblCouponCount.Size = new System.Drawing.Size(6, 12);
-            this.lblCouponCount.TabIndex = 90;
-            this.lblCouponCount.Text = "0";
-            // 
-            // label28
-            // 
-            this.label28.AutoSize = true;
-            this.label28.BackColor = System.Drawing.Color.Transparent;
-            this.label28.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label28.Location = new System.Drawing.Point(920, 15);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(72, 12);
-            this.label28.TabIndex = 91;
-            this.label28.Text = "物流券张数：";
-            // 
-            // lblMakeBillAmount
-            // 
-            this.lblMakeBillAmount.AutoSize = true;
-            this.lblMakeBillAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lblMakeBillAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblMakeBillAmount.Location = new System.Drawing.Point(1132, 15);
-            this.lblMakeBillAmount.Name = "lblMakeBillAmount";
-            this.lblMakeBillAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblMakeBillAmount.TabIndex = 92;
-            this.lblMakeBillAmount.Text = "0";
-            // 
-            // label18
-            // 
-            this.label18.AutoSize = true;
-            this.label18.BackColor = System.Drawing.Color.Transparent;
-            this.label18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label18.Location = new System.Drawing.Point(1060, 15);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(72, 12);
-            this.label18.TabIndex = 93;
-            this.label18.Text = "制单费合计：";
             // 
             // lblGoodsQuantity
             // 
             this.lblGoodsQuantity.AutoSize = true;
             this.lblGoodsQuantity.BackColor = System.Drawing.Color.Transparent;
             this.lblGoodsQuantity.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblGoodsQuantity.Location = new System.Drawing.Point(46, 36);
+            this.lblGoodsQuantity.Location = new System.Drawing.Point(206, 8);
             this.lblGoodsQuantity.Name = "lblGoodsQuantity";
             this.lblGoodsQuantity.Size = new System.Drawing.Size(6, 12);
-            this.lblGoodsQuantity.TabIndex = 94;
+            this.lblGoodsQuantity.TabIndex = 80;
             this.lblGoodsQuantity.Text = "0";
             // 
             // label11
@@ -1784,21 +1630,109 @@ namespace TMS.Canvassion
             this.label11.AutoSize = true;
             this.label11.BackColor = System.Drawing.Color.Transparent;
             this.label11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label11.Location = new System.Drawing.Point(10, 36);
+            this.label11.Location = new System.Drawing.Point(170, 8);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(36, 12);
-            this.label11.TabIndex = 95;
+            this.label11.TabIndex = 81;
             this.label11.Text = "件数：";
+            // 
+            // lblFreightAmount
+            // 
+            this.lblFreightAmount.AutoSize = true;
+            this.lblFreightAmount.BackColor = System.Drawing.Color.Transparent;
+            this.lblFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblFreightAmount.Location = new System.Drawing.Point(390, 8);
+            this.lblFreightAmount.Name = "lblFreightAmount";
+            this.lblFreightAmount.Size = new System.Drawing.Size(6, 12);
+            this.lblFreightAmount.TabIndex = 82;
+            this.lblFreightAmount.Text = "0";
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.BackColor = System.Drawing.Color.Transparent;
+            this.label20.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label20.Location = new System.Drawing.Point(330, 8);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(60, 12);
+            this.label20.TabIndex = 83;
+            this.label20.Text = "运费合计：";
+            // 
+            // lblOldFreightAmount
+            // 
+            this.lblOldFreightAmount.AutoSize = true;
+            this.lblOldFreightAmount.BackColor = System.Drawing.Color.Transparent;
+            this.lblOldFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblOldFreightAmount.Location = new System.Drawing.Point(562, 8);
+            this.lblOldFreightAmount.Name = "lblOldFreightAmount";
+            this.lblOldFreightAmount.Size = new System.Drawing.Size(6, 12);
+            this.lblOldFreightAmount.TabIndex = 84;
+            this.lblOldFreightAmount.Text = "0";
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.BackColor = System.Drawing.Color.Transparent;
+            this.label22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label22.Location = new System.Drawing.Point(490, 8);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(72, 12);
+            this.label22.TabIndex = 85;
+            this.label22.Text = "原运费合计：";
+            // 
+            // lbsumDiscountFreightAmount
+            // 
+            this.lbsumDiscountFreightAmount.AutoSize = true;
+            this.lbsumDiscountFreightAmount.BackColor = System.Drawing.Color.Transparent;
+            this.lbsumDiscountFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbsumDiscountFreightAmount.Location = new System.Drawing.Point(744, 8);
+            this.lbsumDiscountFreightAmount.Name = "lbsumDiscountFreightAmount";
+            this.lbsumDiscountFreightAmount.Size = new System.Drawing.Size(6, 12);
+            this.lbsumDiscountFreightAmount.TabIndex = 86;
+            this.lbsumDiscountFreightAmount.Text = "0";
+            // 
+            // label51
+            // 
+            this.label51.AutoSize = true;
+            this.label51.BackColor = System.Drawing.Color.Transparent;
+            this.label51.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label51.Location = new System.Drawing.Point(660, 8);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(84, 12);
+            this.label51.TabIndex = 87;
+            this.label51.Text = "折后运费合计：";
+            // 
+            // lbsumDiscountedPrice
+            // 
+            this.lbsumDiscountedPrice.AutoSize = true;
+            this.lbsumDiscountedPrice.BackColor = System.Drawing.Color.Transparent;
+            this.lbsumDiscountedPrice.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbsumDiscountedPrice.Location = new System.Drawing.Point(914, 8);
+            this.lbsumDiscountedPrice.Name = "lbsumDiscountedPrice";
+            this.lbsumDiscountedPrice.Size = new System.Drawing.Size(6, 12);
+            this.lbsumDiscountedPrice.TabIndex = 88;
+            this.lbsumDiscountedPrice.Text = "0";
+            // 
+            // label36
+            // 
+            this.label36.AutoSize = true;
+            this.label36.BackColor = System.Drawing.Color.Transparent;
+            this.label36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label36.Location = new System.Drawing.Point(830, 8);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(84, 12);
+            this.label36.TabIndex = 89;
+            this.label36.Text = "优惠金额合计：";
             // 
             // lblGoodsAmount
             // 
             this.lblGoodsAmount.AutoSize = true;
             this.lblGoodsAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblGoodsAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblGoodsAmount.Location = new System.Drawing.Point(214, 36);
+            this.lblGoodsAmount.Location = new System.Drawing.Point(94, 28);
             this.lblGoodsAmount.Name = "lblGoodsAmount";
             this.lblGoodsAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblGoodsAmount.TabIndex = 96;
+            this.lblGoodsAmount.TabIndex = 90;
             this.lblGoodsAmount.Text = "0";
             // 
             // label13
@@ -1806,10 +1740,10 @@ namespace TMS.Canvassion
             this.label13.AutoSize = true;
             this.label13.BackColor = System.Drawing.Color.Transparent;
             this.label13.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label13.Location = new System.Drawing.Point(130, 36);
+            this.label13.Location = new System.Drawing.Point(10, 28);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(84, 12);
-            this.label13.TabIndex = 97;
+            this.label13.TabIndex = 91;
             this.label13.Text = "代收货款合计：";
             // 
             // lblPoudageAmount
@@ -1817,10 +1751,10 @@ namespace TMS.Canvassion
             this.lblPoudageAmount.AutoSize = true;
             this.lblPoudageAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblPoudageAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblPoudageAmount.Location = new System.Drawing.Point(352, 36);
+            this.lblPoudageAmount.Location = new System.Drawing.Point(242, 28);
             this.lblPoudageAmount.Name = "lblPoudageAmount";
             this.lblPoudageAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblPoudageAmount.TabIndex = 98;
+            this.lblPoudageAmount.TabIndex = 92;
             this.lblPoudageAmount.Text = "0";
             // 
             // label15
@@ -1828,10 +1762,10 @@ namespace TMS.Canvassion
             this.label15.AutoSize = true;
             this.label15.BackColor = System.Drawing.Color.Transparent;
             this.label15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label15.Location = new System.Drawing.Point(280, 36);
+            this.label15.Location = new System.Drawing.Point(170, 28);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(72, 12);
-            this.label15.TabIndex = 99;
+            this.label15.TabIndex = 93;
             this.label15.Text = "手续费合计：";
             // 
             // lblSumAmount
@@ -1839,10 +1773,10 @@ namespace TMS.Canvassion
             this.lblSumAmount.AutoSize = true;
             this.lblSumAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblSumAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblSumAmount.Location = new System.Drawing.Point(500, 36);
+            this.lblSumAmount.Location = new System.Drawing.Point(390, 28);
             this.lblSumAmount.Name = "lblSumAmount";
             this.lblSumAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblSumAmount.TabIndex = 100;
+            this.lblSumAmount.TabIndex = 94;
             this.lblSumAmount.Text = "0";
             // 
             // label23
@@ -1850,10 +1784,10 @@ namespace TMS.Canvassion
             this.label23.AutoSize = true;
             this.label23.BackColor = System.Drawing.Color.Transparent;
             this.label23.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label23.Location = new System.Drawing.Point(440, 36);
+            this.label23.Location = new System.Drawing.Point(330, 28);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(60, 12);
-            this.label23.TabIndex = 101;
+            this.label23.TabIndex = 95;
             this.label23.Text = "应收合计：";
             // 
             // lblIncomeAmount
@@ -1861,10 +1795,10 @@ namespace TMS.Canvassion
             this.lblIncomeAmount.AutoSize = true;
             this.lblIncomeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblIncomeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblIncomeAmount.Location = new System.Drawing.Point(660, 36);
+            this.lblIncomeAmount.Location = new System.Drawing.Point(550, 28);
             this.lblIncomeAmount.Name = "lblIncomeAmount";
             this.lblIncomeAmount.Size = new System.Drawing.Size(6, 12);
-            this.lblIncomeAmount.TabIndex = 102;
+            this.lblIncomeAmount.TabIndex = 96;
             this.lblIncomeAmount.Text = "0";
             // 
             // label21
@@ -1872,18 +1806,84 @@ namespace TMS.Canvassion
             this.label21.AutoSize = true;
             this.label21.BackColor = System.Drawing.Color.Transparent;
             this.label21.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label21.Location = new System.Drawing.Point(600, 36);
+            this.label21.Location = new System.Drawing.Point(490, 28);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(60, 12);
-            this.label21.TabIndex = 103;
+            this.label21.TabIndex = 97;
             this.label21.Text = "实收合计：";
+            // 
+            // lblsumModifyAmountLoss
+            // 
+            this.lblsumModifyAmountLoss.AutoSize = true;
+            this.lblsumModifyAmountLoss.BackColor = System.Drawing.Color.Transparent;
+            this.lblsumModifyAmountLoss.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblsumModifyAmountLoss.Location = new System.Drawing.Point(744, 28);
+            this.lblsumModifyAmountLoss.Name = "lblsumModifyAmountLoss";
+            this.lblsumModifyAmountLoss.Size = new System.Drawing.Size(6, 12);
+            this.lblsumModifyAmountLoss.TabIndex = 98;
+            this.lblsumModifyAmountLoss.Text = "0";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.BackColor = System.Drawing.Color.Transparent;
+            this.label24.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label24.Location = new System.Drawing.Point(660, 28);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(84, 12);
+            this.label24.TabIndex = 99;
+            this.label24.Text = "改价损失合计：";
+            // 
+            // lblMakeBillAmount
+            // 
+            this.lblMakeBillAmount.AutoSize = true;
+            this.lblMakeBillAmount.BackColor = System.Drawing.Color.Transparent;
+            this.lblMakeBillAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblMakeBillAmount.Location = new System.Drawing.Point(902, 28);
+            this.lblMakeBillAmount.Name = "lblMakeBillAmount";
+            this.lblMakeBillAmount.Size = new System.Drawing.Size(6, 12);
+            this.lblMakeBillAmount.TabIndex = 100;
+            this.lblMakeBillAmount.Text = "0";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.BackColor = System.Drawing.Color.Transparent;
+            this.label18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label18.Location = new System.Drawing.Point(830, 28);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(72, 12);
+            this.label18.TabIndex = 101;
+            this.label18.Text = "制单费合计：";
+            // 
+            // lblCouponCount
+            // 
+            this.lblCouponCount.AutoSize = true;
+            this.lblCouponCount.BackColor = System.Drawing.Color.Transparent;
+            this.lblCouponCount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblCouponCount.Location = new System.Drawing.Point(82, 48);
+            this.lblCouponCount.Name = "lblCouponCount";
+            this.lblCouponCount.Size = new System.Drawing.Size(6, 12);
+            this.lblCouponCount.TabIndex = 102;
+            this.lblCouponCount.Text = "0";
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.BackColor = System.Drawing.Color.Transparent;
+            this.label28.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label28.Location = new System.Drawing.Point(10, 48);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(72, 12);
+            this.label28.TabIndex = 103;
+            this.label28.Text = "物流券张数：";
             // 
             // lblCouponAmount
             // 
             this.lblCouponAmount.AutoSize = true;
             this.lblCouponAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblCouponAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblCouponAmount.Location = new System.Drawing.Point(832, 36);
+            this.lblCouponAmount.Location = new System.Drawing.Point(242, 48);
             this.lblCouponAmount.Name = "lblCouponAmount";
             this.lblCouponAmount.Size = new System.Drawing.Size(6, 12);
             this.lblCouponAmount.TabIndex = 104;
@@ -1894,7 +1894,7 @@ namespace TMS.Canvassion
             this.label25.AutoSize = true;
             this.label25.BackColor = System.Drawing.Color.Transparent;
             this.label25.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label25.Location = new System.Drawing.Point(760, 36);
+            this.label25.Location = new System.Drawing.Point(170, 48);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(72, 12);
             this.label25.TabIndex = 105;
@@ -1905,7 +1905,7 @@ namespace TMS.Canvassion
             this.lbSinceFeeAmount.AutoSize = true;
             this.lbSinceFeeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lbSinceFeeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbSinceFeeAmount.Location = new System.Drawing.Point(992, 36);
+            this.lbSinceFeeAmount.Location = new System.Drawing.Point(402, 48);
             this.lbSinceFeeAmount.Name = "lbSinceFeeAmount";
             this.lbSinceFeeAmount.Size = new System.Drawing.Size(6, 12);
             this.lbSinceFeeAmount.TabIndex = 106;
@@ -1916,7 +1916,7 @@ namespace TMS.Canvassion
             this.label49.AutoSize = true;
             this.label49.BackColor = System.Drawing.Color.Transparent;
             this.label49.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label49.Location = new System.Drawing.Point(920, 36);
+            this.label49.Location = new System.Drawing.Point(330, 48);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(72, 12);
             this.label49.TabIndex = 107;
@@ -1927,7 +1927,7 @@ namespace TMS.Canvassion
             this.lbInsuredFeeAmount.AutoSize = true;
             this.lbInsuredFeeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lbInsuredFeeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbInsuredFeeAmount.Location = new System.Drawing.Point(1132, 36);
+            this.lbInsuredFeeAmount.Location = new System.Drawing.Point(562, 48);
             this.lbInsuredFeeAmount.Name = "lbInsuredFeeAmount";
             this.lbInsuredFeeAmount.Size = new System.Drawing.Size(6, 12);
             this.lbInsuredFeeAmount.TabIndex = 108;
@@ -1938,7 +1938,7 @@ namespace TMS.Canvassion
             this.label53.AutoSize = true;
             this.label53.BackColor = System.Drawing.Color.Transparent;
             this.label53.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label53.Location = new System.Drawing.Point(1060, 36);
+            this.label53.Location = new System.Drawing.Point(490, 48);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(72, 12);
             this.label53.TabIndex = 109;
@@ -1949,6 +1949,8 @@ namespace TMS.Canvassion
             this.zgPanel8.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel8.Controls.Add(this.lblWaybillCount);
             this.zgPanel8.Controls.Add(this.label6);
+            this.zgPanel8.Controls.Add(this.lblGoodsQuantity);
+            this.zgPanel8.Controls.Add(this.label11);
             this.zgPanel8.Controls.Add(this.lblFreightAmount);
             this.zgPanel8.Controls.Add(this.label20);
             this.zgPanel8.Controls.Add(this.lblOldFreightAmount);
@@ -1957,14 +1959,6 @@ namespace TMS.Canvassion
             this.zgPanel8.Controls.Add(this.label51);
             this.zgPanel8.Controls.Add(this.lbsumDiscountedPrice);
             this.zgPanel8.Controls.Add(this.label36);
-            this.zgPanel8.Controls.Add(this.lblsumModifyAmountLoss);
-            this.zgPanel8.Controls.Add(this.label24);
-            this.zgPanel8.Controls.Add(this.lblCouponCount);
-            this.zgPanel8.Controls.Add(this.label28);
-            this.zgPanel8.Controls.Add(this.lblMakeBillAmount);
-            this.zgPanel8.Controls.Add(this.label18);
-            this.zgPanel8.Controls.Add(this.lblGoodsQuantity);
-            this.zgPanel8.Controls.Add(this.label11);
             this.zgPanel8.Controls.Add(this.lblGoodsAmount);
             this.zgPanel8.Controls.Add(this.label13);
             this.zgPanel8.Controls.Add(this.lblPoudageAmount);
@@ -1973,6 +1967,12 @@ namespace TMS.Canvassion
             this.zgPanel8.Controls.Add(this.label23);
             this.zgPanel8.Controls.Add(this.lblIncomeAmount);
             this.zgPanel8.Controls.Add(this.label21);
+            this.zgPanel8.Controls.Add(this.lblsumModifyAmountLoss);
+            this.zgPanel8.Controls.Add(this.label24);
+            this.zgPanel8.Controls.Add(this.lblMakeBillAmount);
+            this.zgPanel8.Controls.Add(this.label18);
+            this.zgPanel8.Controls.Add(this.lblCouponCount);
+            this.zgPanel8.Controls.Add(this.label28);
             this.zgPanel8.Controls.Add(this.lblCouponAmount);
             this.zgPanel8.Controls.Add(this.label25);
             this.zgPanel8.Controls.Add(this.lbSinceFeeAmount);
@@ -1982,7 +1982,7 @@ namespace TMS.Canvassion
             this.zgPanel8.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.zgPanel8.Location = new System.Drawing.Point(0, 684);
             this.zgPanel8.Name = "zgPanel8";
-            this.zgPanel8.Size = new System.Drawing.Size(1180, 62);
+            this.zgPanel8.Size = new System.Drawing.Size(1000, 68);
             this.zgPanel8.TabIndex = 110;
             // 
             // zgPager1
@@ -1994,7 +1994,7 @@ namespace TMS.Canvassion
             this.zgPager1.Name = "zgPager1";
             this.zgPager1.PageIndex = 1;
             this.zgPager1.RecordCount = 0;
-            this.zgPager1.Size = new System.Drawing.Size(1180, 33);
+            this.zgPager1.Size = new System.Drawing.Size(1000, 33);
             this.zgPager1.TabIndex = 111;
             this.zgPager1.OnPageIndexChanged += new TMS.Control.Control.ZGPager.ItemPageIndexChanged(this.zgPager1_OnPageIndexChanged);
             // 
@@ -2607,7 +2607,7 @@ namespace TMS.Canvassion
             this.dgvData.SelectFullRow = false;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvData.ShowIndexColumn = true;
-            this.dgvData.Size = new System.Drawing.Size(1180, 380);
+            this.dgvData.Size = new System.Drawing.Size(1000, 380);
             this.dgvData.TabIndex = 112;
             this.dgvData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvData_CellDoubleClick);
             // 
@@ -2622,7 +2622,7 @@ namespace TMS.Canvassion
             this.Controls.Add(this.pnlConditionsSimple);
             this.Controls.Add(this.zgPanel1);
             this.Name = "UCWayBillQuery";
-            this.Size = new System.Drawing.Size(1180, 779);
+            this.Size = new System.Drawing.Size(1000, 779);
             this.Load += new System.EventHandler(this.UCWayBillQuery_Load);
             this.zgPanel1.ResumeLayout(false);
             this.pnlAdd.ResumeLayout(false);
