@@ -674,7 +674,7 @@ namespace TMS.Canvassion
             this.label8.AutoSize = true;
             this.label8.BackColor = System.Drawing.Color.White;
             this.label8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label8.Location = new System.Drawing.Point(15, 15);
+            this.label8.Location = new System.Drawing.Point(8, 15);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(60, 12);
             this.label8.TabIndex = 12;
@@ -685,11 +685,11 @@ namespace TMS.Canvassion
             this.tbSimpleWaybillNo.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.tbSimpleWaybillNo.FilterChars = null;
             this.tbSimpleWaybillNo.FormatString = "########0.####";
-            this.tbSimpleWaybillNo.Location = new System.Drawing.Point(80, 11);
+            this.tbSimpleWaybillNo.Location = new System.Drawing.Point(70, 11);
             this.tbSimpleWaybillNo.MeasureName = "";
             this.tbSimpleWaybillNo.Name = "tbSimpleWaybillNo";
             this.tbSimpleWaybillNo.NullText = "";
-            this.tbSimpleWaybillNo.Size = new System.Drawing.Size(140, 21);
+            this.tbSimpleWaybillNo.Size = new System.Drawing.Size(100, 21);
             this.tbSimpleWaybillNo.TabIndex = 13;
             // 
             // label27
@@ -697,7 +697,7 @@ namespace TMS.Canvassion
             this.label27.AutoSize = true;
             this.label27.BackColor = System.Drawing.Color.White;
             this.label27.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label27.Location = new System.Drawing.Point(235, 15);
+            this.label27.Location = new System.Drawing.Point(178, 15);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(60, 12);
             this.label27.TabIndex = 14;
@@ -708,10 +708,10 @@ namespace TMS.Canvassion
             this.dpWaybillDate.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.dpWaybillDate.CustomFormat = "yyyy-MM-dd";
             this.dpWaybillDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dpWaybillDate.Location = new System.Drawing.Point(300, 11);
+            this.dpWaybillDate.Location = new System.Drawing.Point(240, 11);
             this.dpWaybillDate.Name = "dpWaybillDate";
             this.dpWaybillDate.ShowCheckBox = true;
-            this.dpWaybillDate.Size = new System.Drawing.Size(140, 21);
+            this.dpWaybillDate.Size = new System.Drawing.Size(100, 21);
             this.dpWaybillDate.TabIndex = 15;
             // 
             // label31
@@ -719,7 +719,7 @@ namespace TMS.Canvassion
             this.label31.AutoSize = true;
             this.label31.BackColor = System.Drawing.Color.White;
             this.label31.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label31.Location = new System.Drawing.Point(455, 15);
+            this.label31.Location = new System.Drawing.Point(348, 15);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(60, 12);
             this.label31.TabIndex = 16;
@@ -733,14 +733,14 @@ namespace TMS.Canvassion
             this.cbsSimpleInputDot.DataSource = null;
             this.cbsSimpleInputDot.GridWidth = 0;
             this.cbsSimpleInputDot.InputText = null;
-            this.cbsSimpleInputDot.Location = new System.Drawing.Point(520, 11);
+            this.cbsSimpleInputDot.Location = new System.Drawing.Point(410, 11);
             this.cbsSimpleInputDot.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsSimpleInputDot.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsSimpleInputDot.MinimumSize = new System.Drawing.Size(110, 21);
             this.cbsSimpleInputDot.Name = "cbsSimpleInputDot";
             this.cbsSimpleInputDot.SelectText = null;
             this.cbsSimpleInputDot.SelectValue = null;
             this.cbsSimpleInputDot.ShowPic = true;
-            this.cbsSimpleInputDot.Size = new System.Drawing.Size(149, 21);
+            this.cbsSimpleInputDot.Size = new System.Drawing.Size(110, 21);
             this.cbsSimpleInputDot.TabIndex = 17;
             this.cbsSimpleInputDot.TempText = null;
             this.cbsSimpleInputDot.TextMember = null;
@@ -751,7 +751,7 @@ namespace TMS.Canvassion
             this.btnSearchSimple.ButtonType = TMS.Control.BaseHelper.ButtonType.query;
             this.btnSearchSimple.ConfirmText = null;
             this.btnSearchSimple.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSearchSimple.Location = new System.Drawing.Point(690, 6);
+            this.btnSearchSimple.Location = new System.Drawing.Point(528, 6);
             this.btnSearchSimple.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnSearchSimple.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnSearchSimple.Name = "btnSearchSimple";
@@ -765,7 +765,7 @@ namespace TMS.Canvassion
             this.btnEscSimple.ButtonType = TMS.Control.BaseHelper.ButtonType.reset;
             this.btnEscSimple.ConfirmText = null;
             this.btnEscSimple.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnEscSimple.Location = new System.Drawing.Point(795, 6);
+            this.btnEscSimple.Location = new System.Drawing.Point(632, 6);
             this.btnEscSimple.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnEscSimple.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnEscSimple.Name = "btnEscSimple";
@@ -779,7 +779,7 @@ namespace TMS.Canvassion
             this.zgButtonSuper1.ButtonType = TMS.Control.BaseHelper.ButtonType.more;
             this.zgButtonSuper1.ConfirmText = null;
             this.zgButtonSuper1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.zgButtonSuper1.Location = new System.Drawing.Point(900, 6);
+            this.zgButtonSuper1.Location = new System.Drawing.Point(736, 6);
             this.zgButtonSuper1.MaximumSize = new System.Drawing.Size(100, 30);
             this.zgButtonSuper1.MinimumSize = new System.Drawing.Size(100, 30);
             this.zgButtonSuper1.Name = "zgButtonSuper1";
@@ -826,7 +826,7 @@ namespace TMS.Canvassion
             this.dpStartWaybillDate.Location = new System.Drawing.Point(80, 8);
             this.dpStartWaybillDate.Name = "dpStartWaybillDate";
             this.dpStartWaybillDate.ShowCheckBox = true;
-            this.dpStartWaybillDate.Size = new System.Drawing.Size(140, 21);
+            this.dpStartWaybillDate.Size = new System.Drawing.Size(130, 21);
             this.dpStartWaybillDate.TabIndex = 23;
             // 
             // label46
@@ -834,7 +834,7 @@ namespace TMS.Canvassion
             this.label46.AutoSize = true;
             this.label46.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label46.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label46.Location = new System.Drawing.Point(225, 12);
+            this.label46.Location = new System.Drawing.Point(212, 12);
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(12, 12);
             this.label46.TabIndex = 24;
@@ -845,10 +845,10 @@ namespace TMS.Canvassion
             this.dpEndWaybillDate.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.dpEndWaybillDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dpEndWaybillDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dpEndWaybillDate.Location = new System.Drawing.Point(245, 8);
+            this.dpEndWaybillDate.Location = new System.Drawing.Point(228, 8);
             this.dpEndWaybillDate.Name = "dpEndWaybillDate";
             this.dpEndWaybillDate.ShowCheckBox = true;
-            this.dpEndWaybillDate.Size = new System.Drawing.Size(140, 21);
+            this.dpEndWaybillDate.Size = new System.Drawing.Size(130, 21);
             this.dpEndWaybillDate.TabIndex = 25;
             // 
             // label48
@@ -856,7 +856,7 @@ namespace TMS.Canvassion
             this.label48.AutoSize = true;
             this.label48.BackColor = System.Drawing.Color.White;
             this.label48.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label48.Location = new System.Drawing.Point(400, 12);
+            this.label48.Location = new System.Drawing.Point(368, 12);
             this.label48.Name = "label48";
             this.label48.Size = new System.Drawing.Size(60, 12);
             this.label48.TabIndex = 26;
@@ -867,11 +867,11 @@ namespace TMS.Canvassion
             this.tbWaybillNo.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.tbWaybillNo.FilterChars = null;
             this.tbWaybillNo.FormatString = "########0.####";
-            this.tbWaybillNo.Location = new System.Drawing.Point(465, 8);
+            this.tbWaybillNo.Location = new System.Drawing.Point(433, 8);
             this.tbWaybillNo.MeasureName = "";
             this.tbWaybillNo.Name = "tbWaybillNo";
             this.tbWaybillNo.NullText = "";
-            this.tbWaybillNo.Size = new System.Drawing.Size(120, 21);
+            this.tbWaybillNo.Size = new System.Drawing.Size(110, 21);
             this.tbWaybillNo.TabIndex = 27;
             // 
             // label45
@@ -879,7 +879,7 @@ namespace TMS.Canvassion
             this.label45.AutoSize = true;
             this.label45.BackColor = System.Drawing.Color.White;
             this.label45.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label45.Location = new System.Drawing.Point(600, 12);
+            this.label45.Location = new System.Drawing.Point(553, 12);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(60, 12);
             this.label45.TabIndex = 28;
@@ -893,14 +893,14 @@ namespace TMS.Canvassion
             this.cbsInputStore.DataSource = null;
             this.cbsInputStore.GridWidth = 0;
             this.cbsInputStore.InputText = null;
-            this.cbsInputStore.Location = new System.Drawing.Point(665, 8);
+            this.cbsInputStore.Location = new System.Drawing.Point(618, 8);
             this.cbsInputStore.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsInputStore.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsInputStore.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbsInputStore.Name = "cbsInputStore";
             this.cbsInputStore.SelectText = null;
             this.cbsInputStore.SelectValue = null;
             this.cbsInputStore.ShowPic = true;
-            this.cbsInputStore.Size = new System.Drawing.Size(149, 21);
+            this.cbsInputStore.Size = new System.Drawing.Size(120, 21);
             this.cbsInputStore.TabIndex = 29;
             this.cbsInputStore.TempText = null;
             this.cbsInputStore.TextMember = null;
@@ -926,7 +926,7 @@ namespace TMS.Canvassion
             this.dpStartCheckDate.Location = new System.Drawing.Point(80, 37);
             this.dpStartCheckDate.Name = "dpStartCheckDate";
             this.dpStartCheckDate.ShowCheckBox = true;
-            this.dpStartCheckDate.Size = new System.Drawing.Size(140, 21);
+            this.dpStartCheckDate.Size = new System.Drawing.Size(130, 21);
             this.dpStartCheckDate.TabIndex = 31;
             // 
             // label42
@@ -934,7 +934,7 @@ namespace TMS.Canvassion
             this.label42.AutoSize = true;
             this.label42.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label42.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label42.Location = new System.Drawing.Point(225, 41);
+            this.label42.Location = new System.Drawing.Point(212, 41);
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(12, 12);
             this.label42.TabIndex = 32;
@@ -946,10 +946,10 @@ namespace TMS.Canvassion
             this.dpEndCheckDate.Checked = false;
             this.dpEndCheckDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dpEndCheckDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dpEndCheckDate.Location = new System.Drawing.Point(245, 37);
+            this.dpEndCheckDate.Location = new System.Drawing.Point(228, 37);
             this.dpEndCheckDate.Name = "dpEndCheckDate";
             this.dpEndCheckDate.ShowCheckBox = true;
-            this.dpEndCheckDate.Size = new System.Drawing.Size(140, 21);
+            this.dpEndCheckDate.Size = new System.Drawing.Size(130, 21);
             this.dpEndCheckDate.TabIndex = 33;
             // 
             // label41
@@ -957,7 +957,7 @@ namespace TMS.Canvassion
             this.label41.AutoSize = true;
             this.label41.BackColor = System.Drawing.Color.White;
             this.label41.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label41.Location = new System.Drawing.Point(400, 41);
+            this.label41.Location = new System.Drawing.Point(368, 41);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(60, 12);
             this.label41.TabIndex = 34;
@@ -971,14 +971,14 @@ namespace TMS.Canvassion
             this.cbsSender.DataSource = null;
             this.cbsSender.GridWidth = 0;
             this.cbsSender.InputText = null;
-            this.cbsSender.Location = new System.Drawing.Point(465, 37);
+            this.cbsSender.Location = new System.Drawing.Point(433, 37);
             this.cbsSender.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsSender.MinimumSize = new System.Drawing.Size(120, 21);
+            this.cbsSender.MinimumSize = new System.Drawing.Size(110, 21);
             this.cbsSender.Name = "cbsSender";
             this.cbsSender.SelectText = null;
             this.cbsSender.SelectValue = null;
             this.cbsSender.ShowPic = true;
-            this.cbsSender.Size = new System.Drawing.Size(120, 21);
+            this.cbsSender.Size = new System.Drawing.Size(110, 21);
             this.cbsSender.TabIndex = 35;
             this.cbsSender.TempText = null;
             this.cbsSender.TextMember = null;
@@ -989,7 +989,7 @@ namespace TMS.Canvassion
             this.label40.AutoSize = true;
             this.label40.BackColor = System.Drawing.Color.White;
             this.label40.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label40.Location = new System.Drawing.Point(600, 41);
+            this.label40.Location = new System.Drawing.Point(553, 41);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(60, 12);
             this.label40.TabIndex = 36;
@@ -1003,14 +1003,14 @@ namespace TMS.Canvassion
             this.cbsInputDot.DataSource = null;
             this.cbsInputDot.GridWidth = 0;
             this.cbsInputDot.InputText = null;
-            this.cbsInputDot.Location = new System.Drawing.Point(665, 37);
+            this.cbsInputDot.Location = new System.Drawing.Point(618, 37);
             this.cbsInputDot.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsInputDot.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsInputDot.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbsInputDot.Name = "cbsInputDot";
             this.cbsInputDot.SelectText = null;
             this.cbsInputDot.SelectValue = null;
             this.cbsInputDot.ShowPic = true;
-            this.cbsInputDot.Size = new System.Drawing.Size(149, 21);
+            this.cbsInputDot.Size = new System.Drawing.Size(120, 21);
             this.cbsInputDot.TabIndex = 37;
             this.cbsInputDot.TempText = null;
             this.cbsInputDot.TextMember = null;
@@ -1036,7 +1036,7 @@ namespace TMS.Canvassion
             this.dpStartSignDate.Location = new System.Drawing.Point(80, 66);
             this.dpStartSignDate.Name = "dpStartSignDate";
             this.dpStartSignDate.ShowCheckBox = true;
-            this.dpStartSignDate.Size = new System.Drawing.Size(140, 21);
+            this.dpStartSignDate.Size = new System.Drawing.Size(130, 21);
             this.dpStartSignDate.TabIndex = 39;
             // 
             // label12
@@ -1044,7 +1044,7 @@ namespace TMS.Canvassion
             this.label12.AutoSize = true;
             this.label12.BackColor = System.Drawing.Color.WhiteSmoke;
             this.label12.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label12.Location = new System.Drawing.Point(225, 70);
+            this.label12.Location = new System.Drawing.Point(212, 70);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(12, 12);
             this.label12.TabIndex = 40;
@@ -1056,10 +1056,10 @@ namespace TMS.Canvassion
             this.dpEndSignDate.Checked = false;
             this.dpEndSignDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dpEndSignDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dpEndSignDate.Location = new System.Drawing.Point(245, 66);
+            this.dpEndSignDate.Location = new System.Drawing.Point(228, 66);
             this.dpEndSignDate.Name = "dpEndSignDate";
             this.dpEndSignDate.ShowCheckBox = true;
-            this.dpEndSignDate.Size = new System.Drawing.Size(140, 21);
+            this.dpEndSignDate.Size = new System.Drawing.Size(130, 21);
             this.dpEndSignDate.TabIndex = 41;
             // 
             // label37
@@ -1067,7 +1067,7 @@ namespace TMS.Canvassion
             this.label37.AutoSize = true;
             this.label37.BackColor = System.Drawing.Color.White;
             this.label37.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label37.Location = new System.Drawing.Point(400, 70);
+            this.label37.Location = new System.Drawing.Point(368, 70);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(60, 12);
             this.label37.TabIndex = 42;
@@ -1081,14 +1081,14 @@ namespace TMS.Canvassion
             this.cbsReceiver.DataSource = null;
             this.cbsReceiver.GridWidth = 0;
             this.cbsReceiver.InputText = null;
-            this.cbsReceiver.Location = new System.Drawing.Point(465, 66);
+            this.cbsReceiver.Location = new System.Drawing.Point(433, 66);
             this.cbsReceiver.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsReceiver.MinimumSize = new System.Drawing.Size(120, 21);
+            this.cbsReceiver.MinimumSize = new System.Drawing.Size(110, 21);
             this.cbsReceiver.Name = "cbsReceiver";
             this.cbsReceiver.SelectText = null;
             this.cbsReceiver.SelectValue = null;
             this.cbsReceiver.ShowPic = true;
-            this.cbsReceiver.Size = new System.Drawing.Size(120, 21);
+            this.cbsReceiver.Size = new System.Drawing.Size(110, 21);
             this.cbsReceiver.TabIndex = 43;
             this.cbsReceiver.TempText = null;
             this.cbsReceiver.TextMember = null;
@@ -1099,7 +1099,7 @@ namespace TMS.Canvassion
             this.label9.AutoSize = true;
             this.label9.BackColor = System.Drawing.Color.White;
             this.label9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label9.Location = new System.Drawing.Point(600, 70);
+            this.label9.Location = new System.Drawing.Point(553, 70);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(60, 12);
             this.label9.TabIndex = 44;
@@ -1113,14 +1113,14 @@ namespace TMS.Canvassion
             this.cbsStartDot.DataSource = null;
             this.cbsStartDot.GridWidth = 0;
             this.cbsStartDot.InputText = null;
-            this.cbsStartDot.Location = new System.Drawing.Point(665, 66);
+            this.cbsStartDot.Location = new System.Drawing.Point(618, 66);
             this.cbsStartDot.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsStartDot.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsStartDot.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbsStartDot.Name = "cbsStartDot";
             this.cbsStartDot.SelectText = null;
             this.cbsStartDot.SelectValue = null;
             this.cbsStartDot.ShowPic = true;
-            this.cbsStartDot.Size = new System.Drawing.Size(149, 21);
+            this.cbsStartDot.Size = new System.Drawing.Size(120, 21);
             this.cbsStartDot.TabIndex = 45;
             this.cbsStartDot.TempText = null;
             this.cbsStartDot.TextMember = null;
@@ -1143,7 +1143,7 @@ namespace TMS.Canvassion
             this.mcStatus.Location = new System.Drawing.Point(80, 95);
             this.mcStatus.Name = "mcStatus";
             this.mcStatus.SelectedCheckedValueArray = null;
-            this.mcStatus.Size = new System.Drawing.Size(305, 21);
+            this.mcStatus.Size = new System.Drawing.Size(278, 21);
             this.mcStatus.TabIndex = 47;
             this.mcStatus.TextMember = null;
             this.mcStatus.ValueMember = null;
@@ -1153,7 +1153,7 @@ namespace TMS.Canvassion
             this.cmbsendPersonName.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.cmbsendPersonName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbsendPersonName.FormattingEnabled = true;
-            this.cmbsendPersonName.Location = new System.Drawing.Point(400, 95);
+            this.cmbsendPersonName.Location = new System.Drawing.Point(368, 95);
             this.cmbsendPersonName.Name = "cmbsendPersonName";
             this.cmbsendPersonName.Size = new System.Drawing.Size(62, 20);
             this.cmbsendPersonName.TabIndex = 48;
@@ -1163,11 +1163,11 @@ namespace TMS.Canvassion
             this.tbInputPerson.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.tbInputPerson.FilterChars = null;
             this.tbInputPerson.FormatString = "########0.####";
-            this.tbInputPerson.Location = new System.Drawing.Point(465, 95);
+            this.tbInputPerson.Location = new System.Drawing.Point(433, 95);
             this.tbInputPerson.MeasureName = "";
             this.tbInputPerson.Name = "tbInputPerson";
             this.tbInputPerson.NullText = "";
-            this.tbInputPerson.Size = new System.Drawing.Size(120, 21);
+            this.tbInputPerson.Size = new System.Drawing.Size(110, 21);
             this.tbInputPerson.TabIndex = 49;
             // 
             // label50
@@ -1175,7 +1175,7 @@ namespace TMS.Canvassion
             this.label50.AutoSize = true;
             this.label50.BackColor = System.Drawing.Color.White;
             this.label50.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label50.Location = new System.Drawing.Point(600, 99);
+            this.label50.Location = new System.Drawing.Point(553, 99);
             this.label50.Name = "label50";
             this.label50.Size = new System.Drawing.Size(60, 12);
             this.label50.TabIndex = 50;
@@ -1189,14 +1189,14 @@ namespace TMS.Canvassion
             this.cbsSinceDot.DataSource = null;
             this.cbsSinceDot.GridWidth = 0;
             this.cbsSinceDot.InputText = null;
-            this.cbsSinceDot.Location = new System.Drawing.Point(665, 95);
+            this.cbsSinceDot.Location = new System.Drawing.Point(618, 95);
             this.cbsSinceDot.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsSinceDot.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsSinceDot.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbsSinceDot.Name = "cbsSinceDot";
             this.cbsSinceDot.SelectText = null;
             this.cbsSinceDot.SelectValue = null;
             this.cbsSinceDot.ShowPic = true;
-            this.cbsSinceDot.Size = new System.Drawing.Size(149, 21);
+            this.cbsSinceDot.Size = new System.Drawing.Size(120, 21);
             this.cbsSinceDot.TabIndex = 51;
             this.cbsSinceDot.TempText = null;
             this.cbsSinceDot.TextMember = null;
@@ -1220,7 +1220,7 @@ namespace TMS.Canvassion
             this.cbbWaybillSource.FormattingEnabled = true;
             this.cbbWaybillSource.Location = new System.Drawing.Point(80, 124);
             this.cbbWaybillSource.Name = "cbbWaybillSource";
-            this.cbbWaybillSource.Size = new System.Drawing.Size(140, 20);
+            this.cbbWaybillSource.Size = new System.Drawing.Size(120, 20);
             this.cbbWaybillSource.TabIndex = 53;
             // 
             // label29
@@ -1228,7 +1228,7 @@ namespace TMS.Canvassion
             this.label29.AutoSize = true;
             this.label29.BackColor = System.Drawing.Color.White;
             this.label29.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label29.Location = new System.Drawing.Point(235, 128);
+            this.label29.Location = new System.Drawing.Point(208, 128);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(60, 12);
             this.label29.TabIndex = 54;
@@ -1243,9 +1243,9 @@ namespace TMS.Canvassion
             "全部",
             "有代收货款",
             "无代收货款"});
-            this.cmbPayType.Location = new System.Drawing.Point(300, 124);
+            this.cmbPayType.Location = new System.Drawing.Point(270, 124);
             this.cmbPayType.Name = "cmbPayType";
-            this.cmbPayType.Size = new System.Drawing.Size(85, 20);
+            this.cmbPayType.Size = new System.Drawing.Size(88, 20);
             this.cmbPayType.TabIndex = 55;
             // 
             // label33
@@ -1253,7 +1253,7 @@ namespace TMS.Canvassion
             this.label33.AutoSize = true;
             this.label33.BackColor = System.Drawing.Color.White;
             this.label33.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label33.Location = new System.Drawing.Point(400, 128);
+            this.label33.Location = new System.Drawing.Point(368, 128);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(60, 12);
             this.label33.TabIndex = 56;
@@ -1264,9 +1264,9 @@ namespace TMS.Canvassion
             this.cbbPayType.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.cbbPayType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbPayType.FormattingEnabled = true;
-            this.cbbPayType.Location = new System.Drawing.Point(465, 124);
+            this.cbbPayType.Location = new System.Drawing.Point(433, 124);
             this.cbbPayType.Name = "cbbPayType";
-            this.cbbPayType.Size = new System.Drawing.Size(120, 20);
+            this.cbbPayType.Size = new System.Drawing.Size(110, 20);
             this.cbbPayType.TabIndex = 57;
             // 
             // label38
@@ -1274,7 +1274,7 @@ namespace TMS.Canvassion
             this.label38.AutoSize = true;
             this.label38.BackColor = System.Drawing.Color.White;
             this.label38.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label38.Location = new System.Drawing.Point(600, 128);
+            this.label38.Location = new System.Drawing.Point(553, 128);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(60, 12);
             this.label38.TabIndex = 58;
@@ -1288,14 +1288,14 @@ namespace TMS.Canvassion
             this.cbsDestinationStore.DataSource = null;
             this.cbsDestinationStore.GridWidth = 0;
             this.cbsDestinationStore.InputText = null;
-            this.cbsDestinationStore.Location = new System.Drawing.Point(665, 124);
+            this.cbsDestinationStore.Location = new System.Drawing.Point(618, 124);
             this.cbsDestinationStore.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbsDestinationStore.MinimumSize = new System.Drawing.Size(149, 21);
+            this.cbsDestinationStore.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbsDestinationStore.Name = "cbsDestinationStore";
             this.cbsDestinationStore.SelectText = null;
             this.cbsDestinationStore.SelectValue = null;
             this.cbsDestinationStore.ShowPic = true;
-            this.cbsDestinationStore.Size = new System.Drawing.Size(149, 21);
+            this.cbsDestinationStore.Size = new System.Drawing.Size(120, 21);
             this.cbsDestinationStore.TabIndex = 59;
             this.cbsDestinationStore.TempText = null;
             this.cbsDestinationStore.TextMember = null;
@@ -1322,12 +1322,12 @@ namespace TMS.Canvassion
             this.cbbLine.InputText = null;
             this.cbbLine.Location = new System.Drawing.Point(80, 153);
             this.cbbLine.MaximumSize = new System.Drawing.Size(0, 21);
-            this.cbbLine.MinimumSize = new System.Drawing.Size(140, 21);
+            this.cbbLine.MinimumSize = new System.Drawing.Size(120, 21);
             this.cbbLine.Name = "cbbLine";
             this.cbbLine.SelectText = null;
             this.cbbLine.SelectValue = null;
             this.cbbLine.ShowPic = true;
-            this.cbbLine.Size = new System.Drawing.Size(140, 21);
+            this.cbbLine.Size = new System.Drawing.Size(120, 21);
             this.cbbLine.TabIndex = 61;
             this.cbbLine.TempText = null;
             this.cbbLine.TextMember = null;
@@ -1339,7 +1339,7 @@ namespace TMS.Canvassion
             this.label39.AutoSize = true;
             this.label39.BackColor = System.Drawing.Color.White;
             this.label39.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label39.Location = new System.Drawing.Point(235, 157);
+            this.label39.Location = new System.Drawing.Point(208, 157);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(36, 12);
             this.label39.TabIndex = 62;
@@ -1353,7 +1353,7 @@ namespace TMS.Canvassion
             this.cbbBatch.DataSource = null;
             this.cbbBatch.GridWidth = 0;
             this.cbbBatch.InputText = null;
-            this.cbbBatch.Location = new System.Drawing.Point(275, 153);
+            this.cbbBatch.Location = new System.Drawing.Point(248, 153);
             this.cbbBatch.MaximumSize = new System.Drawing.Size(0, 21);
             this.cbbBatch.MinimumSize = new System.Drawing.Size(110, 21);
             this.cbbBatch.Name = "cbbBatch";
@@ -1371,7 +1371,7 @@ namespace TMS.Canvassion
             this.label32.AutoSize = true;
             this.label32.BackColor = System.Drawing.Color.White;
             this.label32.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label32.Location = new System.Drawing.Point(400, 157);
+            this.label32.Location = new System.Drawing.Point(368, 157);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(60, 12);
             this.label32.TabIndex = 64;
@@ -1382,11 +1382,11 @@ namespace TMS.Canvassion
             this.tbsign_op_person.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(219)))), ((int)(((byte)(219)))), ((int)(((byte)(219)))));
             this.tbsign_op_person.FilterChars = null;
             this.tbsign_op_person.FormatString = "########0.####";
-            this.tbsign_op_person.Location = new System.Drawing.Point(465, 153);
+            this.tbsign_op_person.Location = new System.Drawing.Point(433, 153);
             this.tbsign_op_person.MeasureName = "";
             this.tbsign_op_person.Name = "tbsign_op_person";
             this.tbsign_op_person.NullText = "";
-            this.tbsign_op_person.Size = new System.Drawing.Size(120, 21);
+            this.tbsign_op_person.Size = new System.Drawing.Size(110, 21);
             this.tbsign_op_person.TabIndex = 65;
             // 
             // cbIsUseCoupon
@@ -1406,7 +1406,7 @@ namespace TMS.Canvassion
             this.cbMonthlyPay.AutoSize = true;
             this.cbMonthlyPay.BackColor = System.Drawing.Color.Transparent;
             this.cbMonthlyPay.BorderColor = System.Drawing.Color.Transparent;
-            this.cbMonthlyPay.Location = new System.Drawing.Point(114, 184);
+            this.cbMonthlyPay.Location = new System.Drawing.Point(104, 184);
             this.cbMonthlyPay.Name = "cbMonthlyPay";
             this.cbMonthlyPay.Size = new System.Drawing.Size(43, 16);
             this.cbMonthlyPay.TabIndex = 67;
@@ -1418,7 +1418,7 @@ namespace TMS.Canvassion
             this.cbPrePay.AutoSize = true;
             this.cbPrePay.BackColor = System.Drawing.Color.Transparent;
             this.cbPrePay.BorderColor = System.Drawing.Color.Transparent;
-            this.cbPrePay.Location = new System.Drawing.Point(177, 184);
+            this.cbPrePay.Location = new System.Drawing.Point(157, 184);
             this.cbPrePay.Name = "cbPrePay";
             this.cbPrePay.Size = new System.Drawing.Size(43, 16);
             this.cbPrePay.TabIndex = 68;
@@ -1430,7 +1430,7 @@ namespace TMS.Canvassion
             this.cbSendPersonEditFreightAmount.AutoSize = true;
             this.cbSendPersonEditFreightAmount.BackColor = System.Drawing.Color.Transparent;
             this.cbSendPersonEditFreightAmount.BorderColor = System.Drawing.Color.Transparent;
-            this.cbSendPersonEditFreightAmount.Location = new System.Drawing.Point(240, 184);
+            this.cbSendPersonEditFreightAmount.Location = new System.Drawing.Point(210, 184);
             this.cbSendPersonEditFreightAmount.Name = "cbSendPersonEditFreightAmount";
             this.cbSendPersonEditFreightAmount.Size = new System.Drawing.Size(103, 16);
             this.cbSendPersonEditFreightAmount.TabIndex = 69;
@@ -1442,7 +1442,7 @@ namespace TMS.Canvassion
             this.cbisDiscount.AutoSize = true;
             this.cbisDiscount.BackColor = System.Drawing.Color.Transparent;
             this.cbisDiscount.BorderColor = System.Drawing.Color.Transparent;
-            this.cbisDiscount.Location = new System.Drawing.Point(363, 184);
+            this.cbisDiscount.Location = new System.Drawing.Point(323, 184);
             this.cbisDiscount.Name = "cbisDiscount";
             this.cbisDiscount.Size = new System.Drawing.Size(67, 16);
             this.cbisDiscount.TabIndex = 70;
@@ -1454,7 +1454,7 @@ namespace TMS.Canvassion
             this.cbisPoundage.AutoSize = true;
             this.cbisPoundage.BackColor = System.Drawing.Color.Transparent;
             this.cbisPoundage.BorderColor = System.Drawing.Color.Transparent;
-            this.cbisPoundage.Location = new System.Drawing.Point(450, 184);
+            this.cbisPoundage.Location = new System.Drawing.Point(400, 184);
             this.cbisPoundage.Name = "cbisPoundage";
             this.cbisPoundage.Size = new System.Drawing.Size(103, 16);
             this.cbisPoundage.TabIndex = 71;
@@ -1466,7 +1466,7 @@ namespace TMS.Canvassion
             this.cbNoPrice.AutoSize = true;
             this.cbNoPrice.BackColor = System.Drawing.Color.Transparent;
             this.cbNoPrice.BorderColor = System.Drawing.Color.Transparent;
-            this.cbNoPrice.Location = new System.Drawing.Point(573, 184);
+            this.cbNoPrice.Location = new System.Drawing.Point(513, 184);
             this.cbNoPrice.Name = "cbNoPrice";
             this.cbNoPrice.Size = new System.Drawing.Size(79, 16);
             this.cbNoPrice.TabIndex = 72;
@@ -1478,7 +1478,7 @@ namespace TMS.Canvassion
             this.cbSortingstatus.AutoSize = true;
             this.cbSortingstatus.BackColor = System.Drawing.Color.Transparent;
             this.cbSortingstatus.BorderColor = System.Drawing.Color.Transparent;
-            this.cbSortingstatus.Location = new System.Drawing.Point(672, 184);
+            this.cbSortingstatus.Location = new System.Drawing.Point(602, 184);
             this.cbSortingstatus.Name = "cbSortingstatus";
             this.cbSortingstatus.Size = new System.Drawing.Size(55, 16);
             this.cbSortingstatus.TabIndex = 73;
@@ -1490,7 +1490,7 @@ namespace TMS.Canvassion
             this.btnSearchComplex.ButtonType = TMS.Control.BaseHelper.ButtonType.query;
             this.btnSearchComplex.ConfirmText = null;
             this.btnSearchComplex.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSearchComplex.Location = new System.Drawing.Point(830, 8);
+            this.btnSearchComplex.Location = new System.Drawing.Point(750, 8);
             this.btnSearchComplex.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnSearchComplex.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnSearchComplex.Name = "btnSearchComplex";
@@ -1504,7 +1504,7 @@ namespace TMS.Canvassion
             this.btnEscComplex.ButtonType = TMS.Control.BaseHelper.ButtonType.reset;
             this.btnEscComplex.ConfirmText = null;
             this.btnEscComplex.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnEscComplex.Location = new System.Drawing.Point(830, 43);
+            this.btnEscComplex.Location = new System.Drawing.Point(750, 43);
             this.btnEscComplex.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnEscComplex.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnEscComplex.Name = "btnEscComplex";
@@ -1518,7 +1518,7 @@ namespace TMS.Canvassion
             this.btnReturn.ButtonType = TMS.Control.BaseHelper.ButtonType.Return;
             this.btnReturn.ConfirmText = null;
             this.btnReturn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnReturn.Location = new System.Drawing.Point(830, 78);
+            this.btnReturn.Location = new System.Drawing.Point(750, 78);
             this.btnReturn.MaximumSize = new System.Drawing.Size(100, 30);
             this.btnReturn.MinimumSize = new System.Drawing.Size(100, 30);
             this.btnReturn.Name = "btnReturn";
@@ -1597,7 +1597,7 @@ namespace TMS.Canvassion
             this.lblWaybillCount.AutoSize = true;
             this.lblWaybillCount.BackColor = System.Drawing.Color.Transparent;
             this.lblWaybillCount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblWaybillCount.Location = new System.Drawing.Point(58, 8);
+            this.lblWaybillCount.Location = new System.Drawing.Point(56, 8);
             this.lblWaybillCount.Name = "lblWaybillCount";
             this.lblWaybillCount.Size = new System.Drawing.Size(6, 12);
             this.lblWaybillCount.TabIndex = 78;
@@ -1608,7 +1608,7 @@ namespace TMS.Canvassion
             this.label6.AutoSize = true;
             this.label6.BackColor = System.Drawing.Color.Transparent;
             this.label6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label6.Location = new System.Drawing.Point(10, 8);
+            this.label6.Location = new System.Drawing.Point(8, 8);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(48, 12);
             this.label6.TabIndex = 79;
@@ -1619,7 +1619,7 @@ namespace TMS.Canvassion
             this.lblGoodsQuantity.AutoSize = true;
             this.lblGoodsQuantity.BackColor = System.Drawing.Color.Transparent;
             this.lblGoodsQuantity.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblGoodsQuantity.Location = new System.Drawing.Point(206, 8);
+            this.lblGoodsQuantity.Location = new System.Drawing.Point(184, 8);
             this.lblGoodsQuantity.Name = "lblGoodsQuantity";
             this.lblGoodsQuantity.Size = new System.Drawing.Size(6, 12);
             this.lblGoodsQuantity.TabIndex = 80;
@@ -1630,7 +1630,7 @@ namespace TMS.Canvassion
             this.label11.AutoSize = true;
             this.label11.BackColor = System.Drawing.Color.Transparent;
             this.label11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label11.Location = new System.Drawing.Point(170, 8);
+            this.label11.Location = new System.Drawing.Point(148, 8);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(36, 12);
             this.label11.TabIndex = 81;
@@ -1641,7 +1641,7 @@ namespace TMS.Canvassion
             this.lblFreightAmount.AutoSize = true;
             this.lblFreightAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblFreightAmount.Location = new System.Drawing.Point(390, 8);
+            this.lblFreightAmount.Location = new System.Drawing.Point(348, 8);
             this.lblFreightAmount.Name = "lblFreightAmount";
             this.lblFreightAmount.Size = new System.Drawing.Size(6, 12);
             this.lblFreightAmount.TabIndex = 82;
@@ -1652,7 +1652,7 @@ namespace TMS.Canvassion
             this.label20.AutoSize = true;
             this.label20.BackColor = System.Drawing.Color.Transparent;
             this.label20.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label20.Location = new System.Drawing.Point(330, 8);
+            this.label20.Location = new System.Drawing.Point(288, 8);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(60, 12);
             this.label20.TabIndex = 83;
@@ -1663,7 +1663,7 @@ namespace TMS.Canvassion
             this.lblOldFreightAmount.AutoSize = true;
             this.lblOldFreightAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblOldFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblOldFreightAmount.Location = new System.Drawing.Point(562, 8);
+            this.lblOldFreightAmount.Location = new System.Drawing.Point(510, 8);
             this.lblOldFreightAmount.Name = "lblOldFreightAmount";
             this.lblOldFreightAmount.Size = new System.Drawing.Size(6, 12);
             this.lblOldFreightAmount.TabIndex = 84;
@@ -1674,7 +1674,7 @@ namespace TMS.Canvassion
             this.label22.AutoSize = true;
             this.label22.BackColor = System.Drawing.Color.Transparent;
             this.label22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label22.Location = new System.Drawing.Point(490, 8);
+            this.label22.Location = new System.Drawing.Point(438, 8);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(72, 12);
             this.label22.TabIndex = 85;
@@ -1685,7 +1685,7 @@ namespace TMS.Canvassion
             this.lbsumDiscountFreightAmount.AutoSize = true;
             this.lbsumDiscountFreightAmount.BackColor = System.Drawing.Color.Transparent;
             this.lbsumDiscountFreightAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbsumDiscountFreightAmount.Location = new System.Drawing.Point(744, 8);
+            this.lbsumDiscountFreightAmount.Location = new System.Drawing.Point(672, 8);
             this.lbsumDiscountFreightAmount.Name = "lbsumDiscountFreightAmount";
             this.lbsumDiscountFreightAmount.Size = new System.Drawing.Size(6, 12);
             this.lbsumDiscountFreightAmount.TabIndex = 86;
@@ -1696,7 +1696,7 @@ namespace TMS.Canvassion
             this.label51.AutoSize = true;
             this.label51.BackColor = System.Drawing.Color.Transparent;
             this.label51.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label51.Location = new System.Drawing.Point(660, 8);
+            this.label51.Location = new System.Drawing.Point(588, 8);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(84, 12);
             this.label51.TabIndex = 87;
@@ -1707,7 +1707,7 @@ namespace TMS.Canvassion
             this.lbsumDiscountedPrice.AutoSize = true;
             this.lbsumDiscountedPrice.BackColor = System.Drawing.Color.Transparent;
             this.lbsumDiscountedPrice.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbsumDiscountedPrice.Location = new System.Drawing.Point(914, 8);
+            this.lbsumDiscountedPrice.Location = new System.Drawing.Point(822, 8);
             this.lbsumDiscountedPrice.Name = "lbsumDiscountedPrice";
             this.lbsumDiscountedPrice.Size = new System.Drawing.Size(6, 12);
             this.lbsumDiscountedPrice.TabIndex = 88;
@@ -1718,7 +1718,7 @@ namespace TMS.Canvassion
             this.label36.AutoSize = true;
             this.label36.BackColor = System.Drawing.Color.Transparent;
             this.label36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label36.Location = new System.Drawing.Point(830, 8);
+            this.label36.Location = new System.Drawing.Point(738, 8);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(84, 12);
             this.label36.TabIndex = 89;
@@ -1729,7 +1729,7 @@ namespace TMS.Canvassion
             this.lblGoodsAmount.AutoSize = true;
             this.lblGoodsAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblGoodsAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblGoodsAmount.Location = new System.Drawing.Point(94, 28);
+            this.lblGoodsAmount.Location = new System.Drawing.Point(92, 28);
             this.lblGoodsAmount.Name = "lblGoodsAmount";
             this.lblGoodsAmount.Size = new System.Drawing.Size(6, 12);
             this.lblGoodsAmount.TabIndex = 90;
@@ -1740,7 +1740,7 @@ namespace TMS.Canvassion
             this.label13.AutoSize = true;
             this.label13.BackColor = System.Drawing.Color.Transparent;
             this.label13.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label13.Location = new System.Drawing.Point(10, 28);
+            this.label13.Location = new System.Drawing.Point(8, 28);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(84, 12);
             this.label13.TabIndex = 91;
@@ -1751,7 +1751,7 @@ namespace TMS.Canvassion
             this.lblPoudageAmount.AutoSize = true;
             this.lblPoudageAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblPoudageAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblPoudageAmount.Location = new System.Drawing.Point(242, 28);
+            this.lblPoudageAmount.Location = new System.Drawing.Point(220, 28);
             this.lblPoudageAmount.Name = "lblPoudageAmount";
             this.lblPoudageAmount.Size = new System.Drawing.Size(6, 12);
             this.lblPoudageAmount.TabIndex = 92;
@@ -1762,7 +1762,7 @@ namespace TMS.Canvassion
             this.label15.AutoSize = true;
             this.label15.BackColor = System.Drawing.Color.Transparent;
             this.label15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label15.Location = new System.Drawing.Point(170, 28);
+            this.label15.Location = new System.Drawing.Point(148, 28);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(72, 12);
             this.label15.TabIndex = 93;
@@ -1773,7 +1773,7 @@ namespace TMS.Canvassion
             this.lblSumAmount.AutoSize = true;
             this.lblSumAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblSumAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblSumAmount.Location = new System.Drawing.Point(390, 28);
+            this.lblSumAmount.Location = new System.Drawing.Point(348, 28);
             this.lblSumAmount.Name = "lblSumAmount";
             this.lblSumAmount.Size = new System.Drawing.Size(6, 12);
             this.lblSumAmount.TabIndex = 94;
@@ -1784,7 +1784,7 @@ namespace TMS.Canvassion
             this.label23.AutoSize = true;
             this.label23.BackColor = System.Drawing.Color.Transparent;
             this.label23.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label23.Location = new System.Drawing.Point(330, 28);
+            this.label23.Location = new System.Drawing.Point(288, 28);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(60, 12);
             this.label23.TabIndex = 95;
@@ -1795,7 +1795,7 @@ namespace TMS.Canvassion
             this.lblIncomeAmount.AutoSize = true;
             this.lblIncomeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblIncomeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblIncomeAmount.Location = new System.Drawing.Point(550, 28);
+            this.lblIncomeAmount.Location = new System.Drawing.Point(498, 28);
             this.lblIncomeAmount.Name = "lblIncomeAmount";
             this.lblIncomeAmount.Size = new System.Drawing.Size(6, 12);
             this.lblIncomeAmount.TabIndex = 96;
@@ -1806,7 +1806,7 @@ namespace TMS.Canvassion
             this.label21.AutoSize = true;
             this.label21.BackColor = System.Drawing.Color.Transparent;
             this.label21.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label21.Location = new System.Drawing.Point(490, 28);
+            this.label21.Location = new System.Drawing.Point(438, 28);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(60, 12);
             this.label21.TabIndex = 97;
@@ -1817,7 +1817,7 @@ namespace TMS.Canvassion
             this.lblsumModifyAmountLoss.AutoSize = true;
             this.lblsumModifyAmountLoss.BackColor = System.Drawing.Color.Transparent;
             this.lblsumModifyAmountLoss.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblsumModifyAmountLoss.Location = new System.Drawing.Point(744, 28);
+            this.lblsumModifyAmountLoss.Location = new System.Drawing.Point(672, 28);
             this.lblsumModifyAmountLoss.Name = "lblsumModifyAmountLoss";
             this.lblsumModifyAmountLoss.Size = new System.Drawing.Size(6, 12);
             this.lblsumModifyAmountLoss.TabIndex = 98;
@@ -1828,7 +1828,7 @@ namespace TMS.Canvassion
             this.label24.AutoSize = true;
             this.label24.BackColor = System.Drawing.Color.Transparent;
             this.label24.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label24.Location = new System.Drawing.Point(660, 28);
+            this.label24.Location = new System.Drawing.Point(588, 28);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(84, 12);
             this.label24.TabIndex = 99;
@@ -1839,7 +1839,7 @@ namespace TMS.Canvassion
             this.lblMakeBillAmount.AutoSize = true;
             this.lblMakeBillAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblMakeBillAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblMakeBillAmount.Location = new System.Drawing.Point(902, 28);
+            this.lblMakeBillAmount.Location = new System.Drawing.Point(810, 28);
             this.lblMakeBillAmount.Name = "lblMakeBillAmount";
             this.lblMakeBillAmount.Size = new System.Drawing.Size(6, 12);
             this.lblMakeBillAmount.TabIndex = 100;
@@ -1850,7 +1850,7 @@ namespace TMS.Canvassion
             this.label18.AutoSize = true;
             this.label18.BackColor = System.Drawing.Color.Transparent;
             this.label18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label18.Location = new System.Drawing.Point(830, 28);
+            this.label18.Location = new System.Drawing.Point(738, 28);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(72, 12);
             this.label18.TabIndex = 101;
@@ -1861,7 +1861,7 @@ namespace TMS.Canvassion
             this.lblCouponCount.AutoSize = true;
             this.lblCouponCount.BackColor = System.Drawing.Color.Transparent;
             this.lblCouponCount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblCouponCount.Location = new System.Drawing.Point(82, 48);
+            this.lblCouponCount.Location = new System.Drawing.Point(80, 48);
             this.lblCouponCount.Name = "lblCouponCount";
             this.lblCouponCount.Size = new System.Drawing.Size(6, 12);
             this.lblCouponCount.TabIndex = 102;
@@ -1872,7 +1872,7 @@ namespace TMS.Canvassion
             this.label28.AutoSize = true;
             this.label28.BackColor = System.Drawing.Color.Transparent;
             this.label28.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label28.Location = new System.Drawing.Point(10, 48);
+            this.label28.Location = new System.Drawing.Point(8, 48);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(72, 12);
             this.label28.TabIndex = 103;
@@ -1883,7 +1883,7 @@ namespace TMS.Canvassion
             this.lblCouponAmount.AutoSize = true;
             this.lblCouponAmount.BackColor = System.Drawing.Color.Transparent;
             this.lblCouponAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblCouponAmount.Location = new System.Drawing.Point(242, 48);
+            this.lblCouponAmount.Location = new System.Drawing.Point(220, 48);
             this.lblCouponAmount.Name = "lblCouponAmount";
             this.lblCouponAmount.Size = new System.Drawing.Size(6, 12);
             this.lblCouponAmount.TabIndex = 104;
@@ -1894,7 +1894,7 @@ namespace TMS.Canvassion
             this.label25.AutoSize = true;
             this.label25.BackColor = System.Drawing.Color.Transparent;
             this.label25.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label25.Location = new System.Drawing.Point(170, 48);
+            this.label25.Location = new System.Drawing.Point(148, 48);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(72, 12);
             this.label25.TabIndex = 105;
@@ -1905,7 +1905,7 @@ namespace TMS.Canvassion
             this.lbSinceFeeAmount.AutoSize = true;
             this.lbSinceFeeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lbSinceFeeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbSinceFeeAmount.Location = new System.Drawing.Point(402, 48);
+            this.lbSinceFeeAmount.Location = new System.Drawing.Point(360, 48);
             this.lbSinceFeeAmount.Name = "lbSinceFeeAmount";
             this.lbSinceFeeAmount.Size = new System.Drawing.Size(6, 12);
             this.lbSinceFeeAmount.TabIndex = 106;
@@ -1916,7 +1916,7 @@ namespace TMS.Canvassion
             this.label49.AutoSize = true;
             this.label49.BackColor = System.Drawing.Color.Transparent;
             this.label49.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label49.Location = new System.Drawing.Point(330, 48);
+            this.label49.Location = new System.Drawing.Point(288, 48);
             this.label49.Name = "label49";
             this.label49.Size = new System.Drawing.Size(72, 12);
             this.label49.TabIndex = 107;
@@ -1927,7 +1927,7 @@ namespace TMS.Canvassion
             this.lbInsuredFeeAmount.AutoSize = true;
             this.lbInsuredFeeAmount.BackColor = System.Drawing.Color.Transparent;
             this.lbInsuredFeeAmount.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lbInsuredFeeAmount.Location = new System.Drawing.Point(562, 48);
+            this.lbInsuredFeeAmount.Location = new System.Drawing.Point(510, 48);
             this.lbInsuredFeeAmount.Name = "lbInsuredFeeAmount";
             this.lbInsuredFeeAmount.Size = new System.Drawing.Size(6, 12);
             this.lbInsuredFeeAmount.TabIndex = 108;
@@ -1938,7 +1938,7 @@ namespace TMS.Canvassion
             this.label53.AutoSize = true;
             this.label53.BackColor = System.Drawing.Color.Transparent;
             this.label53.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label53.Location = new System.Drawing.Point(490, 48);
+            this.label53.Location = new System.Drawing.Point(438, 48);
             this.label53.Name = "label53";
             this.label53.Size = new System.Drawing.Size(72, 12);
             this.label53.TabIndex = 109;
