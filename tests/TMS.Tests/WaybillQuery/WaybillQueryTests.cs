@@ -128,6 +128,24 @@ namespace TMS.Tests.WaybillQuery
         }
 
         [Fact]
+        public void A_dot_that_queries_locally_sees_only_its_own_waybills()
+        {
+            using (StandIn server = Session.Login("clerk"))
+            using (MainForm main = new MainForm())
+            {
+                UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
+                Assert.False(Session.Find<ZGComboBoxSuper>(page, "cbsSimpleInputDot").Enabled);
+
+                DataGridView grid = Search(page, "");
+
+                long from = Public.DateTimeToTimeStamp(DateTime.Today);
+                List<string> expected = server.Data["waybills"].Where(w => w.Long("inputDotId") == 2 && w.Long("inputDate") >= from).Select(w => w.Str("no")).ToList();
+                Assert.NotEmpty(expected);
+                Assert.Equal(expected, Column(grid, "no"));
+            }
+        }
+
+        [Fact]
         public void Opening_a_row_shows_that_waybill_in_the_entry_screen()
         {
             using (StandIn server = Session.Login())
