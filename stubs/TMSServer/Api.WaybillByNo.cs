@@ -8,7 +8,10 @@ namespace TMSServer
 {
     public partial class Api
     {
-        /// <summary>waybillNo → the waybill as a w_waybillModel (couponId never null: the client trims it).</summary>
+        /// <summary>
+        /// waybillNo → the waybill as a w_waybillModel (couponId never null: the client trims it; isReturnBill
+        /// false when not set: the sorting reads its value).
+        /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/waybill/getWaybillByNo")]
         Reply GetWaybillByNo(Req r)
         {
@@ -16,6 +19,7 @@ namespace TMSServer
             if (w == null) return Fail("运单不存在");
             Row copy = new Row(w);
             copy["couponId"] = w.Str("couponId") ?? "";
+            copy["isReturnBill"] = w["isReturnBill"] ?? false;
             return Ok(copy);
         }
     }
