@@ -245,6 +245,28 @@ namespace Utils
             }
         }
 
+        /// <summary>
+        /// True when the process is the program processName (no ".exe", any case). Under Mono every managed
+        /// program's process is named mono, so there the program is the .exe on its command line.
+        /// </summary>
+        public static bool IsProcess(System.Diagnostics.Process process, string processName)
+        {
+            try
+            {
+                if (process.ProcessName.Equals(processName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return true;
+                }
+                string cmdline = "/proc/" + process.Id + "/cmdline";
+                return process.ProcessName.StartsWith("mono") && File.Exists(cmdline)
+                    && File.ReadAllText(cmdline).Split('\0').Skip(1).Any(a => Path.GetFileName(a.Replace('\\', '/')).Equals(processName + ".exe", StringComparison.OrdinalIgnoreCase));
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         /// <summary>The program's folder, without a trailing separator.</summary>
         public static string AppPath()
         {

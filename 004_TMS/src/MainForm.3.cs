@@ -328,9 +328,9 @@ namespace TMS
             //遍历进程列表，杀掉符合条件的Process
             foreach (Process process in Process.GetProcesses())
             {
-                // Process names are lowered before the lookup, so callers must pass names in
-                // lowercase and without ".exe".
-                if (listProcessName.Contains(process.ProcessName.ToLower()))
+                // Names are passed without ".exe" and matched in any case (under Mono by the .exe on
+                // the command line).
+                if (listProcessName.Any(name => Public.IsProcess(process, name)))
                 {
                     process.Kill();
                 }

@@ -125,7 +125,7 @@ namespace TMS
             Process[] processes = Process.GetProcesses();
             foreach (Process process in processes)
             {
-                if (process.ProcessName == "TMS.ClientUpdate")
+                if (Public.IsProcess(process, "TMS.ClientUpdate"))
                 {
                     return true;
                 }
@@ -142,7 +142,7 @@ namespace TMS
             Process[] processes = Process.GetProcesses();
             foreach (Process process in processes)
             {
-                if (process.ProcessName == "TMS.Daemon")
+                if (Public.IsProcess(process, "TMS.Daemon"))
                 {
                     return true;
                 }
@@ -171,7 +171,7 @@ namespace TMS
             foreach (Process process in processes)
             {
                 // Matches case-insensitively and kills every process with that name.
-                if (process.ProcessName.ToLower() == processName.ToLower())
+                if (Public.IsProcess(process, processName))
                 {
                     process.Kill();
                 }

@@ -50,8 +50,11 @@ namespace TMSServer
             long storeId = user.Long("storeId");
             Row dot = Data["dots"].Find(user.Long("dotId"));
             List<Row> transferLines = Data["transferLines"].Where(l => l.Long("startstoreid") == storeId).ToList();
-            List<string> coveredProvinces = Data["storeAreas"].Where(a => a.Long("storeId") == storeId)
-                .Select(a => Data["areas"].First(x => x.Str("areaNumber") == a.Str("areaNumber")).Str("proNumber")).ToList();
+            // where the network does business: the districts some store covers, their cities and provinces
+            List<string> coveredAreas = Data["storeAreas"].Select(a => a.Str("areaNumber")).ToList();
+            List<Row> availableAreas = Data["areas"].Where(a => coveredAreas.Contains(a.Str("areaNumber"))).ToList();
+            List<string> coveredProvinces = availableAreas.Select(a => a.Str("proNumber")).ToList();
+            List<Row> sendLines = Data["sendLines"].Where(l => l.Long("storeId") == storeId).ToList();
             return new Dictionary<string, List<Row>>
             {
                 { "dtStore", Data["stores"] },
@@ -62,9 +65,13 @@ namespace TMSServer
                 { "dtPersonOwn", Data["persons"].Where(p => p.Long("storeId") == storeId).ToList() },
                 { "dtProvince", Data["provinces"] },
                 { "dtAvailableProvince", Data["provinces"].Where(p => coveredProvinces.Contains(p.Str("proNumber"))).ToList() },
+                { "dtAvailableCity", Data["cities"].Where(c => availableAreas.Any(a => a.Str("cityNumber") == c.Str("cityNumber"))).ToList() },
+                { "dtAvailableArea", availableAreas },
+                { "dtStoreArea", Data["storeAreas"] },
                 { "dtCity", Data["cities"] },
                 { "dtArea", Data["areas"] },
-                { "dtLinesOwnSend", Data["sendLines"].Where(l => l.Long("storeId") == storeId).ToList() },
+                { "dtLinesOwnSend", sendLines },
+                { "dtSendLineBatch", Data["sendLineBatches"].Where(b => sendLines.Any(l => l.Long("id") == b.Long("lineId"))).ToList() },
                 { "dtLinesTransfer", transferLines },
                 { "dtTransferStore", transferLines.Select(l => new Row { { "id", l.Long("endstoreid") }, { "name", Data["stores"].Find(l.Long("endstoreid")).Str("name") }, { "lineid", l.Long("id") } }).ToList() },
                 { "dtTransferLineBatch", Data["transferLineBatches"].Where(b => transferLines.Any(l => l.Long("id") == b.Long("lineId"))).ToList() },

@@ -31,6 +31,10 @@ namespace TMSServer
     {
         public readonly Dictionary<string, string> Pars = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>The raw body and its content type (a multipart/form-data upload is read from these).</summary>
+        public byte[] Body;
+        public string ContentType;
+
         public string Str(string name)
         {
             return Pars.TryGetValue(name, out string v) ? v : null;

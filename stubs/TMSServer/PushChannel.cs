@@ -3,7 +3,8 @@
 // ConnectSocket, MainForm.3.cs timer3_Tick / SendSocketByGuestID). After its Login (Message = JSON of
 // TMS.UserInfo) the channel relays each customer change (New, Update, Delete, StateClose, StateOpen) to
 // the other logged-in clients of the same store as one bare AES(JSON) write, the way MainForm.Receive
-// reads it (no prefix, no line end). Heartbeat is taken and ignored.
+// reads it (no prefix, no line end). Heartbeat is taken and ignored. Command sends the server's own
+// commands (UploadLog, UploadLogAll) to a user's clients.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -106,14 +107,33 @@ namespace TMSServer
             string code = (string)msg["Code"];
             if (code == "Login")
             {
-                from.StoreId = (string)JObject.Parse((string)msg["Message"])["storeId"];
+                JObject user = JObject.Parse((string)msg["Message"]);
+                from.UserId = (string)user["id"];
+                from.StoreId = (string)user["storeId"];
                 return;
             }
             if (!Relayed.Contains(code) || from.StoreId == null) return;
-            byte[] frame = Encoding.UTF8.GetBytes(DESCClass.AesEncrypt(JsonHelper.ToJson(new { Code = code, Message = (string)msg["Message"] }), AppConfig.AesKey));
             List<Session> others;
             lock (sessions) others = sessions.Where(o => o != from && o.StoreId == from.StoreId).ToList();
-            foreach (Session o in others)
+            Write(others, code, (string)msg["Message"]);
+        }
+
+        /// <summary>
+        /// Sends the server's own command (e.g. UploadLog with a log file name, UploadLogAll with a date
+        /// prefix) to the logged-in clients of the user; returns how many got it.
+        /// </summary>
+        public int Command(string userId, string code, string message)
+        {
+            List<Session> to;
+            lock (sessions) to = sessions.Where(s => s.UserId == userId).ToList();
+            Write(to, code, message);
+            return to.Count;
+        }
+
+        void Write(List<Session> to, string code, string message)
+        {
+            byte[] frame = Encoding.UTF8.GetBytes(DESCClass.AesEncrypt(JsonHelper.ToJson(new { Code = code, Message = message }), AppConfig.AesKey));
+            foreach (Session o in to)
             {
                 try
                 {
@@ -130,6 +150,7 @@ namespace TMSServer
         {
             public TcpClient Client;
             public volatile string StoreId;
+            public volatile string UserId;
         }
     }
 }

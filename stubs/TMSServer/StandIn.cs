@@ -156,8 +156,13 @@ namespace TMSServer
                 }
                 if (ctx.Request.HasEntityBody)
                 {
-                    string body;
-                    using (StreamReader sr = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = sr.ReadToEnd();
+                    using (MemoryStream ms = new MemoryStream())
+                    {
+                        ctx.Request.InputStream.CopyTo(ms);
+                        req.Body = ms.ToArray();
+                    }
+                    req.ContentType = ctx.Request.ContentType ?? "";
+                    string body = req.ContentType.StartsWith("multipart/") ? "" : Encoding.UTF8.GetString(req.Body);
                     if (body.Trim().Length > 0)
                     {
                         foreach (var p in Pars.DecryptionToDictionary(body)) req.Pars[p.Key] = p.Value;
