@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -31,12 +32,23 @@ namespace TMS
         public MainForm()
         {
             InitializeComponent();
+            // Under Mono an X window cannot be 0 high: a group closed with a height of 0 keeps its
+            // window's last height, which the window system hands back when the group moves. So a
+            // closed group keeps a height of 1, and the menu is sized before the windows exist.
+            foreach (Panel group in pnlMenu.Controls.OfType<Panel>().Where(p => p.Name.StartsWith("menupanel")))
+            {
+                group.SizeChanged += (s, e) => { if (group.Height == 0) group.Height = 1; };
+            }
+            AddArray();
+            AddEvent();
+            HideMenuPanel();
+            InitMenuRole();
+            InitButton();
         }
 
         /// <summary>
-        /// Shows who is logged in where, joins the side menu (rows, links, headers) to its handlers and
-        /// the user's rights, builds the settings drop-down, opens the push channel, reports this PC and
-        /// asks once for what the timers then keep polling (unread notices, unsorted pickups).
+        /// Shows who is logged in where, opens the push channel, reports this PC and does once what the
+        /// timers then keep doing (unread notices, the customer cache in its local table, unsorted pickups).
         /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
@@ -50,15 +62,10 @@ namespace TMS
             this.lblStore.Text = "所属省公司：" + SysData.Store.name;
             this.lblVersion.Text = "版本号：V" + AppConfig.clientVersion;
 
-            AddArray();
-            AddEvent();
-            HideMenuPanel();
-            InitMenuRole();
-            InitButton();
-
             ConnectSocket();
             SubmitComputerInfo();
             timer1_Tick(null, null);
+            timer2_Tick(null, null);
             timer5_Tick(null, null);
         }
 
@@ -115,21 +122,9 @@ namespace TMS
 
         // Windows calls MainForm makes that have no counterpart under Mono, done through WinForms.
 
-        /// <summary>The control whose drawing LockWindowUpdate holds back (its layout, here).</summary>
-        private static System.Windows.Forms.Control lockedWindow;
-
+        /// <summary>Holding back a window's drawing has no counterpart here: the change is drawn as it is made.</summary>
         private static bool LockWindowUpdate(IntPtr hWndLock)
         {
-            if (hWndLock != IntPtr.Zero)
-            {
-                lockedWindow = FromHandle(hWndLock);
-                lockedWindow?.SuspendLayout();
-            }
-            else if (lockedWindow != null)
-            {
-                lockedWindow.ResumeLayout();
-                lockedWindow = null;
-            }
             return true;
         }
 

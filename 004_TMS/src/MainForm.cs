@@ -619,8 +619,9 @@ namespace TMS
                 string pnlName = "menupanel" + lm.Name.Replace("menu", "");
                 Panel pnl = (Panel)this.pnlMenu.Controls[pnlName];
                 // Clicking an open group collapses it. Clicking a closed one collapses all groups
-                // first, so only one group is expanded at a time.
-                if (pnl.Height > 0)
+                // first, so only one group is expanded at a time. (Under Mono a closed group may
+                // keep a height of 1: an X window cannot be 0 high.)
+                if (pnl.Height > 1)
                 {
                     pnl.Height = 0;
                 }

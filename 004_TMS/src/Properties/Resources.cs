@@ -14,6 +14,14 @@ namespace TMS.Properties
             return new Bitmap(16, 16);
         }
 
+        /// <summary>A blank of one colour: MainForm's header pictures, so that its buttons and white labels can be seen.</summary>
+        private static Bitmap Blank(Color color)
+        {
+            Bitmap bitmap = new Bitmap(16, 16);
+            using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
+            return bitmap;
+        }
+
         /// <summary>A blank 16x16 icon, built as an .ico file (one 32-bit entry, all transparent).</summary>
         private static Icon BlankIcon()
         {
@@ -38,25 +46,25 @@ namespace TMS.Properties
         internal static Bitmap Button_right => Blank();
         internal static Bitmap caidantanchu_normal => Blank();
         internal static Bitmap caidantanchu_selected => Blank();
-        internal static Bitmap iconfont_fangxingguanbi => Blank();
-        internal static Bitmap iconfont_fangxingguanbi02 => Blank();
-        internal static Bitmap iconfont_fangxingsuoxiao => Blank();
-        internal static Bitmap iconfont_fangxingsuoxiao02 => Blank();
+        internal static Bitmap iconfont_fangxingguanbi => Blank(Color.Gainsboro);
+        internal static Bitmap iconfont_fangxingguanbi02 => Blank(Color.Gainsboro);
+        internal static Bitmap iconfont_fangxingsuoxiao => Blank(Color.Gainsboro);
+        internal static Bitmap iconfont_fangxingsuoxiao02 => Blank(Color.Gainsboro);
         internal static Bitmap iconfont_guanbi => Blank();
-        internal static Bitmap iconfont_zdh => Blank();
-        internal static Bitmap iconfont_zdh02 => Blank();
+        internal static Bitmap iconfont_zdh => Blank(Color.Gainsboro);
+        internal static Bitmap iconfont_zdh02 => Blank(Color.Gainsboro);
         internal static Bitmap loading_50 => Blank();
         internal static Bitmap loginbgTMS => Blank();
         internal static Bitmap loginbgZALDETEC => Blank();
         internal static Bitmap logoTMS => Blank();
         internal static Bitmap logoZALDETEC => Blank();
         internal static Bitmap membership => Blank();
-        internal static Bitmap notice => Blank();
-        internal static Bitmap notice_gif => Blank();
+        internal static Bitmap notice => Blank(Color.Gainsboro);
+        internal static Bitmap notice_gif => Blank(Color.Orange);
         internal static Bitmap open => Blank();
-        internal static Bitmap set_1 => Blank();
-        internal static Bitmap set_2 => Blank();
-        internal static Bitmap top_background => Blank();
+        internal static Bitmap set_1 => Blank(Color.Gainsboro);
+        internal static Bitmap set_2 => Blank(Color.Gainsboro);
+        internal static Bitmap top_background => Blank(Color.FromArgb(47, 64, 80));
         internal static Bitmap unaudit => Blank();
         internal static Bitmap unopen => Blank();
         internal static Bitmap up_2 => Blank();
@@ -77,7 +85,9 @@ namespace TMS.Properties
         internal static Bitmap 未推荐修理厂明细 => Blank();
         internal static Bitmap 未推荐修理厂明细_灰 => Blank();
         internal static Bitmap 未缴费 => Blank();
+        internal static Bitmap 步骤1 => Blank();
         internal static Bitmap 步骤2 => Blank();
+        internal static Bitmap 步骤3 => Blank();
         internal static Bitmap 步骤4 => Blank();
         internal static Bitmap 步骤5 => Blank();
         internal static Bitmap 物流券使用明细 => Blank();

@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TMS.Control;
+using TMS.Control.Control;
+using TMS.DotInit;
+using TMS.Tests.Client;
+using TMSServer;
+using Xunit;
+
+namespace TMS.Tests.Start
+{
+    // The first-time setup of a new dot: the guide's first page leads into InitFrm, whose pages take the
+    // dot from step 1 (verify the phone) through the dot's information, the bank card and the security
+    // password to done.
+    public class SetupGuideTests
+    {
+        [Fact]
+        public void The_guide_takes_a_new_dot_from_step_1_to_done()
+        {
+            using (StandIn server = Session.Login("newdot"))
+            {
+                Assert.Equal(1, SysData.Dot.initStep);
+                InitHomeFrm home = new InitHomeFrm();
+                Exception failed = null;
+                Session.Answering(() => Session.Click(home, "btnStart"), onForm: f =>
+                {
+                    InitFrm init = (InitFrm)f;
+                    try
+                    {
+                        InitVerifyPhoneUC phone = Session.Find<InitVerifyPhoneUC>(init, "initVerifyPhoneUC");
+                        Assert.Equal("验证码已发送至138****0003", Session.Answering(() => Session.Click(phone, "btnSendCode")).Single());
+                        Session.Find<ZGTextBox>(phone, "tbCode").Text = server.Data["verifyCodes"].Last().Str("code");
+                        Assert.Empty(Session.Answering(() => Session.Click(phone, "btnNext")));
+                        Assert.Equal(2, init.step);
+
+                        InitCompleteDotInfoUC info = Session.Find<InitCompleteDotInfoUC>(init, "initCompleteDotInfoUC");
+                        Session.Find<ZGTextBox>(info, "tbTel1").Text = "0757-86001234";
+                        Session.Find<ZGComboBoxSuper>(info, "cbsProvince").SelectValue = "440000";
+                        Session.Call(info, "cbsProvince_OnSelectedIndexChanged", null, null);
+                        Session.Find<ZGComboBoxSuper>(info, "cbsCity").SelectValue = "440600";
+                        Session.Call(info, "cbsCity_OnSelectedIndexChanged", null, null);
+                        Session.Find<ZGComboBoxSuper>(info, "cbsArea").SelectValue = "440605";
+                        Session.Find<ZGTextBox>(info, "tbAddress").Text = "佛山市南海区桂城街道1号";
+                        Session.Find<ComboBox>(info, "cbbStartDay").SelectedValue = "1";
+                        Session.Find<ComboBox>(info, "cbbEndDay").SelectedValue = "6";
+                        Assert.Empty(Session.Answering(() => Session.Click(info, "btnNext")));
+                        Assert.Equal(3, init.step);
+
+                        InitBindBankCardUC card = Session.Find<InitBindBankCardUC>(init, "initBindBankCardUC");
+                        Session.Find<ZGTextBox>(card, "tbIdCard").Text = "440605199001011236";
+                        Session.Find<ComboBox>(card, "cbbBankName").Text = "中国工商银行";
+                        Session.Find<ZGTextBox>(card, "tbBankCardNo").Text = "6222 0212 3456 7890 123";
+                        Assert.Empty(Session.Answering(() => Session.Click(card, "btnNext")));
+                        Assert.Equal(4, init.step);
+
+                        InitSetSecurityPasswordUC password = Session.Find<InitSetSecurityPasswordUC>(init, "initSetSecurityPasswordUC");
+                        foreach (string box in new[] { "tbP", "tb2P" })
+                        {
+                            for (int i = 1; i <= 6; i++)
+                            {
+                                Session.Find<ZGTextBox>(password, box + i).Text = i.ToString();
+                            }
+                        }
+                        Assert.Empty(Session.Answering(() => Session.Click(password, "btnNext")));
+                        Assert.Equal(5, init.step);
+
+                        Session.Click(Session.Find<InitDoneUC>(init, "initDoneUC"), "btnLogIn");
+                    }
+                    catch (Exception e)
+                    {
+                        failed = e;
+                        init.Close();
+                    }
+                });
+                Assert.Null(failed);
+
+                Assert.Equal(DialogResult.OK, home.DialogResult);
+                Row dot = server.Data["dots"].Find(3);
+                Row user = server.Data["users"].Find(3);
+                Row account = server.Data["accounts"].Single(a => a.Long("dotId") == 3);
+                Assert.Equal(0, dot.Int("initStep"));
+                Assert.Equal("0757-86001234", dot.Str("tel1"));
+                Assert.Equal("440605", dot.Str("areaId"));
+                Assert.Equal("6222021234567890123", account.Str("bankCardNo"));
+                Assert.Equal("123456", account.Str("payPassword"));
+                Assert.Equal(account.Str("account"), user.Str("account"));
+                Assert.Equal(account.Str("account"), dot.Str("accountId"));
+            }
+        }
+
+        // A wrong verification code keeps the dot at step 1.
+        [Fact]
+        public void A_wrong_code_does_not_verify_the_phone()
+        {
+            using (StandIn server = Session.Login("newdot"))
+            {
+                InitVerifyPhoneUC phone = new InitVerifyPhoneUC();
+                Session.Answering(() => Session.Click(phone, "btnSendCode"));
+                string code = server.Data["verifyCodes"].Last().Str("code");
+                Session.Find<ZGTextBox>(phone, "tbCode").Text = code == "000000" ? "111111" : "000000";
+
+                Assert.Equal("验证码错误或已失效", Session.Answering(() => Session.Click(phone, "btnNext")).Single());
+                Assert.Equal(1, server.Data["dots"].Find(3).Int("initStep"));
+            }
+        }
+    }
+}
