@@ -407,6 +407,7 @@ namespace TMS.Dispatch.Local
             this.dgvResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResult.Size = new System.Drawing.Size(1052, 308);
             this.dgvResult.TabIndex = 13;
+            this.dgvResult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResult_CellDoubleClick);
             // 
             // zgPanel8
             // 

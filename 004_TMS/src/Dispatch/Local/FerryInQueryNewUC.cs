@@ -286,6 +286,23 @@ namespace TMS.Dispatch.Local
             }
         }
 
+        /// <summary>
+        /// Opens the ferry sheet (摆渡单) of the double-clicked row.
+        /// </summary>
+        private void dgvResult_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataRowView row = this.dgvResult.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (row == null || Public.IsNullOrEmpty(row["ferryNo"]))
+            {
+                return;
+            }
+            new FerryInQueryForm1 { ID = row["ferryNo"].ToString() }.ShowDialog();
+        }
+
         private void zgPager1_OnPageIndexChanged(object sender, PageEventArgs e)
         {
             this.zgPager1.PageIndex = e.NewPageIndex;

@@ -403,6 +403,7 @@ namespace TMS.Dispatch.Local
             this.dgvResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResult.Size = new System.Drawing.Size(1203, 409);
             this.dgvResult.TabIndex = 12;
+            this.dgvResult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResult_CellDoubleClick);
             // 
             // actualFinishTime1
             // 

@@ -116,6 +116,7 @@ namespace TMS.Dispatch.Local
             this.dgvResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResult.Size = new System.Drawing.Size(1104, 407);
             this.dgvResult.TabIndex = 119;
+            this.dgvResult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResult_CellDoubleClick);
             // 
             // Column2
             // 
