@@ -53,6 +53,17 @@ namespace TMS.Control.Control
             set { _HotColor = value; Invalidate(); }
         }
         /// <summary>
+        /// Text is read as a date the way the .NET Framework picker reads it (the screens set "yyyy-MM-dd"
+        /// or "yyyy-MM-dd HH:mm"); Mono's picker takes only text in its own display format. Empty text
+        /// sets the current time.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture); }
+        }
+
+        /// <summary>
         /// Hover is recorded even with HotTrack off, but a repaint is only needed when the border
         /// colour can change.
         /// </summary>
