@@ -185,7 +185,7 @@ namespace Utils
         }
 
         /// <summary>Comma-joined values of valueColumn in the rows whose checkbox column is ticked.</summary>
-        public static string gridCheckStr(DataGridView grid, string checkColumn, string valueColumn)
+        public static string gridCheckStr(this DataGridView grid, string checkColumn, string valueColumn)
         {
             return string.Join(",", gridCheckObj(grid, checkColumn, valueColumn).Select(ObjToStr));
         }

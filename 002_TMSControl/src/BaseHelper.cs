@@ -80,7 +80,7 @@ namespace TMS.Control
             BottomColor = ZGGrey, TopColor = ZGGrey, Default = ZGGrey, DefaultColor = ZGGrey, BorderDef = ZGGrey,
             InputBorderColor = ZGGrey, LightDot = ZGGrey, FormBackgroundColor = ZGGrey,
             Black = ZGBlack, 黑 = ZGBlack, Blue = ZGBlue, LightBlue = ZGBlue, Green = ZGGreen, E64919 = ZGRed,
-            Non = None, NONE = None
+            Non = None, NONE = None, White = None
         }
 
         /// <summary>

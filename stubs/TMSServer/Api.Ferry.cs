@@ -162,5 +162,112 @@ namespace TMSServer
             }
             return Ok(Page(rows, r, new Dictionary<string, object> { { "waybillCount", rows.Select(x => x.Str("waybill_no")).Distinct().Count() } }));
         }
+
+        /// <summary>
+        /// 摆渡到货确认: the ferry sheets with boxes not yet received, oldest first. Filters: destinationDotId,
+        /// outDotId, startTime/endTime (out time), ferryNo. Rows: the sheet's ids, ferryClassesName, createTime,
+        /// goodsQuantity (its boxes), unloadedGoodsQuantity (received) and waybillNum.
+        /// </summary>
+        [Endpoint("FerryQuery", "api/ferry/pc/unload/ferry/list")]
+        Reply FerryUnloadSheetList(Req r)
+        {
+            List<Row> rows = new List<Row>();
+            foreach (Row sheet in Data["ferrySheets"].OrderBy(s => s.Long("createTime")))
+            {
+                List<Row> boxes = Data["ferryBoxes"].Where(b => b.Str("ferryNo") == sheet.Str("ferryNo")).ToList();
+                if (boxes.All(b => b.Int("status") == 1) || !FerryFilter(sheet, r, "createTime") || !Like(sheet.Str("ferryNo"), r.Str("ferryNo"))) continue;
+                rows.Add(new Row
+                {
+                    { "ferryNo", sheet.Str("ferryNo") },
+                    { "ferryLineId", sheet.Long("ferryLineId") },
+                    { "ferryClassesName", sheet.Str("ferryClassesName") },
+                    { "sendPersonId", sheet.Long("sendPersonId") },
+                    { "outDotId", sheet.Long("outDotId") },
+                    { "destinationDotId", sheet.Long("destinationDotId") },
+                    { "createTime", sheet["createTime"] },
+                    { "goodsQuantity", boxes.Count },
+                    { "unloadedGoodsQuantity", boxes.Count(b => b.Int("status") == 1) },
+                    { "waybillNum", boxes.Select(b => b.Str("waybillNo")).Distinct().Count() },
+                });
+            }
+            return Ok(Page(rows, r, null));
+        }
+
+        /// <summary>The boxes of the ferry sheet ferryNo not yet received, with their waybill's receiver (a plain array).</summary>
+        [Endpoint("FerryQuery", "api/ferry/pc/unload/box/list")]
+        Reply FerryUnloadBoxList(Req r)
+        {
+            List<Row> rows = Data["ferryBoxes"].Where(b => b.Str("ferryNo") == r.Str("ferryNo") && b.Int("status") == 0).OrderBy(b => b.Str("boxNo")).Select(b =>
+            {
+                Row waybill = Data["waybills"].FirstOrDefault(w => w.Str("no") == b.Str("waybillNo"));
+                return new Row
+                {
+                    { "boxNo", b.Str("boxNo") },
+                    { "waybillNo", b.Str("waybillNo") },
+                    { "receiverName", waybill?.Str("receiverName") },
+                    { "receiverLinkman", waybill?.Str("receiverLinkman") },
+                    { "receiverMobile", waybill?.Str("receiverMobile") },
+                    { "receiverAddress", waybill?.Str("receiverAddress") },
+                };
+            }).ToList();
+            return Ok(rows);
+        }
+
+        /// <summary>
+        /// Receives the boxes wayBillBoxNos (comma list) of the ferry sheet ferryNo at destDotId, which must be
+        /// the sheet's destination; every box must be on the sheet and not yet received, else nothing is
+        /// received. The boxes and their waybills are then at destDotId (the waybills 已到货); the sheet gets
+        /// its arrival time and is finished once all its boxes are in.
+        /// </summary>
+        [Endpoint("FerryQuery", "api/ferry/pc/unload/batch")]
+        Reply FerryUnloadBatch(Req r)
+        {
+            Row sheet = Data["ferrySheets"].FirstOrDefault(s => s.Str("ferryNo") == r.Str("ferryNo"));
+            Row user = Data["users"].Find(r.Long("userId"));
+            if (sheet == null || user == null)
+            {
+                return Fail("摆渡单不存在");
+            }
+            long dot = r.Long("destDotId");
+            if (sheet.Long("destinationDotId") != dot)
+            {
+                return Fail("该摆渡单不是发往本网点的");
+            }
+            List<Row> boxes = new List<Row>();
+            foreach (string no in (r.Str("wayBillBoxNos") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                Row box = Data["ferryBoxes"].FirstOrDefault(b => b.Str("ferryNo") == sheet.Str("ferryNo") && b.Str("boxNo") == no);
+                if (box == null || box.Int("status") != 0)
+                {
+                    return Fail("箱标" + no + "不在该摆渡单的未入库箱标中");
+                }
+                boxes.Add(box);
+            }
+            if (boxes.Count == 0)
+            {
+                return Fail("请选择要入库的箱标");
+            }
+            long now = Public.DateTimeToTimeStamp(DateTime.Now);
+            foreach (Row box in boxes)
+            {
+                box["status"] = 1;
+                box["operateUserName"] = user.Str("loginname");
+                box["operateTime"] = now;
+                foreach (Row b in Data["waybillBoxes"].Where(b => b.Str("no") == box.Str("boxNo")))
+                {
+                    b["stateDetail"] = 0;
+                    b["nowDotId"] = dot;
+                    b["sendUserName"] = null;
+                }
+                foreach (Row w in Data["waybills"].Where(w => w.Str("no") == box.Str("waybillNo")))
+                {
+                    w["nowDotId"] = dot;
+                    w["status"] = 8;
+                }
+            }
+            if (sheet["arriveTime"] == null) sheet["arriveTime"] = now;
+            if (Data["ferryBoxes"].Where(b => b.Str("ferryNo") == sheet.Str("ferryNo")).All(b => b.Int("status") == 1)) sheet["ferryStatus"] = 1;
+            return Ok(null, "入库成功");
+        }
     }
 }

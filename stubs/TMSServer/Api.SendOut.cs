@@ -102,5 +102,60 @@ namespace TMSServer
             Data["waybills"].Complete();
             return Ok(new Dictionary<string, object> { { "sendbillNo", billNo }, { "errWayBillNos", failed } }, "配送出库成功");
         }
+
+        /// <summary>A waybill the receiver picks up at its destination dot: no delivery line, a destination dot.</summary>
+        static bool SelfPickup(Row w)
+        {
+            return w.Str("sendLineId") == null && w.Str("destinationDotId") != null;
+        }
+
+        /// <summary>
+        /// 网点预出库分拣: the waybills waiting at the dot dotId to go out by a delivery line (self-pickups
+        /// excepted), oldest first. Filters: lineId (0 = not yet sorted onto a line), waybillNo.
+        /// </summary>
+        [Endpoint("HostQuery", "api/tms/pc/dotout/sorting/list")]
+        Reply DotOutSortingList(Req r)
+        {
+            List<Row> rows = Data["waybills"]
+                .Where(w => w.Long("nowDotId") == r.Long("dotId") && WaitingAtDot(w) && !SelfPickup(w) &&
+                            (!r.Has("lineId") || w.Long("sendLineId") == r.Long("lineId")) && Like(w.Str("no"), r.Str("waybillNo")))
+                .OrderBy(w => w.Long("inputDate")).ToList();
+            return Ok(Page(rows, r, new Dictionary<string, object> { { "unsortedCount", rows.Count(w => w.Str("sendLineId") == null) } }));
+        }
+
+        /// <summary>
+        /// Sorts the waybills waybillNos (comma list) onto the delivery line lineId of the user's store: each
+        /// must be waiting at a dot of the store (not a self-pickup), else none is sorted.
+        /// </summary>
+        [Endpoint("HostTMS", "api/tms/pc/dotout/sorting/save")]
+        Reply DotOutSortingSave(Req r)
+        {
+            Row user = Data["users"].Find(r.Long("userId"));
+            Row line = Data["sendLines"].Find(r.Long("lineId"));
+            if (user == null || line == null || line.Long("storeId") != user.Long("storeId"))
+            {
+                return Fail("请选择本公司的配送线路");
+            }
+            List<Row> waybills = new List<Row>();
+            foreach (string no in (r.Str("waybillNos") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                Row w = Data["waybills"].FirstOrDefault(x => x.Str("no") == no);
+                if (w == null || w.Long("nowStoreId") != user.Long("storeId") || !WaitingAtDot(w) || SelfPickup(w))
+                {
+                    return Fail("运单" + no + "不在网点待出库，不能分拣");
+                }
+                waybills.Add(w);
+            }
+            if (waybills.Count == 0)
+            {
+                return Fail("请勾选要分拣的运单");
+            }
+            foreach (Row w in waybills)
+            {
+                w["sendLineId"] = line.Long("id");
+                w["sortingstatus"] = 1;
+            }
+            return Ok(null, "分拣成功");
+        }
     }
 }

@@ -31,6 +31,6 @@ namespace TMS.Control.Control
         ZG_Close = closewindow, TMS设置_55px = setting, TMS关闭_55px = closewindow, Review = audit,
         Quit = closewindow, Import = batchImport, History = viewhistory, ExportExcel = export,
         Delete2 = delete, Confirm = confirm, Close2 = closewindow, CardReading = readMembershipCard,
-        BackClose = closewindow, Audit = audit
+        BackClose = closewindow, Audit = audit, PrintClass = print, ExportClass = export, InDispatch = intstorage
     }
 }

@@ -1,17 +1,10 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace TMS.Sign
 {
-    /// <summary>退货自提签收: a page that only shows its title until its issue writes it.</summary>
-    public class ReturnSignManageUC : BaseControl
+    /// <summary>退货自提签收: the refused waybills back at this dot, signed for by their senders when they pick them up.</summary>
+    public class ReturnSignManageUC : SignManageUC
     {
-        public ReturnSignManageUC()
+        public ReturnSignManageUC() : base("return")
         {
-            Controls.Add(new Label { Text = "退货自提签收", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

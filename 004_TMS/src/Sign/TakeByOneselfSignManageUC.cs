@@ -1,17 +1,10 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace TMS.Sign
 {
-    /// <summary>自提签收: a page that only shows its title until its issue writes it.</summary>
-    public class TakeByOneselfSignManageUC : BaseControl
+    /// <summary>自提签收: the self-pickup waybills at their destination dot, signed for by their receivers when they pick them up (all boxes must be here).</summary>
+    public class TakeByOneselfSignManageUC : SignManageUC
     {
-        public TakeByOneselfSignManageUC()
+        public TakeByOneselfSignManageUC() : base("since")
         {
-            Controls.Add(new Label { Text = "自提签收", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

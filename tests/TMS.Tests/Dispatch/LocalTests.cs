@@ -173,44 +173,4 @@ namespace TMS.Tests.Dispatch
             }
         }
     }
-
-    /// <summary>How the tests open a page as MainForm's menu does, read its grid and answer a save dialog.</summary>
-    public static class Pages
-    {
-        /// <summary>A MainForm with the page added to its menu bar, shown (so the page loads).</summary>
-        public static MainForm Host<T>(T page, string title, out T opened) where T : System.Windows.Forms.Control
-        {
-            MainForm main = new MainForm();
-            main.menuBar.Add(page, title);
-            main.Show();
-            Application.DoEvents();
-            opened = page;
-            return main;
-        }
-
-        /// <summary>The texts of the column bound to `property` in the page's grid dgvResult, in row order.</summary>
-        public static List<string> Column(object page, string property, string grid = "dgvResult")
-        {
-            DataGridView dgv = Session.Find<DataGridView>(page, grid);
-            DataGridViewColumn column = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property);
-            return dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column.Index].Value)).ToList();
-        }
-
-        /// <summary>Answers Mono's save-file dialog: types the file name and clicks Save.</summary>
-        public static void SaveAs(Form dialog, string file)
-        {
-            List<System.Windows.Forms.Control> all = All(dialog).ToList();
-            all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-            all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-        }
-
-        static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
-        {
-            foreach (System.Windows.Forms.Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (System.Windows.Forms.Control inner in All(c)) yield return inner;
-            }
-        }
-    }
 }

@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using TMS.Control;
 using Utils;
 
-namespace TMS.Dispatch.Local
+namespace TMS
 {
-    public partial class FerryOutQueryNewUC : BaseControl
+    public partial class DotOutQuery : BaseControl
     {
-        public FerryOutQueryNewUC()
+        public DotOutQuery()
         {
             InitializeComponent();
             this.dgvResult.AutoGenerateColumns = false;
@@ -210,7 +210,7 @@ namespace TMS.Dispatch.Local
             {
                 return;
             }
-            new FerryOutQueryForm1 { ID = row["ferryNo"].ToString() }.ShowDialog();
+            new Dispatch.Local.FerryOutQueryForm1 { ID = row["ferryNo"].ToString() }.ShowDialog();
         }
 
         private void zgPager1_OnPageIndexChanged(object sender, TMS.Control.Control.PageEventArgs e)

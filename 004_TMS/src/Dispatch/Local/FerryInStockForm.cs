@@ -4,13 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BRIRENEX.Control;
-using BRIRENEX.Control.BaseHelper;
-using BRIRENEX.Control.Control;
-using BRIRENEX.SystemFrm.SysForm;
+using TMS.Control;
+using static TMS.Control.BaseHelper;
+using TMS.Control.Control;
+using TMS.SystemFrm.SysForm;
 using Utils;
 
-namespace BRIRENEX.Dispatch.Local
+namespace TMS.Dispatch.Local
 {
     /// <summary>
     /// Dispatch-desk window that receives one ferry sheet into stock. The sheet comes in as
@@ -116,6 +116,8 @@ namespace BRIRENEX.Dispatch.Local
                 ClientHelper.ShowError("该摆渡单无箱标");
                 return;
             }
+            // Commits a tick still being edited, so the counts below read the same ticks as boxNos.
+            dgvBox.EndEdit();
             string boxNos = dgvBox.gridCheckStr("Column1", "boxNo");
             if (boxNos.IsNullOrEmpty())
             {
@@ -277,7 +279,7 @@ namespace BRIRENEX.Dispatch.Local
 
             #endregion
 
-            var printFrm = new BRIRENEX.SystemFrm.PrintFrm("摆渡入库单");
+            var printFrm = new TMS.SystemFrm.PrintFrm("摆渡入库单");
             DataSet dsTmp = new DataSet();
             dsTmp.Tables.Add(dtTmp);
             dsTmp.Tables.Add(dt);
@@ -299,30 +301,30 @@ namespace BRIRENEX.Dispatch.Local
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(FerryInStockForm));
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
-            this.zgPanel3 = new BRIRENEX.Control.Control.ZGPanel();
-            this.zgPanel9 = new BRIRENEX.Control.Control.ZGPanel();
+            this.zgPanel3 = new TMS.Control.Control.ZGPanel();
+            this.zgPanel9 = new TMS.Control.Control.ZGPanel();
             this.label8 = new System.Windows.Forms.Label();
-            this.btnClose = new BRIRENEX.Control.Control.ZGImageButtonSuper();
-            this.zgPanel7 = new BRIRENEX.Control.Control.ZGPanel();
+            this.btnClose = new TMS.Control.Control.ZGImageButtonSuper();
+            this.zgPanel7 = new TMS.Control.Control.ZGPanel();
             this.label6 = new System.Windows.Forms.Label();
-            this.zgImageButtonSuper6 = new BRIRENEX.Control.Control.ZGImageButtonSuper();
-            this.zgPanel11 = new BRIRENEX.Control.Control.ZGPanel();
+            this.zgImageButtonSuper6 = new TMS.Control.Control.ZGImageButtonSuper();
+            this.zgPanel11 = new TMS.Control.Control.ZGPanel();
             this.label4 = new System.Windows.Forms.Label();
-            this.btnExport = new BRIRENEX.Control.Control.ZGImageButtonSuper();
-            this.zgPanel4 = new BRIRENEX.Control.Control.ZGPanel();
+            this.btnExport = new TMS.Control.Control.ZGImageButtonSuper();
+            this.zgPanel4 = new TMS.Control.Control.ZGPanel();
             this.label1 = new System.Windows.Forms.Label();
-            this.btnIn = new BRIRENEX.Control.Control.ZGImageButtonSuper();
-            this.zgPanel6 = new BRIRENEX.Control.Control.ZGPanel();
+            this.btnIn = new TMS.Control.Control.ZGImageButtonSuper();
+            this.zgPanel6 = new TMS.Control.Control.ZGPanel();
             this.lb1 = new System.Windows.Forms.Label();
             this.lb5 = new System.Windows.Forms.Label();
             this.lb4 = new System.Windows.Forms.Label();
             this.lb3 = new System.Windows.Forms.Label();
             this.lb2 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.zgPanel5 = new BRIRENEX.Control.Control.ZGPanel();
+            this.zgPanel5 = new TMS.Control.Control.ZGPanel();
             this.lb7 = new System.Windows.Forms.Label();
             this.lb6 = new System.Windows.Forms.Label();
-            this.dgvBox = new BRIRENEX.Control.Control.ZGGridView();
+            this.dgvBox = new TMS.Control.Control.ZGGridView();
             this.Column1 = new ZGDataGridViewCheckBoxColumn();
             this.boxNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -349,16 +351,16 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // pnlMin
             // 
-            this.pnlMin.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.White;
-            this.pnlMin.BorderLeft = BRIRENEX.Control.BaseHelper.BorderColor.White;
-            this.pnlMin.BorderRight = BRIRENEX.Control.BaseHelper.BorderColor.White;
-            this.pnlMin.BorderTop = BRIRENEX.Control.BaseHelper.BorderColor.White;
+            this.pnlMin.BorderBottom = TMS.Control.BaseHelper.BorderColor.White;
+            this.pnlMin.BorderLeft = TMS.Control.BaseHelper.BorderColor.White;
+            this.pnlMin.BorderRight = TMS.Control.BaseHelper.BorderColor.White;
+            this.pnlMin.BorderTop = TMS.Control.BaseHelper.BorderColor.White;
             this.pnlMin.Location = new System.Drawing.Point(795, 0);
             // 
             // zgPanel3
             // 
             this.zgPanel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
-            this.zgPanel3.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel3.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel3.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel3.BorderWidth = 1;
             this.zgPanel3.Controls.Add(this.zgPanel9);
@@ -373,7 +375,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // zgPanel9
             // 
-            this.zgPanel9.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel9.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel9.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel9.BorderWidth = 1;
             this.zgPanel9.Controls.Add(this.label8);
@@ -395,7 +397,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // btnClose
             // 
-            this.btnClose.ButtonType = BRIRENEX.Control.Control.ButtonType.Close;
+            this.btnClose.ButtonType = TMS.Control.Control.ButtonType.Close;
             this.btnClose.ConfirmText = null;
             this.btnClose.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
@@ -410,7 +412,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // zgPanel7
             // 
-            this.zgPanel7.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel7.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel7.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel7.BorderWidth = 1;
             this.zgPanel7.Controls.Add(this.label6);
@@ -432,7 +434,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // zgImageButtonSuper6
             // 
-            this.zgImageButtonSuper6.ButtonType = BRIRENEX.Control.Control.ButtonType.PrintClass;
+            this.zgImageButtonSuper6.ButtonType = TMS.Control.Control.ButtonType.PrintClass;
             this.zgImageButtonSuper6.ConfirmText = null;
             this.zgImageButtonSuper6.Cursor = System.Windows.Forms.Cursors.Hand;
             this.zgImageButtonSuper6.Image = ((System.Drawing.Image)(resources.GetObject("zgImageButtonSuper6.Image")));
@@ -447,7 +449,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // zgPanel11
             // 
-            this.zgPanel11.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel11.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel11.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel11.BorderWidth = 1;
             this.zgPanel11.Controls.Add(this.label4);
@@ -469,7 +471,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // btnExport
             // 
-            this.btnExport.ButtonType = BRIRENEX.Control.Control.ButtonType.ExportClass;
+            this.btnExport.ButtonType = TMS.Control.Control.ButtonType.ExportClass;
             this.btnExport.ConfirmText = null;
             this.btnExport.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnExport.Image = ((System.Drawing.Image)(resources.GetObject("btnExport.Image")));
@@ -484,7 +486,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // zgPanel4
             // 
-            this.zgPanel4.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel4.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel4.BorderColor = System.Drawing.Color.Empty;
             this.zgPanel4.BorderWidth = 1;
             this.zgPanel4.Controls.Add(this.label1);
@@ -506,7 +508,7 @@ namespace BRIRENEX.Dispatch.Local
             // 
             // btnIn
             // 
-            this.btnIn.ButtonType = BRIRENEX.Control.Control.ButtonType.InDispatch;
+            this.btnIn.ButtonType = TMS.Control.Control.ButtonType.InDispatch;
             this.btnIn.ConfirmText = null;
             this.btnIn.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnIn.Image = ((System.Drawing.Image)(resources.GetObject("btnIn.Image")));
@@ -522,9 +524,9 @@ namespace BRIRENEX.Dispatch.Local
             // zgPanel6
             // 
             this.zgPanel6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
-            this.zgPanel6.BorderBottom = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel6.BorderBottom = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel6.BorderColor = System.Drawing.Color.Empty;
-            this.zgPanel6.BorderTop = BRIRENEX.Control.BaseHelper.BorderColor.Gray;
+            this.zgPanel6.BorderTop = TMS.Control.BaseHelper.BorderColor.Gray;
             this.zgPanel6.BorderWidth = 1;
             this.zgPanel6.Controls.Add(this.lb1);
             this.zgPanel6.Controls.Add(this.lb5);

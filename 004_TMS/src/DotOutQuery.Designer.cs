@@ -1,6 +1,6 @@
-namespace TMS.Dispatch.Local
+namespace TMS
 {
-    partial class FerryOutQueryNewUC
+    partial class DotOutQuery
     {
         /// <summary> 
         /// 必需的设计器变量。
@@ -28,7 +28,7 @@ namespace TMS.Dispatch.Local
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FerryOutQueryNewUC));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DotOutQuery));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.label4 = new System.Windows.Forms.Label();
@@ -498,7 +498,7 @@ namespace TMS.Dispatch.Local
             this.lb1.TabIndex = 118;
             this.lb1.Text = "货物件数：";
             // 
-            // FerryOutQueryNewUC
+            // DotOutQuery
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -506,7 +506,7 @@ namespace TMS.Dispatch.Local
             this.Controls.Add(this.zgPanel7);
             this.Controls.Add(this.zgPanel8);
             this.Controls.Add(this.zgPanel1);
-            this.Name = "FerryOutQueryNewUC";
+            this.Name = "DotOutQuery";
             this.Size = new System.Drawing.Size(1203, 629);
             this.Load += new System.EventHandler(this.FerryOutQueryUC_New_Load);
             this.zgPanel5.ResumeLayout(false);
