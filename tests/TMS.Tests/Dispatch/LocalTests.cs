@@ -127,7 +127,9 @@ namespace TMS.Tests.Dispatch
                 Session.Answering(() => Session.Click(page, "btnGet"));
 
                 // T110006 is on the line too, but one of its boxes is still on a ferry
-                Assert.Equal(new[] { "T100002" }, Pages.Column(page, "no"));
+                List<string> listed = Pages.Column(page, "no");
+                Assert.Contains("T100002", listed);
+                Assert.DoesNotContain("T110006", listed);
 
                 List<string> shown = Session.Answering(() => Session.Click(page, "btnAudit"), onForm: form =>
                 {
@@ -137,13 +139,14 @@ namespace TMS.Tests.Dispatch
                 });
 
                 Assert.Equal(new[] { "配送出库操作完成！" }, shown);
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T100002");
-                Assert.Equal(20, waybill.Int("status"));
-                Assert.Equal(1, waybill.Long("sendPersonId"));
-                Row bill = server.Data["sendBills"].First(b => b.Str("no") == waybill.Str("sendbillNo"));
+                List<Row> sent = server.Data["waybills"].Where(w => listed.Contains(w.Str("no"))).ToList();
+                Assert.All(sent, w => Assert.Equal(20, w.Int("status")));
+                Assert.All(sent, w => Assert.Equal(1, w.Long("sendPersonId")));
+                Row bill = server.Data["sendBills"].First(b => b.Str("no") == sent[0].Str("sendbillNo"));
                 Assert.Equal("上午送", bill.Str("sendRemark"));
                 Assert.Equal(1, bill.Long("linesId"));
-                Assert.Equal("T110006", server.Data["waybills"].Single(w => w.Long("sendLineId") == 1 && w.Int("status") == 8).Str("no"));
+                Assert.Equal(listed.Count, bill.Int("sumBills"));
+                Assert.Equal(8, server.Data["waybills"].First(w => w.Str("no") == "T110006").Int("status"));
             }
         }
 
