@@ -49,7 +49,10 @@ namespace TMS.Tests.Waybills3
                 Session.Find<ZGComboBoxSuper>(frm, "cmbPerson").SelectValue = "1";
                 Session.Answering(() => Session.Click(frm, "btnQuery"));
                 DataGridView grid = Session.Find<DataGridView>(frm, "dgvWaybill");
-                Assert.Equal(new[] { "T110001", "T110002" }, Column(grid, "no").OrderBy(n => n));
+                long today = Utils.Public.DateTimeToTimeStamp(DateTime.Today);
+                List<Row> carried = server.Data["waybills"].Where(w => w.Long("sendPersonId") == 1 && w.Long("sendDate") >= today).OrderBy(w => w.Str("no")).ToList();
+                Assert.Contains("T100101", carried.Select(w => w.Str("no")));
+                Assert.Equal(carried.Select(w => w.Str("no")), Column(grid, "no").OrderBy(n => n));
 
                 foreach (DataGridViewRow row in grid.Rows) row.Cells["ck"].Value = true;
                 DataSet printed = null;
@@ -68,10 +71,10 @@ namespace TMS.Tests.Waybills3
                 });
 
                 Assert.Empty(messages);
-                Assert.Equal(new[] { "T110001", "T110002" }, printed.Tables["运单"].Rows.Cast<DataRow>().Select(r => (string)r["no"]).OrderBy(n => n));
-                Assert.Equal(3, printed.Tables["箱标"].Rows.Count); // 2 + 1 pieces
-                Assert.Equal(2, server.Data["waybillPrintLogs"].Count);
-                Assert.Equal(new[] { "1", "1" }, Column(grid, "Column11")); // 打印次数
+                Assert.Equal(carried.Select(w => w.Str("no")), printed.Tables["运单"].Rows.Cast<DataRow>().Select(r => (string)r["no"]).OrderBy(n => n));
+                Assert.Equal(carried.Sum(w => w.Int("goodsQuantity")), printed.Tables["箱标"].Rows.Count); // a label a piece
+                Assert.Equal(carried.Count, server.Data["waybillPrintLogs"].Count);
+                Assert.All(Column(grid, "Column11"), count => Assert.Equal("1", count)); // 打印次数
             }
         }
 
@@ -109,7 +112,7 @@ namespace TMS.Tests.Waybills3
                 scan.Text = "XP20001";
                 Assert.Empty(Session.Answering(() => Session.Click(page, "btnInHouse")));
                 Row ticket = server.Data["pickupTickets"].First(t => t.Str("ticketNo") == "XP20001");
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T110004");
+                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T100104");
                 Assert.Equal(1, ticket.Int("inStatus"));
                 Assert.Equal("张管理", ticket.Str("inOperator"));
                 Assert.Equal(5, waybill.Int("status"));
@@ -117,8 +120,8 @@ namespace TMS.Tests.Waybills3
                 Assert.Contains("入库成功", Session.Find<Label>(page, "lblResult").Text);
                 Assert.Empty(Column(grid, "ticketNo"));
 
-                scan.Text = "T110004";
-                Assert.Equal(new[] { "运单【T110004】已入库，不能重复入库" }, Session.Answering(() => Session.Click(page, "btnInHouse")));
+                scan.Text = "T100104";
+                Assert.Equal(new[] { "运单【T100104】已入库，不能重复入库" }, Session.Answering(() => Session.Click(page, "btnInHouse")));
             }
         }
     }
