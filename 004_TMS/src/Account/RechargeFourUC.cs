@@ -1,17 +1,26 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
+using System;
 using System.Windows.Forms;
 
 namespace TMS.Account
 {
-    /// <summary>充值：第四步: a page that only shows its title until its issue writes it.</summary>
-    public class RechargeFourUC : BaseControl
+    /// <summary>
+    /// 充值第四步: the recharge is applied for; it is credited once checked (充值核对) after the money arrived.
+    /// </summary>
+    public partial class RechargeFourUC : BaseControl
     {
         public RechargeFourUC()
         {
-            Controls.Add(new Label { Text = "充值：第四步", AutoSize = true, Location = new Point(20, 20) });
+            InitializeComponent();
+        }
+
+        public void SetRecharge(string rechargeNo)
+        {
+            lbRechargeNo.Text = "充值单号：" + rechargeNo;
+        }
+
+        private void btnFinish_Click(object sender, EventArgs e)
+        {
+            ParentForm.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -1,17 +1,36 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
+using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TMS.Account
 {
-    /// <summary>充值：第三步: a page that only shows its title until its issue writes it.</summary>
-    public class RechargeThreeUC : BaseControl
+    /// <summary>
+    /// 充值第三步: where to transfer the money (SysData.rechargeBankNo / rechargeBankUserName) with the
+    /// recharge number as the remark.
+    /// </summary>
+    public partial class RechargeThreeUC : BaseControl
     {
+        private string rechargeNo;
+
         public RechargeThreeUC()
         {
-            Controls.Add(new Label { Text = "充值：第三步", AutoSize = true, Location = new Point(20, 20) });
+            InitializeComponent();
+        }
+
+        public void SetRecharge(string rechargeNo, string inBankName, decimal amount, string cardNo)
+        {
+            this.rechargeNo = rechargeNo;
+            lbTip.Text = "请使用尾号" + cardNo.Substring(cardNo.Length - 4) + "的银行卡向以下账户转账" + amount.ToString("C2") + "：";
+            lbInAcctName.Text = SysData.rechargeBankUserName;
+            lbInAcctNo.Text = SysData.rechargeBankNo;
+            lbInBankName.Text = inBankName;
+            lbRechargeNo.Text = rechargeNo;
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            Parent.Controls.OfType<RechargeFourUC>().First().SetRecharge(rechargeNo);
+            RechargeForm.Next((RechargeForm)ParentForm, 4);
         }
     }
 }
