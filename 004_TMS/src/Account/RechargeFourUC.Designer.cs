@@ -73,7 +73,7 @@ namespace TMS.Account
             // 
             // btnFinish
             // 
-            this.btnFinish.Location = new System.Drawing.Point(365, 190);
+            this.btnFinish.Location = new System.Drawing.Point(365, 170);
             this.btnFinish.Name = "btnFinish";
             this.btnFinish.Size = new System.Drawing.Size(100, 30);
             this.btnFinish.TabIndex = 4;

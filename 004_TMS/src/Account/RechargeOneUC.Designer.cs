@@ -143,13 +143,13 @@ namespace TMS.Account
             this.lbTip.ForeColor = System.Drawing.Color.Gray;
             this.lbTip.Location = new System.Drawing.Point(40, 255);
             this.lbTip.Name = "lbTip";
-            this.lbTip.Size = new System.Drawing.Size(430, 150);
+            this.lbTip.Size = new System.Drawing.Size(430, 105);
             this.lbTip.TabIndex = 11;
             this.lbTip.Text = "温馨提示：\r\n1. 请使用上面填写的银行卡，通过网银或柜台向平台资金监管账户转账；\r\n2. 转账附言请填写下一步生成的充值单号；\r\n3. 转账到账后，请在“充值管理”中点击“充值核对”，核对到账金额后充值金额计入资金账户；\r\n4. 充值金额只能用于运费、保证金等平台内支付和转账。";
             // 
             // btnNext
             // 
-            this.btnNext.Location = new System.Drawing.Point(255, 430);
+            this.btnNext.Location = new System.Drawing.Point(255, 375);
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(100, 30);
             this.btnNext.TabIndex = 12;
@@ -159,7 +159,7 @@ namespace TMS.Account
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(365, 430);
+            this.btnCancel.Location = new System.Drawing.Point(365, 375);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(100, 30);
             this.btnCancel.TabIndex = 13;

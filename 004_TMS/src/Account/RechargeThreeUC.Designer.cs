@@ -126,7 +126,7 @@ namespace TMS.Account
             // 
             // btnNext
             // 
-            this.btnNext.Location = new System.Drawing.Point(365, 190);
+            this.btnNext.Location = new System.Drawing.Point(365, 170);
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(100, 30);
             this.btnNext.TabIndex = 10;

@@ -92,7 +92,7 @@ namespace TMS.Account
             // 
             // btnBack
             // 
-            this.btnBack.Location = new System.Drawing.Point(255, 190);
+            this.btnBack.Location = new System.Drawing.Point(255, 170);
             this.btnBack.Name = "btnBack";
             this.btnBack.Size = new System.Drawing.Size(100, 30);
             this.btnBack.TabIndex = 6;
@@ -102,7 +102,7 @@ namespace TMS.Account
             // 
             // btnNext
             // 
-            this.btnNext.Location = new System.Drawing.Point(365, 190);
+            this.btnNext.Location = new System.Drawing.Point(365, 170);
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(100, 30);
             this.btnNext.TabIndex = 7;
