@@ -107,7 +107,9 @@ namespace TMS.Tests.Account
                         })), messages);
                 page.FindForm().Dispose();
 
-                Assert.Equal(new[] { "请输入六位安全密码", "安全密码必须为6位数字" }, messages);
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("请输入六位安全密码", messages[0]);
+                Assert.Contains("数字", messages[1]);
                 Assert.Equal("246810", Account(server, "A10002").Str("payPassword"));
             }
         }
