@@ -20,13 +20,27 @@ public class ZGDataGridViewBooleanCell : DataGridViewImageCell
 }
 
 /// <summary>
-/// 勾选列 whose header holds a check box that ticks or clears every row.
+/// 勾选列 whose header holds a check box that ticks or clears every row. A row's tick is committed at
+/// once, so the screens read it from the cell's Value (the toolbar buttons take no focus from the grid).
 /// </summary>
 public class ZGDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn
 {
     public ZGDataGridViewCheckBoxColumn()
     {
         HeaderCell = new CheckAllHeaderCell();
+        CellTemplate = new CommittingCheckBoxCell();
+    }
+
+    private class CommittingCheckBoxCell : DataGridViewCheckBoxCell
+    {
+        protected override void OnContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnContentClick(e);
+            if (DataGridView != null && !ReadOnly)
+            {
+                DataGridView.EndEdit();
+            }
+        }
     }
 
     private class CheckAllHeaderCell : DataGridViewColumnHeaderCell
