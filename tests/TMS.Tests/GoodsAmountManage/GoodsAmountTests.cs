@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TMS.GoodsAmountManage;
 using TMS.Tests.Client;
@@ -25,11 +26,16 @@ namespace TMS.Tests.GoodsAmountManage
             return decimal.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Ticks the rows as a click on their check box does (the tick must reach the cell's Value).</summary>
         static void Tick(DataGridView grid, string column, params string[] values)
         {
-            foreach (DataGridViewRow row in grid.Rows)
+            foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => values.Contains(r.Cells[column].Value.ToString())))
             {
-                row.Cells["Column2"].Value = values.Contains(row.Cells[column].Value.ToString());
+                DataGridViewCell box = row.Cells["Column2"];
+                grid.CurrentCell = box;
+                typeof(DataGridViewCell).GetMethod("OnContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new DataGridViewCellEventArgs(box.ColumnIndex, row.Index) });
+                Assert.True((bool)box.Value);
             }
         }
 
