@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): the fund account (资金账户) endpoints of menu 6_x,
-// as Account/* calls them (survey-api §1.4 I): the account and its records, the security password,
+// as Account/* calls them (survey-api §1.4 I): the account and its records,
 // withdrawing, the deposit (保证金), recharges and their check, transfer applications, their approval
 // and the collection (归集) of a dot's money to its company. Balances change with every movement:
 // sumAmount = extractAmount (usable) + fixedAmount (frozen while a transfer waits for approval).
@@ -16,8 +16,10 @@ namespace TMSServer
     public partial class Api
     {
         /// <summary>
-        /// The account of `account`: its amounts, bound bank card and whether a security password is set
-        /// (isSetPayPassword); the password itself is never sent.
+        /// The account of `account` as a_capital_accountModel reads it: its amounts (0 when not set), bound
+        /// bank card (also of an account the first-time setup opened: bankCardNo, accountName), whether a
+        /// security password is set (isSetPayPassword; the password itself is never sent); unset values are left out.
+        /// The security password itself is set by api/app/account/password/edit (Api.DotInit.cs).
         /// </summary>
         [Endpoint("HostAdd", "api/app/account/bank/list")]
         Reply AccountInfo(Req r)
@@ -26,19 +28,13 @@ namespace TMSServer
             if (acct == null) return Fail("没有资金账户");
             Row info = new Row(acct);
             info.Remove("payPassword");
+            foreach (string c in new[] { "sumAmount", "extractAmount", "fixedAmount", "bondAmount", "dayMaxPay" }) info[c] = AcctDec(acct, c);
+            info["bankNo"] = acct.Str("bankNo") ?? acct.Str("bankCardNo");
+            info["bankOwned"] = acct.Str("bankOwned") ?? acct.Str("accountName");
+            info["name"] = acct.Str("name") ?? Data["dots"].Find(acct.Long("dotId"))?.Str("name");
             info["isSetPayPassword"] = !string.IsNullOrEmpty(acct.Str("payPassword"));
+            foreach (string c in info.Where(p => p.Value == null).Select(p => p.Key).ToList()) info.Remove(c);
             return Ok(info);
-        }
-
-        /// <summary>Sets the security password of `account`: exactly 6 digits.</summary>
-        [Endpoint("HostAdd", "api/app/account/password/edit")]
-        Reply AccountPasswordEdit(Req r)
-        {
-            Row acct = AcctFind(r.Str("account"));
-            if (acct == null) return Fail("没有资金账户");
-            if (!Regex.IsMatch(r.Str("password") ?? "", @"^\d{6}$")) return Fail("安全密码必须为6位数字");
-            acct["payPassword"] = r.Str("password");
-            return Ok(null, "安全密码设置成功");
         }
 
         /// <summary>
