@@ -1,17 +1,30 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>运费分账统计: a page that only shows its title until its issue writes it.</summary>
-    public class FreightSplitStatisticsUC : BaseControl
+    /// <summary>运费分账统计: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class FreightSplitStatisticsUC : ReportPageUC
     {
         public FreightSplitStatisticsUC()
+            : base(AppConfig.HostAccountQuery, "api/account/pc/report/freight/split", "运费分账统计",
+            new string[,]
+            {
+                { "lineName", "线路" },
+                { "waybillCount", "票数" },
+                { "freightAmount", "运费" },
+                { "stationSplit", "站点比例%" },
+                { "stationAmount", "站点分账" },
+                { "driverSplit", "司机比例%" },
+                { "driverAmount", "司机分账" },
+            },
+            new string[,]
+            {
+                { "freightAmount", "运费" },
+                { "stationAmount", "站点分账" },
+                { "driverAmount", "司机分账" },
+            },
+            "线路名称")
         {
-            Controls.Add(new Label { Text = "运费分账统计", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

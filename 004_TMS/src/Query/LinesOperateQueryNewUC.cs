@@ -1,17 +1,28 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>线路运营统计: a page that only shows its title until its issue writes it.</summary>
-    public class LinesOperateQueryNewUC : BaseControl
+    /// <summary>线路运营统计: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class LinesOperateQueryNewUC : ReportPageUC
     {
         public LinesOperateQueryNewUC()
+            : base(AppConfig.HostQuery, "api/tms/pc/report/lines/operate", "线路运营统计",
+            new string[,]
+            {
+                { "lineName", "线路" },
+                { "waybillCount", "开单票数" },
+                { "goodsQuantity", "件数" },
+                { "freightAmount", "运费" },
+                { "goodsAmount", "代收货款" },
+            },
+            new string[,]
+            {
+                { "waybillCount", "开单票数" },
+                { "freightAmount", "运费" },
+                { "goodsAmount", "代收货款" },
+            },
+            "线路名称")
         {
-            Controls.Add(new Label { Text = "线路运营统计", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

@@ -1,17 +1,30 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>疑似遗失统计: a page that only shows its title until its issue writes it.</summary>
-    public class LostQueryUC : BaseControl
+    /// <summary>疑似遗失统计: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class LostQueryUC : ReportPageUC
     {
         public LostQueryUC()
+            : base(AppConfig.HostQuery, "api/tms/pc/report/lost", "疑似遗失统计",
+            new string[,]
+            {
+                { "waybillNo", "运单号" },
+                { "inputDate", "开单时间" },
+                { "inputDotName", "开单网点" },
+                { "destinationDotName", "目的网点" },
+                { "senderName", "发货人" },
+                { "receiverName", "收货人" },
+                { "goodsQuantity", "件数" },
+                { "stayDays", "滞留天数" },
+            },
+            new string[,]
+            {
+                { "lostCount", "疑似遗失票数" },
+                { "goodsQuantity", "件数" },
+            },
+            "运单号")
         {
-            Controls.Add(new Label { Text = "疑似遗失统计", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

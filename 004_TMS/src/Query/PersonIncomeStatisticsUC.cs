@@ -1,17 +1,26 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>配送员收益月报: a page that only shows its title until its issue writes it.</summary>
-    public class PersonIncomeStatisticsUC : BaseControl
+    /// <summary>配送员收益月报: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class PersonIncomeStatisticsUC : ReportPageUC
     {
         public PersonIncomeStatisticsUC()
+            : base(AppConfig.HostAccountQuery, "api/account/pc/report/person/income", "配送员收益月报",
+            new string[,]
+            {
+                { "personName", "配送员" },
+                { "waybillCount", "签收票数" },
+                { "goodsQuantity", "件数" },
+                { "incomeAmount", "配送收益" },
+            },
+            new string[,]
+            {
+                { "waybillCount", "签收票数" },
+                { "incomeAmount", "配送收益" },
+            },
+            "配送员")
         {
-            Controls.Add(new Label { Text = "配送员收益月报", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

@@ -1,17 +1,25 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>商户未覆盖车型明细: a page that only shows its title until its issue writes it.</summary>
-    public class PersonUncoveredCarModelQueryUC : BaseControl
+    /// <summary>商户未覆盖车型明细: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class PersonUncoveredCarModelQueryUC : ReportPageUC
     {
         public PersonUncoveredCarModelQueryUC()
+            : base(AppConfig.HostQuery, "api/tms/pc/report/guest/uncovered/carmodel", "商户未覆盖车型明细",
+            new string[,]
+            {
+                { "guestNo", "客户编号" },
+                { "guestName", "商户名称" },
+                { "carModel", "未覆盖车型" },
+                { "waybillCount", "期间运单数" },
+            },
+            new string[,]
+            {
+                { "rowCount", "未覆盖车型数" },
+            },
+            "商户名称")
         {
-            Controls.Add(new Label { Text = "商户未覆盖车型明细", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

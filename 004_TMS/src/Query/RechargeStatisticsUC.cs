@@ -1,17 +1,27 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>充值明细统计: a page that only shows its title until its issue writes it.</summary>
-    public class RechargeStatisticsUC : BaseControl
+    /// <summary>充值明细统计: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class RechargeStatisticsUC : ReportPageUC
     {
         public RechargeStatisticsUC()
+            : base(AppConfig.HostAccountQuery, "api/account/pc/report/recharge", "充值明细统计",
+            new string[,]
+            {
+                { "account", "资金账户" },
+                { "userName", "用户" },
+                { "rechargeCount", "充值次数" },
+                { "rechargeAmount", "充值金额" },
+                { "lastTime", "最近充值时间" },
+            },
+            new string[,]
+            {
+                { "rechargeCount", "充值次数" },
+                { "rechargeAmount", "充值金额" },
+            },
+            "用户")
         {
-            Controls.Add(new Label { Text = "充值明细统计", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

@@ -1,17 +1,28 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>站内运营统计: a page that only shows its title until its issue writes it.</summary>
-    public class StoreOperateUC : BaseControl
+    /// <summary>站内运营统计: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class StoreOperateUC : ReportPageUC
     {
         public StoreOperateUC()
+            : base(AppConfig.HostQuery, "api/tms/pc/report/store/operate", "站内运营统计",
+            new string[,]
+            {
+                { "dotName", "网点" },
+                { "waybillCount", "开单票数" },
+                { "freightAmount", "运费" },
+                { "arriveCount", "到达票数" },
+                { "signCount", "签收票数" },
+            },
+            new string[,]
+            {
+                { "waybillCount", "开单票数" },
+                { "freightAmount", "运费" },
+                { "signCount", "签收票数" },
+            },
+            "网点名称")
         {
-            Controls.Add(new Label { Text = "站内运营统计", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }

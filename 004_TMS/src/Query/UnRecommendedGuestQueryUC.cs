@@ -1,17 +1,27 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>未推荐修理厂明细: a page that only shows its title until its issue writes it.</summary>
-    public class UnRecommendedGuestQueryUC : BaseControl
+    /// <summary>未推荐修理厂明细: the report page's columns and totals (the stand-in computes them from its data).</summary>
+    public class UnRecommendedGuestQueryUC : ReportPageUC
     {
         public UnRecommendedGuestQueryUC()
+            : base(AppConfig.HostQuery, "api/tms/pc/report/guest/unrecommended", "未推荐修理厂明细",
+            new string[,]
+            {
+                { "guestNo", "客户编号" },
+                { "guestName", "修理厂名称" },
+                { "linkman", "联系人" },
+                { "tel", "联系电话" },
+                { "address", "地址" },
+                { "createDate", "注册时间" },
+            },
+            new string[,]
+            {
+                { "guestCount", "修理厂数" },
+            },
+            "修理厂名称")
         {
-            Controls.Add(new Label { Text = "未推荐修理厂明细", AutoSize = true, Location = new Point(20, 20) });
         }
     }
 }
