@@ -1,19 +1,27 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>商户支付明细: a window that only shows its title until its issue writes it.</summary>
-    public class DistributorPayInfoDetailForm : BaseForm
+    /// <summary>商户支付明细: every promotion payment of the distributor whose registered phone is ID.</summary>
+    public class DistributorPayInfoDetailForm : ReportDetailForm
     {
         public DistributorPayInfoDetailForm()
         {
-            Title = "商户支付明细";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "商户支付明细", AutoSize = true, Location = new Point(20, 60) });
+            Setup("商户支付明细", AppConfig.HostAppList, "api/platform/promotion/expenses/detail/list", new string[,]
+            {
+                { "payTime", "缴费时间" },
+                { "amount", "缴费金额" },
+                { "months", "推广月数" },
+                { "payWay", "支付方式" },
+                { "endTime", "到期时间" },
+            }, "amount", "缴费合计");
+        }
+
+        protected override Pars Filters()
+        {
+            Pars p = new Pars();
+            p.Add("userName", ID);
+            return p;
         }
     }
 }

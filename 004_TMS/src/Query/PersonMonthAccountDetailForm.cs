@@ -1,19 +1,32 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>配送员月账明细: a window that only shows its title until its issue writes it.</summary>
-    public class PersonMonthAccountDetailForm : BaseForm
+    /// <summary>配送员月账明细: the waybills behind a courier's monthly statement (capital account, month yyyyMM).</summary>
+    public class PersonMonthAccountDetailForm : ReportDetailForm
     {
+        readonly string captailAccount;
+        readonly string statistTime;
+
         public PersonMonthAccountDetailForm(string captailAccount, string statistTime, decimal amount, string sendUserName)
         {
-            Title = "配送员月账明细";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "配送员月账明细", AutoSize = true, Location = new Point(20, 60) });
+            this.captailAccount = captailAccount;
+            this.statistTime = statistTime;
+            Setup("配送员月账明细 " + sendUserName + " " + statistTime + " 月结金额：" + amount, AppConfig.HostAccountQuery, "api/account/pc/waybill/split/month/detail", new string[,]
+            {
+                { "waybillNo", "运单号" },
+                { "signDate", "签收时间" },
+                { "receiverName", "收货人" },
+                { "goodsQuantity", "件数" },
+                { "amount", "配送费" },
+            }, "amount", "合计");
+        }
+
+        protected override Pars Filters()
+        {
+            Pars p = new Pars();
+            p.Add("capitalAccount", captailAccount).Add("statistTime", statistTime);
+            return p;
         }
     }
 }

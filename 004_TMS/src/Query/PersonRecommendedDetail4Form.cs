@@ -1,19 +1,27 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
+using Utils;
 
 namespace TMS.Query
 {
-    /// <summary>推荐明细: a window that only shows its title until its issue writes it.</summary>
-    public class PersonRecommendedDetail4Form : BaseForm
+    /// <summary>配送员推荐明细 → 违规废除记录: the courier's (ID) list of kind 4, opened from the selected recommendation row.</summary>
+    public class PersonRecommendedDetail4Form : ReportDetailForm
     {
         public PersonRecommendedDetail4Form()
         {
-            Title = "推荐明细";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "推荐明细", AutoSize = true, Location = new Point(20, 60) });
+            Setup("违规废除记录", AppConfig.HostQuery, "api/tms/pc/deliveryclerk/recommend/detail", new string[,]
+            {
+                { "time", "时间" },
+                { "name", "修理厂" },
+                { "point", "积分" },
+                { "amount", "金额" },
+                { "stateText", "状态" },
+            }, "point", "积分合计");
+        }
+
+        protected override Pars Filters()
+        {
+            Pars p = new Pars();
+            p.Add("deliveryClerkId", ID).Add("kind", "4");
+            return p;
         }
     }
 }
