@@ -185,16 +185,16 @@ namespace TMSServer
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "signCount", "deliveryAmount")));
         }
 
-        /// <summary>疑似遗失统计: the range's waybills not signed (status 200) and entered more than 3 days ago.</summary>
+        /// <summary>疑似遗失统计: the range's waybills not signed (status 200) and entered 3 or more days before today.</summary>
         [Endpoint("HostQuery", "api/tms/pc/report/lost")]
         Reply LostWaybills(Req r)
         {
-            DateTime now = DateTime.Now;
-            List<Row> rows = RpWaybills(r).Where(w => w.Int("status") != 200 && (now - Public.TimeStampToDateTime(w.Long("inputDate"))).TotalDays > 3
+            Func<Row, int> days = w => (DateTime.Today - Public.TimeStampToDateTime(w.Long("inputDate")).Date).Days;
+            List<Row> rows = RpWaybills(r).Where(w => w.Int("status") != 200 && days(w) >= 3
                     && Like(w.Str("no"), r.Str("name"))).OrderBy(w => w.Long("inputDate"))
                 .Select(w => RpRow("waybillNo", w.Str("no"), "inputDate", RpTime(w.Long("inputDate")), "inputDotName", w.Str("inputDotName"),
                     "destinationDotName", w.Str("destinationDotName"), "senderName", w.Str("senderName"), "receiverName", w.Str("receiverName"),
-                    "goodsQuantity", w.Long("goodsQuantity"), "stayDays", (int)(now - Public.TimeStampToDateTime(w.Long("inputDate"))).TotalDays)).ToList();
+                    "goodsQuantity", w.Long("goodsQuantity"), "stayDays", days(w))).ToList();
             return Ok(Page(rows, r, new Dictionary<string, object> { { "lostCount", rows.Count }, { "goodsQuantity", rows.Sum(x => (long)x["goodsQuantity"]) } }));
         }
 

@@ -56,7 +56,7 @@ namespace TMS.Query
             }
             Dictionary<string, object> info = hr.InfoToArray();
             dgvResult.DataSource = JsonHelper.ToObject<DataTable>(info["list"]);
-            Dictionary<string, object> sums = info.ContainsKey("countInfo") ? JsonHelper.ToObject<Dictionary<string, object>>(info["countInfo"]) : null;
+            Dictionary<string, object> sums = info.ContainsKey("countInfo") ? JsonHelper.ToObject<Dictionary<string, object>>(JsonHelper.ToJson(info["countInfo"])) : null;
             lblTotal.Text = totalCaption + "：" + (sums != null && sums.ContainsKey(totalKey) ? Public.ObjToStr(sums[totalKey]) : "0");
         }
 

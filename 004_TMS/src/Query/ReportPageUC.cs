@@ -120,7 +120,7 @@ namespace TMS.Query
         void ShowTotals(object countInfo)
         {
             Dictionary<string, object> sums = countInfo == null ? new Dictionary<string, object>()
-                : JsonHelper.ToObject<Dictionary<string, object>>(countInfo);
+                : JsonHelper.ToObject<Dictionary<string, object>>(JsonHelper.ToJson(countInfo));
             List<string> parts = new List<string>();
             for (int i = 0; i < totals.GetLength(0); i++)
             {
