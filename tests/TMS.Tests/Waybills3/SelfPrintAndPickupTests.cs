@@ -27,7 +27,7 @@ namespace TMS.Tests.Waybills3
             return page;
         }
 
-        static void Realize(System.Windows.Forms.Control control)
+        internal static void Realize(System.Windows.Forms.Control control)
         {
             IntPtr handle = control.Handle;
             foreach (System.Windows.Forms.Control child in control.Controls) Realize(child);
