@@ -51,8 +51,8 @@ namespace TMS.Dispatch.Transfer
             PageHelper.BindComboBox(cmbPerson2, Public.FilterDataTable(SysData.dtPerson, string.Format("storeId={0} and transferFlag = 1 and isPayment = 1 ", cmbToStore.SelectedValue)), "id", "personName", "请选择");
 
             // Batches come from the line id stored on the selected destination row, not from the
-            // destination id itself.
-            PageHelper.BindComboBox(cmbSendClasses, Public.FilterDataTable(SysData.dtTransferLineBatch, "lineId=" + drv["lineid"]), "id", "name", "请选择");
+            // destination id itself. The "请选择" row has no line, so it lists no batch.
+            PageHelper.BindComboBox(cmbSendClasses, Public.FilterDataTable(SysData.dtTransferLineBatch, "lineId=" + drv["lineid"].ObjectToString("-1")), "id", "name", "请选择");
         }
 
         private void btnOK_Click(object sender, EventArgs e)

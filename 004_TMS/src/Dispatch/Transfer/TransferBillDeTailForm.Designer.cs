@@ -471,10 +471,6 @@ namespace TMS.Dispatch.Transfer
             this.Title = "中转单详情";
             this.Load += new System.EventHandler(this.TransferBillDeTailForm_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TransferBillDeTailForm_KeyDown);
-            this.Controls.SetChildIndex(this.dgvDater, 0);
-            this.Controls.SetChildIndex(this.zgPanel8, 0);
-            this.Controls.SetChildIndex(this.zgPanel6, 0);
-            this.Controls.SetChildIndex(this.zgPanel1, 0);
             ((System.ComponentModel.ISupportInitialize)(this.picMin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).EndInit();
             this.pnlMin.ResumeLayout(false);
