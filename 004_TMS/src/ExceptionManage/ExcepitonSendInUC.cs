@@ -189,7 +189,8 @@ namespace TMS.ExceptionManage
             if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 int rowIndex = zgexception.CurrentRow.Index;//当前行
-                zgexception.Rows.RemoveAt(rowIndex);
+                // The row goes through its bound DataRowView: RemoveAt on a bound grid drops another row under Mono.
+                ((DataRowView)zgexception.Rows[rowIndex].DataBoundItem).Delete();
             }
         }
 
