@@ -3,7 +3,7 @@
 //   and a description, then handled and closed (status 0 待处理 → 1 已处理);
 // - deliveryExceptions: deliveries that failed (reported by the courier, reason SysEnum.DistributionWarehouse),
 //   put back into stock by 配送异常入库, each stock-in kept in exceptionInhouses (w_exception_inhouseModel);
-// - ferryInhouses: boxes forced into a dot's stock (强制入库). A box number is "<waybill no>-<piece>".
+// - ferryInhouses: boxes (waybillBoxes) forced into a dot's stock (强制入库).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -162,8 +162,8 @@ namespace TMSServer
 
         /// <summary>
         /// 配送异常入库: puts the failed deliveries ids (comma) of the user's store back into stock at the
-        /// user's dot: each waybill is 已入库 (5) there again and the stock-in is kept (exceptionInhouses,
-        /// exceptionType as sent). All or none.
+        /// user's dot: each waybill is 已入库 (5) there again with its boxes, and the stock-in is kept
+        /// (exceptionInhouses, exceptionType as sent). All or none.
         /// </summary>
         [Endpoint("TMSMain", "api/tms/pc/unnormal/v3/inhouse")]
         Reply DeliveryExceptionInhouse(Req r)
@@ -189,6 +189,12 @@ namespace TMSServer
                     w["status"] = (long)SysEnum.WayBillStatus.已入库;
                     w["nowStoreId"] = user.Long("storeId");
                     w["nowDotId"] = user.Long("dotId");
+                }
+                foreach (Row b in Data["waybillBoxes"].Where(b => b.Str("waybillNo") == d.Str("waybillNo")))
+                {
+                    b["stateDetail"] = (long)SysEnum.BoxStatus.在网点;
+                    b["nowDotId"] = user.Long("dotId");
+                    b["sendUserName"] = null;
                 }
                 Data["exceptionInhouses"].Insert(new Row
                 {
@@ -243,9 +249,11 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// 强制入库: forces the boxes wayBillBoxNos (comma) into the stock of the dot dotId. A box must belong
-        /// to a waybill that is neither signed nor void, and must not be in that dot's forced stock already;
-        /// the waybill is then at that dot. All or none. info: the new records, as the query lists them.
+        /// 强制入库: forces the boxes wayBillBoxNos (comma, waybillBoxes numbers) into the stock of the dot
+        /// dotId, e.g. boxes that arrived without their ferry sheet being received. A signed box, or one
+        /// that is in this dot's stock already, is refused. The box is then at the dot (BoxStatus 在网点),
+        /// so is its waybill, and the stock-in is kept (ferryInhouses). All or none. info: the new records,
+        /// as the query lists them.
         /// </summary>
         [Endpoint("FerryQuery", "api/ferry/pc/inhouse/add")]
         Reply FerryForceInhouse(Req r)
@@ -253,38 +261,34 @@ namespace TMSServer
             Row user = Data["users"].Find(r.Long("userId"));
             Row dot = Data["dots"].Find(r.Long("dotId"));
             if (user == null || dot == null) return Fail("入库网点不存在");
-            List<string> boxes = (r.Str("wayBillBoxNos") ?? "").Split(',').Select(b => b.Trim()).Where(b => b.Length > 0).Distinct().ToList();
-            if (boxes.Count == 0) return Fail("请扫描或输入箱标号");
-            List<Row> waybills = new List<Row>();
-            foreach (string box in boxes)
+            List<string> nos = (r.Str("wayBillBoxNos") ?? "").Split(',').Select(b => b.Trim()).Where(b => b.Length > 0).Distinct().ToList();
+            if (nos.Count == 0) return Fail("请扫描或输入箱标号");
+            List<Row> boxes = new List<Row>();
+            foreach (string no in nos)
             {
-                int dash = box.LastIndexOf('-');
-                Row w = dash > 0 ? Data["waybills"].FirstOrDefault(x => x.Str("no") == box.Substring(0, dash)) : null;
-                if (w == null || !int.TryParse(box.Substring(dash + 1), out int piece) || piece < 1 || piece > w.Int("goodsQuantity"))
-                {
-                    return Fail("箱标号" + box + "不存在");
-                }
-                if (w.Int("status") == (int)SysEnum.WayBillStatus.已签收 || w.Int("status") == (int)SysEnum.WayBillStatus.已作废)
-                {
-                    return Fail("箱标号" + box + "的运单已签收或作废，不能入库");
-                }
-                if (Data["ferryInhouses"].Any(i => i.Str("waybillBoxNo") == box && i.Long("dotId") == dot.Long("id")))
-                {
-                    return Fail("箱标号" + box + "已入库");
-                }
-                waybills.Add(w);
+                Row box = Data["waybillBoxes"].FirstOrDefault(b => b.Str("no") == no);
+                if (box == null) return Fail("箱标号" + no + "不存在");
+                if (box.Int("stateDetail") == (int)SysEnum.BoxStatus.已签收) return Fail("箱标号" + no + "已签收，不能入库");
+                if (box.Int("stateDetail") == (int)SysEnum.BoxStatus.在网点 && box.Long("nowDotId") == dot.Long("id")) return Fail("箱标号" + no + "已入库");
+                boxes.Add(box);
             }
             long now = Public.DateTimeToTimeStamp(DateTime.Now);
             List<Row> created = new List<Row>();
-            for (int i = 0; i < boxes.Count; i++)
+            foreach (Row box in boxes)
             {
-                Row w = waybills[i];
-                w["nowStoreId"] = dot.Long("storeId");
-                w["nowDotId"] = dot.Long("id");
+                box["stateDetail"] = (long)SysEnum.BoxStatus.在网点;
+                box["nowDotId"] = dot.Long("id");
+                box["sendUserName"] = null;
+                Row w = Data["waybills"].FirstOrDefault(x => x.Str("no") == box.Str("waybillNo")) ?? new Row();
+                if (w.Count > 0)
+                {
+                    w["nowStoreId"] = dot.Long("storeId");
+                    w["nowDotId"] = dot.Long("id");
+                }
                 created.Add(Data["ferryInhouses"].Insert(new Row
                 {
-                    { "waybillBoxNo", boxes[i] },
-                    { "waybillNo", w.Str("no") },
+                    { "waybillBoxNo", box.Str("no") },
+                    { "waybillNo", box.Str("waybillNo") },
                     { "receiverName", w.Str("receiverName") },
                     { "receiverLinkman", w.Str("receiverLinkman") },
                     { "receiverMobile", w.Str("receiverMobile") },

@@ -11,7 +11,7 @@ using Xunit;
 namespace TMS.Tests.ExceptionManage
 {
     // Menu 5 异常管理 against the stand-in (seed: an open exception on T100001, failed deliveries T140001 and
-    // T140002 of today, box T140004-1 forced into the head dot's stock yesterday).
+    // T140002 of today, box T140004-01 forced into the head dot's stock yesterday).
     public class ExceptionTests
     {
         /// <summary>Opens the page in MainForm's menu bar as the menu entry does.</summary>
@@ -111,16 +111,18 @@ namespace TMS.Tests.ExceptionManage
             using (MainForm main = new MainForm())
             {
                 FerryExceptionInUC page = Open(main, new FerryExceptionInUC(), "强制入库");
-                Session.Find<TextBox>(page, "txtBoxNo").Text = "T140004-2";
+                Session.Find<TextBox>(page, "txtBoxNo").Text = "T140004-02";
                 var messages = Session.Answering(() => Session.Click(page, "btnIn"));
 
                 Assert.Empty(messages);
-                Assert.Equal(new[] { "T140004-2" }, Column(Session.Find<ZGGridView>(page, "dgvResult"), "箱标号"));
+                Assert.Equal(new[] { "T140004-02" }, Column(Session.Find<ZGGridView>(page, "dgvResult"), "箱标号"));
+                Row box = server.Data["waybillBoxes"].First(b => b.Str("no") == "T140004-02");
+                Assert.Equal(new object[] { 0L, 1L }, new[] { box["stateDetail"], box["nowDotId"] }); // 在网点, at the head dot
                 Assert.Equal(1L, server.Data["waybills"].First(w => w.Str("no") == "T140004")["nowDotId"]);
 
                 FerryAbnormalsStorageUC query = Open(main, new FerryAbnormalsStorageUC(), "强制入库查询");
                 Session.Click(query, "btnQuery");
-                Assert.Equal(new[] { "T140004-2" }, Column(Session.Find<ZGGridView>(query, "dgvResult"), "箱标号")); // today's
+                Assert.Equal(new[] { "T140004-02" }, Column(Session.Find<ZGGridView>(query, "dgvResult"), "箱标号")); // today's
                 Assert.Equal("单数合计：1", Session.Find<Label>(query, "label8").Text);
             }
         }
@@ -134,13 +136,13 @@ namespace TMS.Tests.ExceptionManage
             {
                 FerryExceptionInUC page = Open(main, new FerryExceptionInUC(), "强制入库");
                 TextBox box = Session.Find<TextBox>(page, "txtBoxNo");
-                box.Text = "T140004-9";
+                box.Text = "T140004-09";
                 var unknown = Session.Answering(() => Session.Click(page, "btnIn"));
-                box.Text = "T140004-1";
+                box.Text = "T140004-01";
                 var repeated = Session.Answering(() => Session.Click(page, "btnIn"));
 
-                Assert.Equal(new[] { "箱标号T140004-9不存在" }, unknown);
-                Assert.Equal(new[] { "箱标号T140004-1已入库" }, repeated);
+                Assert.Equal(new[] { "箱标号T140004-09不存在" }, unknown);
+                Assert.Equal(new[] { "箱标号T140004-01已入库" }, repeated);
                 Assert.Single(server.Data["ferryInhouses"]);
             }
         }
