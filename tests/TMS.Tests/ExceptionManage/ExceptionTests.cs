@@ -11,7 +11,8 @@ using Xunit;
 namespace TMS.Tests.ExceptionManage
 {
     // Menu 5 异常管理 against the stand-in (seed: an open exception on T100001, failed deliveries T140001 and
-    // T140002 of today, box T140004-01 forced into the head dot's stock yesterday).
+    // T140002 of today, box T140003-01 forced into the head dot's stock yesterday, the boxes of T140004
+    // on a ferry).
     public class ExceptionTests
     {
         /// <summary>Opens the page in MainForm's menu bar as the menu entry does.</summary>
@@ -138,11 +139,11 @@ namespace TMS.Tests.ExceptionManage
                 TextBox box = Session.Find<TextBox>(page, "txtBoxNo");
                 box.Text = "T140004-09";
                 var unknown = Session.Answering(() => Session.Click(page, "btnIn"));
-                box.Text = "T140004-01";
+                box.Text = "T140003-01";
                 var repeated = Session.Answering(() => Session.Click(page, "btnIn"));
 
                 Assert.Equal(new[] { "箱标号T140004-09不存在" }, unknown);
-                Assert.Equal(new[] { "箱标号T140004-01已入库" }, repeated);
+                Assert.Equal(new[] { "箱标号T140003-01已入库" }, repeated);
                 Assert.Single(server.Data["ferryInhouses"]);
             }
         }
