@@ -15,6 +15,9 @@ namespace TMS.Tests.Reports
     // for a date range, and the detail / confirm dialogs.
     public class ReportsTests
     {
+        /// <summary>The seed the report figures below are computed from (the shipped seed grows with other screens' data).</summary>
+        static readonly string Seed = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Reports", "seed.json");
+
         /// <summary>Opens the hub by its menu entry, then the page behind its tile.</summary>
         static System.Windows.Forms.Control Tile(MainForm main, string hubKey, string tile, string page)
         {
@@ -35,7 +38,7 @@ namespace TMS.Tests.Reports
         [Fact]
         public void A_waybills_trail_is_looked_up_by_its_number()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: Seed))
             using (MainForm main = new MainForm())
             {
                 LogisticsQueryUC page = Open<LogisticsQueryUC>(main, "8_1");
@@ -66,7 +69,7 @@ namespace TMS.Tests.Reports
         [InlineData("8_3", "zgImage6", "PersonIncomeStatisticsUC", -45, "合计  签收票数：3    配送收益：16 | 陈配送,黄配送")]
         public void A_report_page_shows_the_figures_of_its_range(string hub, string tile, string page, int fromDays, string totals)
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: Seed))
             using (MainForm main = new MainForm())
             {
                 System.Windows.Forms.Control report = Tile(main, hub, tile, page);
@@ -88,7 +91,7 @@ namespace TMS.Tests.Reports
         [Fact]
         public void A_recommendation_rows_fans_open_in_their_detail()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: Seed))
             using (MainForm main = new MainForm())
             {
                 PersonRecommendedQueryUC page = (PersonRecommendedQueryUC)Tile(main, "8_2", "zgImage1", "PersonRecommendedQueryUC");
@@ -116,7 +119,7 @@ namespace TMS.Tests.Reports
         [Fact]
         public void A_distributor_payments_details_open()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: Seed))
             using (MainForm main = new MainForm())
             {
                 DistributorPayInfoNew page = (DistributorPayInfoNew)Tile(main, "8_3", "zgImage3", "DistributorPayInfoNew");
@@ -140,7 +143,7 @@ namespace TMS.Tests.Reports
         [Fact]
         public void A_couriers_monthly_statement_is_confirmed_once()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: Seed))
             using (MainForm main = new MainForm())
             {
                 PersonMonthAccountQueryUC page = (PersonMonthAccountQueryUC)Tile(main, "8_3", "zgImage7", "PersonMonthAccountQueryUC");
