@@ -150,7 +150,7 @@ namespace TMS.PackageMonthly
         }
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            if (Public.IsNullOrEmpty(txtUser))
+            if (Public.IsNullOrEmpty(txtUser.Text))
                 return;
             var result = new HttpResult();
             Pars pars = new Pars();

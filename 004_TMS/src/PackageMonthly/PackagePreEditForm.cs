@@ -204,7 +204,7 @@ namespace TMS.PackageMonthly
         private void btnSelect_Click(object sender, EventArgs e)
         {
             // An empty search box does nothing and shows no message.
-            if (Public.IsNullOrEmpty(txtUser))
+            if (Public.IsNullOrEmpty(txtUser.Text))
             {
                 return;
             }

@@ -1,19 +1,28 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
+using System;
 using System.Windows.Forms;
 
 namespace TMS.PackageMonthly
 {
-    /// <summary>支付方式: a window that only shows its title until its issue writes it.</summary>
-    public class PayTypeSetForm : BaseForm
+    /// <summary>
+    /// 支付方式: the payment route of a bill being checked, handed back in CustomValue1: "0" cash, "1" scan
+    /// to pay (QR), "2" paid by the user through the package channel, "3" the dot's balance.
+    /// </summary>
+    public partial class PayTypeSetForm : BaseForm
     {
         public PayTypeSetForm()
         {
-            Title = "支付方式";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "支付方式", AutoSize = true, Location = new Point(20, 60) });
+            InitializeComponent();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            CustomValue1 = rbCash.Checked ? "0" : rbQrCode.Checked ? "1" : rbPackage.Checked ? "2" : "3";
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
         }
     }
 }

@@ -1,22 +1,66 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
+using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace TMS.PackageMonthly
 {
-    /// <summary>选择用户: a window that only shows its title until its issue writes it.</summary>
-    public class SelectUserForm : BaseForm
+    /// <summary>
+    /// 选择用户: lists the platform users a search found (DtMain) under the search box; a double-click, Enter
+    /// or the OK button hands the chosen row back in dtRow.
+    /// </summary>
+    public partial class SelectUserForm : BaseForm
     {
         public DataTable DtMain;
         public DataRow dtRow;
 
         public SelectUserForm()
         {
-            Title = "选择用户";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "选择用户", AutoSize = true, Location = new Point(20, 60) });
+            InitializeComponent();
+            StartPosition = FormStartPosition.Manual;
+            dgvUser.AutoGenerateColumns = false;
+        }
+
+        private void SelectUserForm_Load(object sender, EventArgs e)
+        {
+            dgvUser.DataSource = DtMain;
+            dgvUser.Focus();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (dgvUser.CurrentRow == null)
+            {
+                ClientHelper.ShowError("请选择用户！");
+                return;
+            }
+            dtRow = ((DataRowView)dgvUser.CurrentRow.DataBoundItem).Row;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+
+        private void dgvUser_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            btnOk_Click(null, null);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Return)
+            {
+                btnOk_Click(null, null);
+                return true;
+            }
+            if (keyData == Keys.Escape)
+            {
+                btnClose_Click(null, null);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }
