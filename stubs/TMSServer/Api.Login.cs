@@ -14,7 +14,7 @@ namespace TMSServer
         /// code "426", msg = settings.upgradeMessage (the form then returns Abort for the updater); a wrong
         /// name or password gets success=false, code "401". On success info is
         /// { user: b_pcuserModel, dot: s_dotModel, store: s_storeModel, rights: ["3", …] (SysData.strMenu),
-        ///   payTypes: [{type, isOpen}] for types 0..10 (SysData.listDotPayType),
+        ///   payTypes: [{type, isOpen}] for types 0..14 (SysData.listDotPayType),
         ///   coverAreas: ["440106", …] (SysData.strCoverArea), caches: { "dtStore": [rows], … } (SysData.dt*) }.
         /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/login")]
@@ -38,7 +38,7 @@ namespace TMSServer
                 { "dot", dot },
                 { "store", store },
                 { "rights", Codes(Data["roles"].Find(user.Long("station")).Str("rights")) },
-                { "payTypes", Enumerable.Range(0, 11).Select(t => new { type = t, isOpen = open.Contains(t.ToString()) }).ToList() },
+                { "payTypes", Enumerable.Range(0, 15).Select(t => new { type = t, isOpen = open.Contains(t.ToString()) }).ToList() },
                 { "coverAreas", Data["storeAreas"].Where(a => a.Long("storeId") == store.Long("id")).Select(a => a.Str("areaNumber")).ToList() },
                 { "caches", Caches(user) },
             }, "登录成功");

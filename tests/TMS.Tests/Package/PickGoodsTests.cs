@@ -1,0 +1,140 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TMS.PickGoods;
+using TMS.Tests.Client;
+using TMS.Tests.WaybillQuery;
+using TMSServer;
+using Xunit;
+using static TMS.Tests.Package.PackageMonthlyTests;
+
+namespace TMS.Tests.Package
+{
+    // Merchant pickup (11_1 … 11_4) against the stand-in.
+    public class PickGoodsTests
+    {
+        static void Tick(DataGridView grid, string column, string value)
+        {
+            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells["Column1"].Value = true;
+        }
+
+        [Fact]
+        public void Set_up_a_pickup_merchant()
+        {
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                PickGoodsDistributorUC page = WaybillQueryTests.Open<PickGoodsDistributorUC>(main, "11_1");
+                Session.Find<CheckBox>(page, "cbisSupportClaim").Checked = false;
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+                Tick(grid, "userName", "13911110002");
+                Session.Answering(() => Session.Click(page, "btnSet"), onForm: f =>
+                {
+                    if (!(f is PickGoodsDistributorSetForm)) return;
+                    Session.Call(f, "SelectDot", 2);
+                    Session.Find<ComboBox>(f, "cmbSettleType").SelectedValue = "1";
+                    Session.Find<TextBox>(f, "txtSettleAmount").Text = "2.5";
+                    Later(f, () => Session.Click(f, "btnSave"));
+                });
+                Row merchant = server.Data["pickSuppliers"].First(s => s.Str("userName") == "13911110002");
+                Assert.True((bool)merchant["isSupportClaim"]);
+                Assert.Equal(2, merchant.Long("dotId"));
+                Assert.Equal(1, merchant.Long("settleType"));
+                Assert.Equal(2.5m, Convert.ToDecimal(merchant["settleAmount"]));
+                Assert.Empty(WaybillQueryTests.Column(grid, "userName"));
+
+                Session.Find<CheckBox>(page, "cbisSupportClaim").Checked = true;
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                Assert.Contains("13911110002", WaybillQueryTests.Column(grid, "userName"));
+                Assert.Equal("经销商开启上门取货数量：3", Session.Find<Label>(page, "lb1").Text);
+            }
+        }
+
+        [Fact]
+        public void Set_up_a_pickup_person()
+        {
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                PickGoodsPersonUC page = WaybillQueryTests.Open<PickGoodsPersonUC>(main, "11_2");
+                Session.Find<CheckBox>(page, "cbisPickPerson").Checked = false;
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+                Tick(grid, "personName", "刘取货");
+                Session.Answering(() => Session.Click(page, "btnSet"), onForm: f =>
+                {
+                    if (!(f is PickGoodsPersonSetForm)) return;
+                    Session.Find<TextBox>(f, "txtDotPercent").Text = "30";
+                    Session.Find<TextBox>(f, "txtPersonPercent").Text = "70";
+                    Later(f, () => Session.Click(f, "btnSave"));
+                });
+                Row person = server.Data["pickPersons"].First(p => p.Str("personName") == "刘取货");
+                Assert.True((bool)person["isPickPerson"]);
+                Assert.Equal("天河总部分拣中心", person.Str("pickDotName"));
+                Assert.Equal(70m, Convert.ToDecimal(person["pickPersonPercent"]));
+                Assert.Equal("开启取货员人数：2", Session.Find<Label>(page, "lb1").Text);
+            }
+        }
+
+        [Fact]
+        public void Settle_a_month_by_balance_and_view_its_waybills()
+        {
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                MonthlySettlementUC page = WaybillQueryTests.Open<MonthlySettlementUC>(main, "11_3");
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+
+                // an already settled month is refused
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["settleNo"].Value) == "JS0002").Cells["supplierName"];
+                Assert.Contains("此商户已月结!", Session.Answering(() => Session.Click(page, "btnSet")));
+
+                Row account = server.Data["accounts"].First(a => a.Str("account") == "A10001");
+                decimal before = Convert.ToDecimal(account["extractAmount"]);
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["settleNo"].Value) == "JS0001").Cells["supplierName"];
+                Session.Answering(() => Session.Click(page, "btnSet"), onForm: f =>
+                {
+                    if (f is MonthlySettlementSetForm) Later(f, () => Session.Click(f, "btnBalancePay"));
+                    else PayByBalance(f, "123456");
+                });
+                Row settle = server.Data["monthSettles"].First(s => s.Str("settleNo") == "JS0001");
+                Assert.Equal(1, settle.Long("settleStatus"));
+                Assert.Equal(before - 15m, Convert.ToDecimal(account["extractAmount"]));
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["settleNo"].Value) == "JS0001").Cells["supplierName"];
+                Assert.Equal("已月结", Convert.ToString(grid.CurrentRow.Cells["settleStatus1"].Value));
+
+                DataGridView details = null;
+                Session.Answering(() => Session.Click(page, "btnInfo"), onForm: f =>
+                {
+                    if (!(f is MonthlySettlementQueryForm)) return;
+                    details = Session.Find<DataGridView>(f, "dgvResult");
+                    Later(f, () => Session.Click(f, "btnClose"));
+                });
+                Assert.Equal(new[] { "T100001", "T100004", "100008" }, WaybillQueryTests.Column(details, "waybillNo"));
+            }
+        }
+
+        [Fact]
+        public void Query_pickup_waybills()
+        {
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                PickGoodsWaybillQuerytUC page = WaybillQueryTests.Open<PickGoodsWaybillQuerytUC>(main, "11_4");
+                Session.Find<TextBox>(page, "txtSupplierName").Text = "鸿运";
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+                Assert.Equal(new[] { "100008", "T100004", "T100001" }, WaybillQueryTests.Column(grid, "waybillNo"));
+                Assert.Equal("运单数：3　件数：6　取货费：15.0", Session.Find<Label>(page, "lb1").Text);
+
+                Session.Find<TextBox>(page, "txtSupplierName").Text = "";
+                Session.Find<ComboBox>(page, "cmbStatus").SelectedValue = "1";
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                Assert.Equal(new[] { "T100003" }, WaybillQueryTests.Column(grid, "waybillNo"));
+                Assert.Equal("已月结", WaybillQueryTests.Column(grid, "settleStatus1").Single());
+            }
+        }
+    }
+}
