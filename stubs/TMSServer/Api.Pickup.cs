@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): receiving picked-up goods into stock (取货入库,
-// menu 1_5, Canvassion/UCPickUpGoodsWarehousing). A pickup person brings a merchant's goods with the
-// merchant's ticket (小票, table pickupTickets: ticketNo, waybillNo, the dot the goods go to, inStatus
+// menu 1_5, Canvassion/UCPickUpGoodsWarehousing). A pickup person (pickPersons) brings a merchant's goods
+// with the merchant's ticket (小票, table pickupTickets: ticketNo, waybillNo, the dot the goods go to, inStatus
 // 0 not yet in stock / 1 in stock); receiving the ticket puts its waybill into the dot's stock.
 using System;
 using System.Collections.Generic;

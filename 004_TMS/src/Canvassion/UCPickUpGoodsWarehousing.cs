@@ -20,13 +20,30 @@ namespace TMS.Canvassion
             InitializeComponent();
             dgvResult.AutoGenerateColumns = false;
 
-            PageHelper.BindComboBox(cmbPerson, SysData.dtPersonOwn, "id", "personName", "全部");
+            PageHelper.BindComboBox(cmbPerson, GetPickPersons(), "id", "personName", "全部");
             DataTable inStatus = OpType.InitTable();
             OpType.Add(inStatus, ((int)SysEnum.FerryInStorageStatus.未入库).ToString(), SysEnum.FerryInStorageStatus.未入库.ToString());
             OpType.Add(inStatus, ((int)SysEnum.FerryInStorageStatus.已入库).ToString(), SysEnum.FerryInStorageStatus.已入库.ToString());
             PageHelper.BindComboBox(cmbInStatus, inStatus, "id", "name", "全部");
             // Opens on what still waits to be received.
             cmbInStatus.SelectedValue = "0";
+        }
+
+        /// <summary>The store's pickup persons (取货员, as 11_2 sets them up); an empty list when they cannot be had.</summary>
+        private static DataTable GetPickPersons()
+        {
+            Pars pars = new Pars();
+            pars.Add("userId", SysData.User.id);
+            pars.Add("isPickPerson", 1);
+            HttpResult hr = HttpUtils.HttpGet(AppConfig.HostQuery + "api/tms/pc/pickperson/list", pars.ArrayToString(), "");
+            DataTable persons = hr != null && hr.Success ? JsonHelper.ToObject<DataTable>(hr.InfoToArray()["list"]) : null;
+            if (persons == null || !persons.Columns.Contains("id"))
+            {
+                persons = new DataTable();
+                persons.Columns.Add("id");
+                persons.Columns.Add("personName");
+            }
+            return persons;
         }
 
         private void UCPickUpGoodsWarehousing_Load(object sender, EventArgs e)
