@@ -24,20 +24,6 @@ namespace TMS.Control.Control
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Setting the text sets the date it names (as on Windows); Mono's picker would parse only its own
-        /// display format and throw on "yyyy-MM-dd".
-        /// </summary>
-        public override string Text
-        {
-            get { return base.Text; }
-            set
-            {
-                if (DateTime.TryParse(value, out DateTime date)) Value = date;
-                else base.Text = value;
-            }
-        }
-
         [Category("行为")]
         [Description("获得或设置一个值，指示当鼠标经过控件时控件边框是否发生变化。只在控件的BorderStyle为FixedSingle时有效")]
         [DefaultValue(true)]
