@@ -339,13 +339,20 @@ namespace TMS
             LoadGuestFormDB();
         }
 
-        // PLACEHOLDER: written by a later issue.
         /// <summary>
-        /// Rebuilds the sender and receiver lists of the waybill entry from SysData.dtGuest after the
-        /// customers changed (GuestHelper, MainForm's customer refresh); the entry screen's issue writes it.
+        /// Sets up the sender and receiver lists of the waybill entry over SysData.dtGuest after the
+        /// customers changed (GuestHelper, MainForm's customer refresh): they offer the open customers
+        /// (a disabled one drops out), those who may collect goods amounts (guestSourse) first.
         /// </summary>
         public static void LoaddtSenderAnddtReceiver()
         {
+            if (SysData.dtGuest == null)
+            {
+                return;
+            }
+            DataView lists = SysData.dtGuest.DefaultView;
+            lists.RowFilter = SysData.dtGuest.Columns.Contains("isOpen") ? "isOpen = 1" : "";
+            lists.Sort = SysData.dtGuest.Columns.Contains("guestSourse") ? "guestSourse desc" : "";
         }
 
         /// <summary>Reloads the logged-in user (SysData.User) from the store's PC users.</summary>

@@ -14,7 +14,8 @@ namespace TMS.Control.Control
     /// else TextMember, containing the text) into a grid dropped down below the box (FrmShowGrid).
     /// A row picked with the mouse or with Enter becomes SelectRow / SelectValue / SelectText and
     /// raises OnSelectedIndexChanged. Text written by code (Text, SelectValue, SelectText,
-    /// TempText) starts no search. Filtering works on its own view, so boxes may share a table.
+    /// TempText) starts no search. Filtering works on its own view, so boxes may share a table; the
+    /// table's DefaultView narrows (RowFilter) and orders (Sort) what every box lists.
     /// </summary>
     public class ZGComboBoxSuper : UserControl
     {
@@ -253,6 +254,12 @@ namespace TMS.Control.Control
                 {
                     filter = "1 = 0";
                 }
+            }
+            // the table's own view may narrow the list too (its RowFilter) and orders it (its Sort)
+            string rowFilter = DataSource.DefaultView.RowFilter;
+            if (!string.IsNullOrEmpty(rowFilter))
+            {
+                filter = filter.Length == 0 ? rowFilter : "(" + rowFilter + ") AND (" + filter + ")";
             }
             DataView view = new DataView(DataSource, filter, DataSource.DefaultView.Sort, DataViewRowState.CurrentRows);
             _ShowRows = view.Cast<DataRowView>().Select(v => v.Row).Take(ShowCount > 0 ? ShowCount : int.MaxValue).ToList();

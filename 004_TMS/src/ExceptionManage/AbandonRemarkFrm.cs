@@ -1,21 +1,50 @@
-// PLACEHOLDER: written by a later issue.
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
+using System;
 using System.Windows.Forms;
 
 namespace TMS.ExceptionManage
 {
-    /// <summary>运单作废: a window that only shows its title until its issue writes it.</summary>
-    public class AbandonRemarkFrm : BaseForm
+    /// <summary>
+    /// 运单作废: asks why the waybill is voided; OK hands the reason back in remark (the caller
+    /// voids the waybill with it).
+    /// </summary>
+    public partial class AbandonRemarkFrm : BaseForm
     {
+        /// <summary>The reason entered (作废原因).</summary>
         public string remark;
 
         public AbandonRemarkFrm()
         {
-            Title = "运单作废";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "运单作废", AutoSize = true, Location = new Point(20, 60) });
+            InitializeComponent();
+        }
+
+        private void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(tbRemark.Text.Trim()))
+            {
+                ClientHelper.ShowMsg("请输入作废原因");
+                tbRemark.Focus();
+                return;
+            }
+            remark = tbRemark.Text.Trim();
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.No;
+        }
+
+        private void AbandonRemarkFrm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                btnCancel_Click(null, null);
+            }
+        }
+
+        private void AbandonRemarkFrm_Shown(object sender, EventArgs e)
+        {
+            tbRemark.Focus();
         }
     }
 }
