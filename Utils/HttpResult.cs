@@ -46,7 +46,7 @@ namespace Utils
         }
 
         /// <summary>
-        /// Info read as a JSON object: nested objects become Dictionary&lt;string, object&gt;, scalars plain values
+        /// Info read as a JSON object: nested objects become Dictionary&lt;string, object&gt; (ToString() is their JSON), scalars plain values
         /// (string, long, decimal, bool, null), arrays stay JArray (ToString() is their JSON, for JsonHelper.ToObject).
         /// null when Info is empty or not an object.
         /// </summary>
@@ -59,7 +59,19 @@ namespace Utils
 
         static Dictionary<string, object> ToDictionary(JObject o)
         {
-            return o.Properties().ToDictionary(p => p.Name, p => Convert(p.Value));
+            JsonObject d = new JsonObject();
+            foreach (JProperty p in o.Properties()) d[p.Name] = Convert(p.Value);
+            return d;
+        }
+
+        /// <summary>A nested object of Info: read by key, and like an array its ToString() is its JSON
+        /// (callers pass Public.ObjToStr(dic["x"]) to JsonConvert).</summary>
+        class JsonObject : Dictionary<string, object>
+        {
+            public override string ToString()
+            {
+                return JsonConvert.SerializeObject(this);
+            }
         }
 
         static object Convert(JToken t)

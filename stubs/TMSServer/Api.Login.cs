@@ -50,8 +50,10 @@ namespace TMSServer
             long storeId = user.Long("storeId");
             Row dot = Data["dots"].Find(user.Long("dotId"));
             List<Row> transferLines = Data["transferLines"].Where(l => l.Long("startstoreid") == storeId).ToList();
-            List<string> coveredProvinces = Data["storeAreas"].Where(a => a.Long("storeId") == storeId)
-                .Select(a => Data["areas"].First(x => x.Str("areaNumber") == a.Str("areaNumber")).Str("proNumber")).ToList();
+            // the districts a waybill can reach: the store's own and those of the stores its trunk lines go to
+            List<Row> reachable = Data["areas"].Where(x => Data["storeAreas"].Any(a => a.Str("areaNumber") == x.Str("areaNumber")
+                && (a.Long("storeId") == storeId || transferLines.Any(l => l.Long("endstoreid") == a.Long("storeId"))))).ToList();
+            List<string> coveredProvinces = reachable.Select(a => a.Str("proNumber")).ToList();
             return new Dictionary<string, List<Row>>
             {
                 { "dtStore", Data["stores"] },
@@ -64,6 +66,9 @@ namespace TMSServer
                 { "dtAvailableProvince", Data["provinces"].Where(p => coveredProvinces.Contains(p.Str("proNumber"))).ToList() },
                 { "dtCity", Data["cities"] },
                 { "dtArea", Data["areas"] },
+                { "dtAvailableCity", Data["cities"].Where(c => reachable.Any(a => a.Str("cityNumber") == c.Str("cityNumber"))).ToList() },
+                { "dtAvailableArea", reachable },
+                { "dtStoreArea", Data["storeAreas"] },
                 { "dtLinesOwnSend", Data["sendLines"].Where(l => l.Long("storeId") == storeId).ToList() },
                 { "dtLinesTransfer", transferLines },
                 { "dtTransferStore", transferLines.Select(l => new Row { { "id", l.Long("endstoreid") }, { "name", Data["stores"].Find(l.Long("endstoreid")).Str("name") }, { "lineid", l.Long("id") } }).ToList() },
