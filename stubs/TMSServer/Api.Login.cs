@@ -50,10 +50,11 @@ namespace TMSServer
             long storeId = user.Long("storeId");
             Row dot = Data["dots"].Find(user.Long("dotId"));
             List<Row> transferLines = Data["transferLines"].Where(l => l.Long("startstoreid") == storeId).ToList();
-            // the districts a waybill can reach: the store's own and those of the stores its trunk lines go to
-            List<Row> reachable = Data["areas"].Where(x => Data["storeAreas"].Any(a => a.Str("areaNumber") == x.Str("areaNumber")
-                && (a.Long("storeId") == storeId || transferLines.Any(l => l.Long("endstoreid") == a.Long("storeId"))))).ToList();
-            List<string> coveredProvinces = reachable.Select(a => a.Str("proNumber")).ToList();
+            // where the network does business: the districts some store covers, their cities and provinces
+            List<string> coveredAreas = Data["storeAreas"].Select(a => a.Str("areaNumber")).ToList();
+            List<Row> availableAreas = Data["areas"].Where(a => coveredAreas.Contains(a.Str("areaNumber"))).ToList();
+            List<string> coveredProvinces = availableAreas.Select(a => a.Str("proNumber")).ToList();
+            List<Row> sendLines = Data["sendLines"].Where(l => l.Long("storeId") == storeId).ToList();
             return new Dictionary<string, List<Row>>
             {
                 { "dtStore", Data["stores"] },
@@ -64,12 +65,13 @@ namespace TMSServer
                 { "dtPersonOwn", Data["persons"].Where(p => p.Long("storeId") == storeId).ToList() },
                 { "dtProvince", Data["provinces"] },
                 { "dtAvailableProvince", Data["provinces"].Where(p => coveredProvinces.Contains(p.Str("proNumber"))).ToList() },
+                { "dtAvailableCity", Data["cities"].Where(c => availableAreas.Any(a => a.Str("cityNumber") == c.Str("cityNumber"))).ToList() },
+                { "dtAvailableArea", availableAreas },
+                { "dtStoreArea", Data["storeAreas"] },
                 { "dtCity", Data["cities"] },
                 { "dtArea", Data["areas"] },
-                { "dtAvailableCity", Data["cities"].Where(c => reachable.Any(a => a.Str("cityNumber") == c.Str("cityNumber"))).ToList() },
-                { "dtAvailableArea", reachable },
-                { "dtStoreArea", Data["storeAreas"] },
-                { "dtLinesOwnSend", Data["sendLines"].Where(l => l.Long("storeId") == storeId).ToList() },
+                { "dtLinesOwnSend", sendLines },
+                { "dtSendLineBatch", Data["sendLineBatches"].Where(b => sendLines.Any(l => l.Long("id") == b.Long("lineId"))).ToList() },
                 { "dtLinesTransfer", transferLines },
                 { "dtTransferStore", transferLines.Select(l => new Row { { "id", l.Long("endstoreid") }, { "name", Data["stores"].Find(l.Long("endstoreid")).Str("name") }, { "lineid", l.Long("id") } }).ToList() },
                 { "dtTransferLineBatch", Data["transferLineBatches"].Where(b => transferLines.Any(l => l.Long("id") == b.Long("lineId"))).ToList() },
