@@ -305,30 +305,28 @@ namespace TMS.CodeHelper
                     return;
                 }
                 DataRow dataRow = SysData.dtGuest.NewRow();
-                // Assigning null to a DataRow column throws ArgumentException where the column
-                // does not allow nulls; the conditions here always yield the same value either
-                // way.
-                dataRow["id"] = guest.id != null ? guest.id : null;
-                dataRow["storeId"] = guest.storeId != null ? guest.storeId : null;
-                dataRow["guestNo"] = guest.guestNo == null ? null : guest.guestNo;
-                dataRow["guestName"] = guest.guestName == null ? null : guest.guestName;
-                dataRow["linkman"] = guest.linkman == null ? null : guest.linkman;
-                dataRow["tel"] = guest.tel == null ? null : guest.tel;
-                dataRow["address"] = guest.address == null ? null : guest.address;
-                dataRow["linesId"] = guest.linesId != null ? guest.linesId : null;
-                dataRow["isOpen"] = guest.isOpen != null ? guest.isOpen : null;
-                dataRow["provinceName"] = guest.provinceName == null ? null : guest.provinceName;
-                dataRow["cityName"] = guest.cityName == null ? null : guest.cityName;
-                dataRow["areaName"] = guest.areaName == null ? null : guest.areaName;
-                dataRow["provinceId"] = guest.provinceId != null ? guest.provinceId : null;
-                dataRow["cityId"] = guest.cityId != null ? guest.cityId : null;
-                dataRow["areaId"] = guest.areaId != null ? guest.areaId : null;
-                dataRow["pinyinCode"] = guest.PinyinCode == null ? null : guest.PinyinCode;
-                dataRow["guestSourse"] = guest.guestSourse != null ? guest.guestSourse : null;
-                dataRow["historyMobile"] = guest.historyMobile == null ? null : guest.historyMobile;
-                dataRow["type"] = guest.type != null ? guest.type : null;
-                dataRow["id_Card_Name"] = guest.idCardName == null ? null : guest.idCardName;
-                dataRow["id_Card"] = guest.idCard == null ? null : guest.idCard;
+                // A DataRow takes DBNull, not null, for a missing value.
+                dataRow["id"] = guest.id != null ? (object)guest.id : DBNull.Value;
+                dataRow["storeId"] = guest.storeId != null ? (object)guest.storeId : DBNull.Value;
+                dataRow["guestNo"] = guest.guestNo == null ? (object)DBNull.Value : guest.guestNo;
+                dataRow["guestName"] = guest.guestName == null ? (object)DBNull.Value : guest.guestName;
+                dataRow["linkman"] = guest.linkman == null ? (object)DBNull.Value : guest.linkman;
+                dataRow["tel"] = guest.tel == null ? (object)DBNull.Value : guest.tel;
+                dataRow["address"] = guest.address == null ? (object)DBNull.Value : guest.address;
+                dataRow["linesId"] = guest.linesId != null ? (object)guest.linesId : DBNull.Value;
+                dataRow["isOpen"] = guest.isOpen != null ? (object)guest.isOpen : DBNull.Value;
+                dataRow["provinceName"] = guest.provinceName == null ? (object)DBNull.Value : guest.provinceName;
+                dataRow["cityName"] = guest.cityName == null ? (object)DBNull.Value : guest.cityName;
+                dataRow["areaName"] = guest.areaName == null ? (object)DBNull.Value : guest.areaName;
+                dataRow["provinceId"] = guest.provinceId != null ? (object)guest.provinceId : DBNull.Value;
+                dataRow["cityId"] = guest.cityId != null ? (object)guest.cityId : DBNull.Value;
+                dataRow["areaId"] = guest.areaId != null ? (object)guest.areaId : DBNull.Value;
+                dataRow["pinyinCode"] = guest.PinyinCode == null ? (object)DBNull.Value : guest.PinyinCode;
+                dataRow["guestSourse"] = guest.guestSourse != null ? (object)guest.guestSourse : DBNull.Value;
+                dataRow["historyMobile"] = guest.historyMobile == null ? (object)DBNull.Value : guest.historyMobile;
+                dataRow["type"] = guest.type != null ? (object)guest.type : DBNull.Value;
+                dataRow["id_Card_Name"] = guest.idCardName == null ? (object)DBNull.Value : guest.idCardName;
+                dataRow["id_Card"] = guest.idCard == null ? (object)DBNull.Value : guest.idCard;
                 SysFunc.ChangeType(dataRow);
                 SysData.dtGuest.Rows.Add(dataRow);
             }

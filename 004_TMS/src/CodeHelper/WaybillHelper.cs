@@ -135,34 +135,34 @@ namespace TMS.CodeHelper
         {
             try
             {
-                dr["guestName"] = guest.guestName;
-                dr["guestNo"] = guest.guestNo;
+                dr["guestName"] = (object)guest.guestName ?? DBNull.Value;
+                dr["guestNo"] = (object)guest.guestNo ?? DBNull.Value;
                 // Missing numeric fields default to false or 0 rather than DBNull, so a later
                 // filter on these columns treats them as set.
                 dr["guestSourse"] = guest.guestSourse == null ? false : guest.guestSourse;//默认值0
-                dr["address"] = guest.address;
+                dr["address"] = (object)guest.address ?? DBNull.Value;
                 dr["areaId"] = guest.areaId == null ? 0 : guest.areaId;
-                dr["areaName"] = guest.areaName;
+                dr["areaName"] = (object)guest.areaName ?? DBNull.Value;
                 dr["cityId"] = guest.cityId == null ? 0 : guest.cityId;
-                dr["cityName"] = guest.cityName;
+                dr["cityName"] = (object)guest.cityName ?? DBNull.Value;
                 dr["id"] = guest.id == null ? 0 : guest.id;
                 dr["isOpen"] = guest.isOpen == null ? 0 : guest.isOpen;
                 dr["linesId"] = guest.linesId == null ? 0 : guest.linesId;
-                dr["linkman"] = guest.linkman;
+                dr["linkman"] = (object)guest.linkman ?? DBNull.Value;
                 // Writes columns such as MembershipCard and registerMobile that the other mapping
                 // methods never set; if the table lacks any of them, the catch swallows the error
                 // and stops the remaining assignments.
-                dr["MembershipCard"] = guest.MembershipCard;
-                dr["OtherMobile"] = guest.OtherMobile;
-                dr["PinyinCode"] = guest.PinyinCode;
+                dr["MembershipCard"] = (object)guest.MembershipCard ?? DBNull.Value;
+                dr["OtherMobile"] = (object)guest.OtherMobile ?? DBNull.Value;
+                dr["PinyinCode"] = (object)guest.PinyinCode ?? DBNull.Value;
                 dr["provinceId"] = guest.provinceId == null ? 0 : guest.provinceId;
-                dr["provinceName"] = guest.provinceName;
-                dr["registerMobile"] = guest.registerMobile;
+                dr["provinceName"] = (object)guest.provinceName ?? DBNull.Value;
+                dr["registerMobile"] = (object)guest.registerMobile ?? DBNull.Value;
                 dr["storeId"] = guest.storeId == null ? 0 : guest.storeId;
-                dr["tel"] = guest.tel;
-                dr["historyMobile"] = guest.historyMobile;
-                dr["id_Card_Name"] = guest.idCardName == null ? null : guest.idCardName;
-                dr["id_Card"] = guest.idCard == null ? null : guest.idCard;
+                dr["tel"] = (object)guest.tel ?? DBNull.Value;
+                dr["historyMobile"] = (object)guest.historyMobile ?? DBNull.Value;
+                dr["id_Card_Name"] = (object)guest.idCardName ?? DBNull.Value;
+                dr["id_Card"] = (object)guest.idCard ?? DBNull.Value;
             }
             catch (Exception ex)
             {
