@@ -559,13 +559,10 @@ namespace TMS.Canvassion
 
         private void SetWaybillControl(INavTab tab)
         {
+            // a new waybill: everything may be entered, then checked
             if (tab == INavTab.行_新增)
             {
                 SetWaybillControl((int)SysEnum.WayBillStatus.待审核);
-                if (!ObjectDo.ObjectToBool(SysData.Dot.isSinced))
-                {
-                    txtsinceFeeAmount.ReadOnly = true;
-                }
             }
         }
 
