@@ -311,6 +311,35 @@ namespace TMS.Tests.Waybill
             }
         }
 
+        // A phone that several customers of the store have offers them all (SelectUserForm); the one chosen becomes the sender.
+        [Fact]
+        public void A_phone_of_several_customers_lets_the_clerk_choose_the_sender()
+        {
+            using (StandIn server = Session.Login("admin"))
+            {
+                server.Data["customers"].Insert(new Row(server.Data["customers"].Find(2)) { ["id"] = null, ["guestNo"] = "G0099", ["guestName"] = "天河五金二店", ["address"] = "天河北路35号" });
+                UCCanvassionNew page = OpenEntry(out MainForm main);
+                Session.Find<TextBox>(page, "tbSearchSenderTel").Text = "13911110002";
+                int offered = 0;
+
+                Session.Answering(() => Session.Click(page, "btnSenderQuery"), onForm: f =>
+                {
+                    if (f is SelectUserForm)
+                    {
+                        DataGridView grid = Session.Find<DataGridView>(f, "dgvData");
+                        offered = grid.Rows.Count;
+                        grid.CurrentCell = grid.Rows[1].Cells[0];
+                        f.BeginInvoke((Action)(() => Session.Click(f, "btnSubmit")));
+                    }
+                });
+
+                Assert.Equal(2, offered);
+                Assert.Equal("天河五金二店", Session.Find<ZGComboBoxSuper>(page, "cbsSender").Text);
+                Assert.Equal("天河北路35号", Session.Find<TextBox>(page, "tbSendAddress").Text);
+                main.Close();
+            }
+        }
+
         // The sender and receiver lists leave out a disabled customer (南海家具厂, isOpen 0).
         [Fact]
         public void A_disabled_customer_is_not_offered_as_sender()
