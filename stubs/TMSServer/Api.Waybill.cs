@@ -3,7 +3,8 @@
 // call it (survey-api §1.4 A): entering and checking a waybill with its sender and receiver
 // (customers are found or created), one waybill by number, the customer look-ups of the entry,
 // sorting a waybill without a line, voiding, the membership card, and collecting the freight
-// (cash, coupon, the sender's balance, the dot's balance).
+// (cash, coupon, the sender's balance, the dot's balance). Each change writes a row of waybillLogs
+// (WqLog of Api.WaybillQuery.cs), which the waybill log dialog lists.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -231,6 +232,7 @@ namespace TMSServer
                 if (package != null) package["usedCount"] = package.Long("usedCount") + w.Long("goodsQuantity");
             }
             waybills.Insert(w);
+            WqLog(w, r.Long("checkPersonId"), "开单", "开单并审核");
             return Ok(w.Str("no"));
         }
 
@@ -258,6 +260,7 @@ namespace TMSServer
             w["senderId"] = FindOrAddGuest(w, "sender", 0, null).Str("guestNo");
             w["receiverId"] = FindOrAddGuest(w, "receiver", 0, null).Str("guestNo");
             Data["waybills"].Complete();
+            WqLog(w, r.Long("checkPersonId"), "审核", "修改并审核");
             return Ok(w.Str("no"));
         }
 
@@ -280,17 +283,21 @@ namespace TMSServer
             return Ok();
         }
 
-        /// <summary>One waybill (w_waybillModel) by its number.</summary>
+        /// <summary>
+        /// One waybill (w_waybillModel) by its number, for every screen (WaybillHelper.GetWaybillByNo):
+        /// couponId never null (the client trims it), isReturnBill false when not set (the sorting reads its value).
+        /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/waybill/getWaybillByNo")]
         Reply GetWaybillByNo(Req r)
         {
-            Row w = Waybill(r.Str("waybillNo"));
+            Row w = Waybill((r.Str("waybillNo") ?? "").Trim());
             if (w == null)
             {
                 return Fail("没有查询到该运单");
             }
             Row copy = new Row(w);
             if (copy.Str("couponId") == null) copy["couponId"] = "";
+            if (copy.Str("isReturnBill") == null) copy["isReturnBill"] = false;
             return Ok(copy);
         }
 
@@ -529,6 +536,7 @@ namespace TMSServer
                 Row priced = line ?? transfer;
                 if (priced != null) w["makeBillAmount"] = Dec(priced, "makeBillAmount");
                 w["sortingstatus"] = 1L;
+                WqLog(w, user.Long("id"), "分拣", line != null ? "配送：" + line.Str("name") : dot != null ? "自提：" + dot.Str("name") : "中转：" + transfer.Str("name"));
             }
             if (failed.Count > 0)
             {
@@ -571,6 +579,7 @@ namespace TMSServer
             w["abandonPerson"] = user?.Str("loginname");
             w["abandonDate"] = Now();
             Data["waybills"].Complete();
+            WqLog(w, r.Long("userId"), "作废", w.Str("abandonRemark"));
             return Ok(null, "作废成功");
         }
 
@@ -614,6 +623,8 @@ namespace TMSServer
         /// <summary>The freight of the waybill paid (freightPayState 3); one waiting for it (3) is now in stock (5).</summary>
         void MarkPaid(Row w, string way, decimal amount, string by)
         {
+            Row user = Data["users"].FirstOrDefault(u => u.Str("loginname") == by);
+            WqLog(w, user?.Long("id") ?? 0, "支付", "运费已支付（" + way + "）");
             w["freightPayState"] = 3L;
             w["payState"] = 1L;
             if (w.Long("status") == 3) w["status"] = 5L;
@@ -677,6 +688,7 @@ namespace TMSServer
             coupon["waybillNo"] = w.Str("no");
             coupon["useUserId"] = r.Long("userId");
             coupon["useDate"] = now;
+            WqLog(w, r.Long("userId"), "使用物流券", coupon.Str("couponNo") + " 抵扣 " + amount);
             if (FreightDue(w) == 0)
             {
                 MarkPaid(w, "物流券", 0m, User(r)?.Str("loginname"));
