@@ -185,7 +185,7 @@ namespace Utils
         }
 
         /// <summary>Comma-joined values of valueColumn in the rows whose checkbox column is ticked.</summary>
-        public static string gridCheckStr(DataGridView grid, string checkColumn, string valueColumn)
+        public static string gridCheckStr(this DataGridView grid, string checkColumn, string valueColumn)
         {
             return string.Join(",", gridCheckObj(grid, checkColumn, valueColumn).Select(ObjToStr));
         }
@@ -242,6 +242,28 @@ namespace Utils
                 ImageFormat format = img.RawFormat.Guid == ImageFormat.MemoryBmp.Guid ? ImageFormat.Png : img.RawFormat;
                 img.Save(ms, format);
                 return ms.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// True when the process is the program processName (no ".exe", any case). Under Mono every managed
+        /// program's process is named mono, so there the program is the .exe on its command line.
+        /// </summary>
+        public static bool IsProcess(System.Diagnostics.Process process, string processName)
+        {
+            try
+            {
+                if (process.ProcessName.Equals(processName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return true;
+                }
+                string cmdline = "/proc/" + process.Id + "/cmdline";
+                return process.ProcessName.StartsWith("mono") && File.Exists(cmdline)
+                    && File.ReadAllText(cmdline).Split('\0').Skip(1).Any(a => Path.GetFileName(a.Replace('\\', '/')).Equals(processName + ".exe", StringComparison.OrdinalIgnoreCase));
+            }
+            catch
+            {
+                return false;
             }
         }
 
