@@ -753,7 +753,6 @@ namespace TMSServer
             return Ok(null, "支付成功");
         }
 
-        /// <summary>Whether the dot's account may not pay by balance (checkSet of its capitalAccounts row).</summary>
         #endregion
     }
 }
