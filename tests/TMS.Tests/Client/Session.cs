@@ -82,10 +82,17 @@ namespace TMS.Tests.Client
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            DateTime giveUp = DateTime.Now.AddSeconds(60);
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
+                    // a dialog nobody answered is closed after a minute, so the test fails instead of hanging
+                    if (DateTime.Now > giveUp)
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) form.Close();
+                        return;
+                    }
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !seen.Contains(f)).ToList())
                     {
                         seen.Add(form);

@@ -45,7 +45,7 @@ namespace TMS.Tests.Package
         [Fact]
         public void Create_adjust_audit_by_balance_and_void_a_monthly_package()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
             using (MainForm main = new MainForm())
             {
                 PackageMonthlyUC page = WaybillQueryTests.Open<PackageMonthlyUC>(main, "10_3");
@@ -121,7 +121,7 @@ namespace TMS.Tests.Package
         [Fact]
         public void A_wrong_balance_password_leaves_the_package_unpaid()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
             using (MainForm main = new MainForm())
             {
                 PackageMonthlyUC page = WaybillQueryTests.Open<PackageMonthlyUC>(main, "10_3");
@@ -148,7 +148,7 @@ namespace TMS.Tests.Package
         [Fact]
         public void Only_unaudited_packages_may_be_deleted()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
             using (MainForm main = new MainForm())
             {
                 PackageMonthlyUC page = WaybillQueryTests.Open<PackageMonthlyUC>(main, "10_3");
