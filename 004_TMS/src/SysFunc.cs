@@ -378,6 +378,34 @@ namespace TMS
             }
         }
 
+        /// <summary>
+        /// Reloads every cached table of SysData (dtDot, dtStore, dtLinesOwnSend, dtPerson, dtArea …) from the
+        /// server, each under its SysData name; returns the names and row counts loaded. Throws when the
+        /// server does not answer.
+        /// </summary>
+        public static Dictionary<string, int> LoadCaches()
+        {
+            Pars pars = new Pars();
+            pars.Add("userId", SysData.User.id);
+            HttpResult hr = HttpUtils.HttpGet(AppConfig.HostQuery + "api/tms/pc/cache/load", pars.ArrayToString(), "");
+            if (hr == null || !hr.Success)
+            {
+                throw new InvalidOperationException("基础资料加载失败：" + (hr == null ? "网络错误" : hr.Message));
+            }
+            Dictionary<string, int> loaded = new Dictionary<string, int>();
+            foreach (KeyValuePair<string, object> table in hr.InfoToArray())
+            {
+                FieldInfo field = typeof(SysData).GetField(table.Key);
+                if (field != null && field.FieldType == typeof(DataTable))
+                {
+                    DataTable dt = JsonHelper.ToObject<DataTable>(table.Value) ?? new DataTable();
+                    field.SetValue(null, dt);
+                    loaded[table.Key] = dt.Rows.Count;
+                }
+            }
+            return loaded;
+        }
+
         #endregion
     }
 }

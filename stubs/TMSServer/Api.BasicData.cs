@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): the basic-data endpoints of the lines, transfer
 // lines, ferry lines and dots screens (BasicData/LineUC, TransferLineUC, FerryLineUC, DotUC and their
-// dialogs; survey-api §1.4 B), and the cache reload of SystemSet.ReLoadCacheForm.
+// dialogs; survey-api §1.4 B). The line list itself and the cache reload are in Api.Cache.cs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -29,6 +29,12 @@ namespace TMSServer
             return d;
         }
 
+        /// <summary>A whole number as long, else the decimal (a column keeps the JSON number kind of its seed).</summary>
+        static object Num(decimal d)
+        {
+            return d == decimal.Truncate(d) ? (object)(long)d : d;
+        }
+
         /// <summary>The ids of a comma list ("3,5,8").</summary>
         static List<long> Ids(string list)
         {
@@ -52,41 +58,6 @@ namespace TMSServer
         }
 
         #region delivery lines (配送线路)
-
-        /// <summary>A delivery line as the line list shows it: the line plus startDotName, guestNum, classNum.</summary>
-        Row LineRow(Row l)
-        {
-            Row row = new Row(l);
-            row["startDotName"] = DotName(l.Long("startDotId"));
-            row["guestNum"] = Data["customers"].Count(c => c.Long("linesId") == l.Long("id"));
-            row["classNum"] = Data["sendClasses"].Count(c => c.Long("lineId") == l.Long("id"));
-            if (!row.ContainsKey("collectionPlatDotId")) row["collectionPlatDotId"] = null;
-            return row;
-        }
-
-        /// <summary>
-        /// The store's delivery lines, newest first. Filters: lineName (part of the name), startDotId,
-        /// lineStatus (0 待申请开通, 1 已申请开通, 2 已开通, 3 已停用). countInfo counts the matches by status.
-        /// </summary>
-        [Endpoint("HostQuery", "api/tms/pc/sendline/list")]
-        Reply SendLineList(Req r)
-        {
-            List<Row> rows = Data["sendLines"]
-                .Where(l => l.Long("storeId") == r.Long("storeId")
-                    && Like(l.Str("name"), r.Str("lineName"))
-                    && (!r.Has("startDotId") || l.Long("startDotId") == r.Long("startDotId"))
-                    && (!r.Has("lineStatus") || l.Int("status") == r.Int("lineStatus")))
-                .OrderByDescending(l => l.Long("createDate")).ThenByDescending(l => l.Long("id"))
-                .Select(LineRow).ToList();
-            return Ok(Page(rows, r, new Dictionary<string, object>
-            {
-                { "lineNum", rows.Count },
-                { "waitOpenNum", rows.Count(l => l.Int("status") == 0) },
-                { "hasOpenNum", rows.Count(l => l.Int("status") == 1) },
-                { "openNum", rows.Count(l => l.Int("status") == 2) },
-                { "stopNum", rows.Count(l => l.Int("status") == 3) },
-            }));
-        }
 
         /// <summary>Creates a line (status 0, 待申请开通): lineName (unique in the store), startDotId; info = the new id.</summary>
         [Endpoint("HostTMS", "api/tms/pc/sendline/add")]
@@ -120,7 +91,7 @@ namespace TMSServer
 
         List<Row> LineClasses(long lineId)
         {
-            return Data["sendClasses"].Where(c => c.Long("lineId") == lineId).OrderBy(c => c.Str("departtime"))
+            return Data["sendLineBatches"].Where(c => c.Long("lineId") == lineId).OrderBy(c => c.Str("departtime"))
                 .Select(c => new Row { { "id", c.Long("id") }, { "name", c.Str("name") }, { "departtime", c.Str("departtime") }, { "sinceFlag", c.Long("sinceFlag") } })
                 .ToList();
         }
@@ -133,6 +104,7 @@ namespace TMSServer
             if (l == null) return Ok(new Dictionary<string, object> { { "lineInfo", null }, { "guests", null }, { "classes", null }, { "area", null } });
             Row info = new Row(l);
             info["storeName"] = Data["stores"].Find(l.Long("storeId"))?.Str("name");
+            if (!info.ContainsKey("collectionPlatDotId")) info["collectionPlatDotId"] = null;
             return Ok(new Dictionary<string, object>
             {
                 { "lineInfo", info },
@@ -226,13 +198,13 @@ namespace TMSServer
             Row c;
             if (r.Has("carryClassId"))
             {
-                c = Data["sendClasses"].Find(r.Long("carryClassId"));
+                c = Data["sendLineBatches"].Find(r.Long("carryClassId"));
                 if (c == null) return Fail("不存在的班次");
             }
             else
             {
                 if (Data["sendLines"].Find(r.Long("carryLineId")) == null) return Fail("不存在的线路");
-                c = Data["sendClasses"].Insert(new Row { { "lineId", r.Long("carryLineId") } });
+                c = Data["sendLineBatches"].Insert(new Row { { "lineId", r.Long("carryLineId") } });
             }
             c["name"] = name;
             c["departtime"] = r.Str("departTime");
@@ -243,7 +215,7 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/sendClass/delete")]
         Reply SendClassDelete(Req r)
         {
-            return Data["sendClasses"].RemoveAll(c => c.Long("id") == r.Long("carryClassId")) > 0 ? Ok() : Fail("不存在的班次");
+            return Data["sendLineBatches"].RemoveAll(c => c.Long("id") == r.Long("carryClassId")) > 0 ? Ok() : Fail("不存在的班次");
         }
 
         /// <summary>The line's permissions: goodsAmountSwitch (代收货款功能, 1/0), collectionPlatDotId (代收手续费归属, empty = none).</summary>
@@ -350,7 +322,7 @@ namespace TMSServer
             decimal distance = Dec(r, "distance");
             if (distance <= 0) return Fail("请输入线路里程");
             l["startDotId"] = dot.Long("id");
-            l["distance"] = distance;
+            l["distance"] = Num(distance);
             return Ok();
         }
 
@@ -377,6 +349,7 @@ namespace TMSServer
                     row["startDotName"] = DotName(l.Long("startDotId"));
                     row["endDotName"] = DotName(l.Long("endDotId"));
                     row["chooseType"] = choose;
+                    row["createDate"] = l.Str("createDate") == null ? (object)null : l.Long("createDate");
                     row["splitDotId"] = l.Str("splitDotId") == null ? (object)null : l.Long("splitDotId");
                     row["splitPersonId"] = l.Str("splitPersonId") == null ? (object)null : l.Long("splitPersonId");
                     row["splitName"] = choose == 0 ? DotName(l.Long("splitDotId")) : Data["persons"].Find(l.Long("splitPersonId"))?.Str("personName");
@@ -404,7 +377,7 @@ namespace TMSServer
                 l["chooseType"] = (long)choose;
                 l["splitDotId"] = choose == 0 ? (object)r.Long("splitDotId") : null;
                 l["splitPersonId"] = choose == 1 ? (object)r.Long("splitPersonId") : null;
-                l["splitPercent"] = percent;
+                l["splitPercent"] = Num(percent);
             }
             Data["ferryLines"].Complete();
             return Ok(null, "设置成功");
@@ -527,13 +500,5 @@ namespace TMSServer
         }
 
         #endregion
-
-        /// <summary>The cached tables of SysData for the user (userId), as the login hands them over.</summary>
-        [Endpoint("HostQuery", "api/tms/pc/cache/list")]
-        Reply CacheList(Req r)
-        {
-            Row user = UserOf(r);
-            return user == null ? Fail("用户不存在") : Ok(Caches(user));
-        }
     }
 }

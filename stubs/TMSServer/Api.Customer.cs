@@ -1,5 +1,6 @@
 // The server stand-in (not the client's real server): the customer archive (客户档案) endpoints,
-// as BasicData/CustomerProfilesUC calls them (survey-api §1.4 B).
+// as BasicData/CustomerProfilesUC and its dialogs (CustomerAddFrm, CustomerEditFrm, CustomerImportForm)
+// call them (survey-api §1.4 B).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,6 +64,79 @@ namespace TMSServer
                 { "registerNum", registered },
                 { "unRegisterNum", rows.Count - registered },
             }));
+        }
+
+        /// <summary>One customer (customerId) as b_guestModel reads it.</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/getone")]
+        Reply CustomerGetOne(Req r)
+        {
+            Row c = Data["customers"].Find(r.Long("customerId"));
+            return c == null ? Fail("不存在的客户") : Ok(c);
+        }
+
+        /// <summary>
+        /// Checks and writes the fields a customer dialog sends (guestName, linkman, tel, the district,
+        /// address, lineId, sendType with sinceDotId for 自提, remark) into the row; null when they are
+        /// fine, else the message. A customer's name and phone together are unique in its store.
+        /// </summary>
+        string SetCustomer(Row c, Req r)
+        {
+            string name = (r.Str("guestName") ?? "").Trim();
+            string tel = (r.Str("tel") ?? "").Trim();
+            if (name.Length == 0) return "请输入用户单位";
+            if ((r.Str("linkman") ?? "").Trim().Length == 0) return "请输入联系人";
+            if (tel.Length == 0) return "请输入联系电话";
+            if (Data["customers"].Any(x => x != c && x.Long("storeId") == c.Long("storeId") && x.Str("guestName") == name && x.Str("tel") == tel))
+            {
+                return "客户【" + name + "】（" + tel + "）已存在";
+            }
+            if (r.Long("lineId") > 0 && Data["sendLines"].Find(r.Long("lineId"))?.Long("storeId") != c.Long("storeId")) return "不存在的线路";
+            int sendType = r.Int("sendType", 1);
+            if (sendType == 2 && Data["dots"].Find(r.Long("sinceDotId")) == null) return "请选择自提网点";
+            c["guestName"] = name;
+            c["linkman"] = r.Str("linkman").Trim();
+            c["tel"] = tel;
+            c["provinceId"] = r.Has("provinceId") ? (object)r.Long("provinceId") : null;
+            c["provinceName"] = r.Str("provinceName");
+            c["cityId"] = r.Has("cityId") ? (object)r.Long("cityId") : null;
+            c["cityName"] = r.Str("cityName");
+            c["areaId"] = r.Has("areaId") ? (object)r.Long("areaId") : null;
+            c["areaName"] = r.Str("areaName");
+            c["address"] = r.Str("address");
+            c["linesId"] = r.Long("lineId") > 0 ? (object)r.Long("lineId") : null;
+            c["sendType"] = (long)sendType;
+            c["sinceDotId"] = sendType == 2 ? (object)r.Long("sinceDotId") : null;
+            c["remark"] = r.Str("remark");
+            c["operatePerson"] = UserName(r);
+            c["operateTime"] = Now();
+            return null;
+        }
+
+        /// <summary>A new customer of the store (storeId), open, not registered; info = its id. guestNo is the next "G" number.</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/add")]
+        Reply CustomerAdd(Req r)
+        {
+            Table customers = Data["customers"];
+            Row c = new Row { { "storeId", r.Long("storeId") } };
+            string error = SetCustomer(c, r);
+            if (error != null) return Fail(error);
+            long next = customers.Select(x => long.TryParse((x.Str("guestNo") ?? "").TrimStart('G'), out long n) ? n : 0).DefaultIfEmpty(0).Max() + 1;
+            c["guestNo"] = "G" + next.ToString("0000");
+            c["isOpen"] = 1L;
+            c["guestSourse"] = 0L;
+            c["isSiteGuest"] = 1L;
+            c["type"] = 0L;
+            c["createDate"] = Now();
+            customers.Insert(c);
+            if (c.Str("linesId") != null)
+            {
+                Data["customerLineHistory"].Insert(new Row
+                {
+                    { "guestId", c.Long("id") }, { "oldLineName", null }, { "newLineName", Data["sendLines"].Find(c.Long("linesId")).Str("name") },
+                    { "createUser", UserName(r) }, { "createTime", Now() },
+                });
+            }
+            return Ok(c.Long("id"), "新增成功");
         }
     }
 }

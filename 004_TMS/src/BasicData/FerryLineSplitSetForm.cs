@@ -25,6 +25,7 @@ namespace TMS.BasicData
         {
             PageHelper.BindComboBox(cmbDotFrom, SysData.dtDotOwn, "id", "name", "name", "请选择");
             PageHelper.BindComboBox(cmbPerson, SysData.dtPersonOwn, "id", "personname", "personname", "请选择");
+            cmbDotFrom.SelectValue = cmbPerson.SelectValue = PageHelper.AllValue;
  
             // CustomValue4 "0" means the split goes to a branch; any other value selects the
             // courier.

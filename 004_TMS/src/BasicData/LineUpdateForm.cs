@@ -243,9 +243,9 @@ namespace TMS.BasicData
         /// </summary>
         private void btnGuestAdd_Click(object sender, System.EventArgs e)
         {
-            // A created customer is only appended to the local table. No bind request is sent
-            // here, and the row has no "id" value.
-            CustomerAddFrm caf = new CustomerAddFrm();
+            // The new customer is created on this line (CustomValue1) and appended to the local
+            // table from the server's record.
+            CustomerAddFrm caf = new CustomerAddFrm() { CustomValue1 = ID };
             if (caf.ShowDialog() == DialogResult.OK)
             {
                 Pars pars = new Pars();
@@ -255,8 +255,10 @@ namespace TMS.BasicData
                 if (hr != null && hr.Success)
                 {
                     Model.b_guestModel model = JsonHelper.ToObject<Model.b_guestModel>(hr.Info);
+                    // A line without customers came as an empty list without columns: it is read again.
+                    if (dtGuest.Columns.Count == 0) { BindGuest(); return; }
                     DataRow dr = dtGuest.NewRow();
-                    dr["guestid"] = model.id;
+                    dr["id"] = model.id;
                     dr["guestname"] = model.guestName;
                     // A coordinate counts as collected only when both values are positive. For
                     // example, longitude 0 with latitude 30 gives iscollect 0.
