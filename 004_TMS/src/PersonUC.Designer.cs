@@ -655,7 +655,7 @@ namespace TMS
             this.zgPanel4.Name = "zgPanel4";
             this.zgPanel4.Size = new System.Drawing.Size(80, 80);
             this.zgPanel4.TabIndex = 137;
-            this.zgPanel4.Visible = false;
+            this.zgPanel4.Click += new System.EventHandler(this.zgImageButtonSuper3_Click);
             // 
             // label3
             // 
@@ -665,6 +665,7 @@ namespace TMS
             this.label3.Size = new System.Drawing.Size(77, 12);
             this.label3.TabIndex = 2;
             this.label3.Text = "更新保险(F9)";
+            this.label3.Click += new System.EventHandler(this.zgImageButtonSuper3_Click);
             // 
             // zgImageButtonSuper3
             // 
@@ -679,6 +680,7 @@ namespace TMS
             this.zgImageButtonSuper3.Size = new System.Drawing.Size(55, 55);
             this.zgImageButtonSuper3.TabIndex = 0;
             this.zgImageButtonSuper3.TabStop = false;
+            this.zgImageButtonSuper3.Click += new System.EventHandler(this.zgImageButtonSuper3_Click);
             // 
             // zgPanel8
             // 
@@ -692,7 +694,7 @@ namespace TMS
             this.zgPanel8.Name = "zgPanel8";
             this.zgPanel8.Size = new System.Drawing.Size(80, 80);
             this.zgPanel8.TabIndex = 138;
-            this.zgPanel8.Visible = false;
+            this.zgPanel8.Click += new System.EventHandler(this.zgImageButtonSuper7_Click);
             // 
             // label7
             // 
@@ -702,6 +704,7 @@ namespace TMS
             this.label7.Size = new System.Drawing.Size(77, 12);
             this.label7.TabIndex = 2;
             this.label7.Text = "员工履历(F8)";
+            this.label7.Click += new System.EventHandler(this.zgImageButtonSuper7_Click);
             // 
             // zgImageButtonSuper7
             // 
@@ -716,6 +719,7 @@ namespace TMS
             this.zgImageButtonSuper7.Size = new System.Drawing.Size(55, 55);
             this.zgImageButtonSuper7.TabIndex = 0;
             this.zgImageButtonSuper7.TabStop = false;
+            this.zgImageButtonSuper7.Click += new System.EventHandler(this.zgImageButtonSuper7_Click);
             // 
             // zgPanel9
             // 

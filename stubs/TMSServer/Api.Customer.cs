@@ -91,8 +91,10 @@ namespace TMSServer
                 return "客户【" + name + "】（" + tel + "）已存在";
             }
             if (r.Long("lineId") > 0 && Data["sendLines"].Find(r.Long("lineId"))?.Long("storeId") != c.Long("storeId")) return "不存在的线路";
-            int sendType = r.Int("sendType", 1);
-            if (sendType == 2 && Data["dots"].Find(r.Long("sinceDotId")) == null) return "请选择自提网点";
+            // a file row sends no send type: the customer keeps its own (配送 for a new one)
+            int sendType = r.Has("sendType") ? r.Int("sendType") : c.Str("sendType") == null ? 1 : c.Int("sendType");
+            long sinceDotId = r.Has("sendType") ? r.Long("sinceDotId") : c.Long("sinceDotId");
+            if (sendType == 2 && Data["dots"].Find(sinceDotId) == null) return "请选择自提网点";
             c["guestName"] = name;
             c["linkman"] = r.Str("linkman").Trim();
             c["tel"] = tel;
@@ -105,7 +107,7 @@ namespace TMSServer
             c["address"] = r.Str("address");
             c["linesId"] = r.Long("lineId") > 0 ? (object)r.Long("lineId") : null;
             c["sendType"] = (long)sendType;
-            c["sinceDotId"] = sendType == 2 ? (object)r.Long("sinceDotId") : null;
+            c["sinceDotId"] = sendType == 2 ? (object)sinceDotId : null;
             c["remark"] = r.Str("remark");
             c["operatePerson"] = UserName(r);
             c["operateTime"] = Now();
@@ -137,6 +139,121 @@ namespace TMSServer
                 });
             }
             return Ok(c.Long("id"), "新增成功");
+        }
+
+        /// <summary>Writes a change of the customer's line (linesId before → now) to its line history.</summary>
+        void CustomerLineChanged(Row c, object before, Req r)
+        {
+            if (Convert.ToString(before) == c.Str("linesId")) return;
+            Data["customerLineHistory"].Insert(new Row
+            {
+                { "guestId", c.Long("id") }, { "oldLineName", Data["sendLines"].Find(before == null ? 0 : Convert.ToInt64(before))?.Str("name") },
+                { "newLineName", Data["sendLines"].Find(c.Long("linesId"))?.Str("name") }, { "createUser", UserName(r) }, { "createTime", Now() },
+            });
+        }
+
+        /// <summary>Changes the customer customerId (the fields of CustomerEditFrm; see SetCustomer).</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/update")]
+        Reply CustomerUpdate(Req r)
+        {
+            Row c = Data["customers"].Find(r.Long("customerId"));
+            if (c == null) return Fail("不存在的客户");
+            object line = c["linesId"];
+            string error = SetCustomer(c, r);
+            if (error != null) return Fail(error);
+            CustomerLineChanged(c, line, r);
+            return Ok(null, "修改成功");
+        }
+
+        /// <summary>Disables (setdisable) or enables (setenable) the customers customerId (comma); msg is shown as the result.</summary>
+        Reply CustomerSetOpen(Req r, long isOpen)
+        {
+            List<Row> customers = Ids(r.Str("customerId")).Select(id => Data["customers"].Find(id)).ToList();
+            if (customers.Count == 0 || customers.Contains(null)) return Fail("不存在的客户");
+            foreach (Row c in customers)
+            {
+                c["isOpen"] = isOpen;
+                c["operatePerson"] = UserName(r);
+                c["operateTime"] = Now();
+            }
+            return Ok(null, (isOpen == 1 ? "启用" : "停用") + "成功，共" + customers.Count + "条");
+        }
+
+        [Endpoint("HostTMS", "api/tms/pc/customer/setdisable/v2")]
+        Reply CustomerDisable(Req r)
+        {
+            return CustomerSetOpen(r, 0);
+        }
+
+        [Endpoint("HostTMS", "api/tms/pc/customer/setenable/v2")]
+        Reply CustomerEnable(Req r)
+        {
+            return CustomerSetOpen(r, 1);
+        }
+
+        /// <summary>Deletes the customers id (comma); an open customer cannot be deleted.</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/delete")]
+        Reply CustomerDelete(Req r)
+        {
+            List<Row> customers = Ids(r.Str("id")).Select(id => Data["customers"].Find(id)).ToList();
+            if (customers.Count == 0 || customers.Contains(null)) return Fail("不存在的客户");
+            if (customers.Any(c => c.Int("isOpen") == 1)) return Fail("启用状态的客户不能删除");
+            foreach (Row c in customers) Data["customers"].Remove(c);
+            return Ok(null, "删除成功");
+        }
+
+        /// <summary>The company name of a registered customer (storeid, guestno) again from its platform account.</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/update/company")]
+        Reply CustomerUpdateCompany(Req r)
+        {
+            Row c = Data["customers"].FirstOrDefault(x => x.Long("storeId") == r.Long("storeid") && x.Str("guestNo") == r.Str("guestno"));
+            if (c == null) return Fail("不存在的客户");
+            Row account = Data["platformUsers"].FirstOrDefault(u => u.Str("number") == c.Str("guestNo"));
+            if (account == null) return Fail("该客户没有注册账号");
+            c["guestName"] = account.Str("company");
+            return Ok(null, "更新成功");
+        }
+
+        /// <summary>The line changes of a customer (guestId), newest first.</summary>
+        [Endpoint("HostQuery", "api/tms/pc/customer/line/history/list")]
+        Reply CustomerLineHistory(Req r)
+        {
+            return Ok(Data["customerLineHistory"].Where(h => h.Long("guestId") == r.Long("guestId"))
+                .OrderByDescending(h => h.Long("createTime")).ThenByDescending(h => h.Long("id")).ToList());
+        }
+
+        /// <summary>
+        /// One row of a customer file: the customer id (or else guestNo) of the store is updated, any other
+        /// row added. Sends guestName, guestNo, lineId (0 = none), linkman, phone, the district, address, remark.
+        /// </summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/import")]
+        Reply CustomerImport(Req r)
+        {
+            long storeId = r.Long("storeId");
+            Row c = Data["customers"].FirstOrDefault(x => x.Long("storeId") == storeId && r.Has("id") && x.Long("id") == r.Long("id"))
+                ?? Data["customers"].FirstOrDefault(x => x.Long("storeId") == storeId && r.Has("guestNo") && x.Str("guestNo") == r.Str("guestNo"));
+            r.Pars["tel"] = r.Str("phone");
+            if (!r.Has("linkman")) r.Pars["linkman"] = c?.Str("linkman") ?? r.Str("guestName");
+            if (c != null)
+            {
+                object line = c["linesId"];
+                string error = SetCustomer(c, r);
+                if (error != null) return Fail(error);
+                CustomerLineChanged(c, line, r);
+                return Ok(c.Long("id"), "更新成功");
+            }
+            return CustomerAdd(r);
+        }
+
+        /// <summary>The contact (linkman) of the store's customers named guestName.</summary>
+        [Endpoint("HostTMS", "api/tms/pc/customer/import/update")]
+        Reply CustomerImportUpdate(Req r)
+        {
+            List<Row> customers = Data["customers"].Where(c => c.Long("storeId") == r.Long("storeId") && c.Str("guestName") == r.Str("guestName")).ToList();
+            if (customers.Count == 0) return Fail("不存在的客户");
+            if (!r.Has("linkman")) return Fail("请输入联系人");
+            foreach (Row c in customers) c["linkman"] = r.Str("linkman");
+            return Ok(null, "更新成功");
         }
     }
 }

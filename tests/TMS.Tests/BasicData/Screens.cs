@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,12 +12,20 @@ namespace TMS.Tests.BasicData
     /// <summary>The basic-data screens as MainForm shows them.</summary>
     public static class Screens
     {
+        /// <summary>The main windows the pages of the last test were opened in (closed by the next Login).</summary>
+        private static readonly List<MainForm> opened = new List<MainForm>();
+
         /// <summary>
         /// Logs in (Session.Login) and loads the customer cache as MainForm does (SysFunc.InitAllCustomer),
         /// the local customer table in a file of its own.
         /// </summary>
         public static StandIn Login(string loginName = "admin")
         {
+            foreach (MainForm old in opened)
+            {
+                old.Dispose();
+            }
+            opened.Clear();
             StandIn server = Session.Login(loginName);
             SQLiteHelper.DBPath = Path.Combine(Path.GetTempPath(), "tms-basicdata-" + Guid.NewGuid().ToString("N") + ".db");
             SysFunc.InitAllCustomer();
@@ -27,6 +36,7 @@ namespace TMS.Tests.BasicData
         public static T Open<T>(T page, string title) where T : System.Windows.Forms.Control
         {
             MainForm main = new MainForm();
+            opened.Add(main);
             main.menuBar.Add(page, title);
             main.Show();
             Application.DoEvents();
