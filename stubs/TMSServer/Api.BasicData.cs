@@ -52,11 +52,6 @@ namespace TMSServer
             return UserOf(r)?.Str("loginname");
         }
 
-        string DotName(long id)
-        {
-            return Data["dots"].Find(id)?.Str("name");
-        }
-
         #region delivery lines (配送线路)
 
         /// <summary>Creates a line (status 0, 待申请开通): lineName (unique in the store), startDotId; info = the new id.</summary>

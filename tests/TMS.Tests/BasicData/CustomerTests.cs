@@ -64,7 +64,6 @@ namespace TMS.Tests.BasicData
             using (OtherClient other = new OtherClient(server))
             {
                 CustomerProfilesUC page = Screens.Open(new CustomerProfilesUC(), "客户档案");
-                ((MainForm)page.ParentForm).ConnectSocket();
                 WaitFor(() => server.Push.LoggedIn == 2);
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvCustomer");
 

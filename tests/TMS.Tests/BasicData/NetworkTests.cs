@@ -49,10 +49,10 @@ namespace TMS.Tests.BasicData
                 FerryLineUC page = Screens.Open(new FerryLineUC(), "摆渡线路管理");
                 Session.Click(page, "btnSearch");
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "天河-白云摆渡", "白云-南海摆渡" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["lineName"].Value));
-                Assert.Equal("黄配送", Screens.Row(grid, "id", 2).Cells["splitName"].Value);
-                Assert.Equal("线路数量：2", Session.Find<Label>(page, "lb1").Text);
-                Screens.Tick(grid, "Column1", "id", 1, 2);
+                Assert.Equal(server.Data["ferryLines"].Select(l => l.Str("lineName")), grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["lineName"].Value));
+                Assert.Equal("黄配送", Screens.Row(grid, "id", 3).Cells["splitName"].Value);
+                Assert.Equal("线路数量：" + server.Data["ferryLines"].Count, Session.Find<Label>(page, "lb1").Text);
+                Screens.Tick(grid, "Column1", "id", 1, 3);
 
                 Session.Answering(() => Session.Click(page, "btnSplitSet"), onForm: f =>
                 {
@@ -63,13 +63,13 @@ namespace TMS.Tests.BasicData
                     Session.Answering(() => Session.Click(f, "btnSave"));
                 });
 
-                foreach (Row line in server.Data["ferryLines"])
+                foreach (Row line in new[] { server.Data["ferryLines"].Find(1), server.Data["ferryLines"].Find(3) })
                 {
                     Assert.Equal(0L, line.Long("chooseType"));
                     Assert.Equal(2L, line.Long("splitDotId"));
                     Assert.Equal(40L, line.Long("splitPercent"));
                 }
-                Assert.Equal("白云分拣中心", Screens.Row(grid, "id", 2).Cells["splitName"].Value);
+                Assert.Equal("白云分拣中心", Screens.Row(grid, "id", 3).Cells["splitName"].Value);
             }
         }
 

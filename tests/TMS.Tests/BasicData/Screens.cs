@@ -15,10 +15,7 @@ namespace TMS.Tests.BasicData
         /// <summary>The main windows the pages of the last test were opened in (closed by the next Login).</summary>
         private static readonly List<MainForm> opened = new List<MainForm>();
 
-        /// <summary>
-        /// Logs in (Session.Login) and loads the customer cache as MainForm does (SysFunc.InitAllCustomer),
-        /// the local customer table in a file of its own.
-        /// </summary>
+        /// <summary>Logs in (Session.Login), the local customer table in a file of its own.</summary>
         public static StandIn Login(string loginName = "admin")
         {
             foreach (MainForm old in opened)
@@ -26,10 +23,8 @@ namespace TMS.Tests.BasicData
                 old.Dispose();
             }
             opened.Clear();
-            StandIn server = Session.Login(loginName);
             SQLiteHelper.DBPath = Path.Combine(Path.GetTempPath(), "tms-basicdata-" + Guid.NewGuid().ToString("N") + ".db");
-            SysFunc.InitAllCustomer();
-            return server;
+            return Session.Login(loginName);
         }
 
         /// <summary>Adds the page to a MainForm's tabs as its menu entry does, and shows the window.</summary>
