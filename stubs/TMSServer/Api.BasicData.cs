@@ -122,7 +122,7 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// Saves a line: lineDescription, serviceScale + deliveryScale (the splits, 100 together),
+        /// Saves a line: lineDescription, serviceScale and deliveryScale (the splits, 0..100),
         /// servicePhone, startDotId, sendLineArea (JSON list of districts, replacing the line's);
         /// saveType 1 also submits a new line for opening (status 0 → 1).
         /// </summary>
@@ -133,7 +133,7 @@ namespace TMSServer
             Row l = Data["sendLines"].Find(r.Long("lineId"));
             if (l == null) return Fail("不存在的线路");
             decimal station = Dec(r, "serviceScale"), driver = Dec(r, "deliveryScale");
-            if (station < 0 || driver < 0 || station + driver != 100) return Fail("省公司与配送员的分账比例之和必须为100");
+            if (station < 0 || station > 100 || driver < 0 || driver > 100) return Fail("分账比例必须在0-100之间");
             if (Data["dots"].Find(r.Long("startDotId")) == null) return Fail("请选择发车网点");
             l["lineDesc"] = r.Str("lineDescription");
             l["stationSplit"] = station;

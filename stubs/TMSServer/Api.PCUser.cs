@@ -155,5 +155,25 @@ namespace TMSServer
             foreach (Row u in users) u["isGoodsAmountAdvance"] = r.Int("isGoodsAmountAdvance") == 1 ? 1L : 0L;
             return Ok(null, "设置成功");
         }
+
+        /// <summary>
+        /// An image upload (multipart/form-data: field "folder", field "file" with a new name and the
+        /// extension; PCUserForm's ID-card pictures): kept in images {filePath, size, content (base64),
+        /// uploadTime}; info = {filePath: "folder/name"}, the path the form then saves.
+        /// </summary>
+        [Endpoint("HostUpLoad", "")]
+        Reply UploadImage(Req r)
+        {
+            List<Part> parts = Multipart(r);
+            Part file = parts.FirstOrDefault(p => p.Name == "file" && p.FileName != null);
+            if (file == null || file.Data.Length == 0) return Fail("没有上传文件");
+            Part folder = parts.FirstOrDefault(p => p.Name == "folder" && p.FileName == null);
+            string path = (folder == null ? "" : System.Text.Encoding.UTF8.GetString(folder.Data).Trim() + "/") + file.FileName;
+            Data["images"].Insert(new Row
+            {
+                { "filePath", path }, { "size", (long)file.Data.Length }, { "content", Convert.ToBase64String(file.Data) }, { "uploadTime", Now() },
+            });
+            return Ok(new Dictionary<string, object> { { "filePath", path } }, "上传成功");
+        }
     }
 }

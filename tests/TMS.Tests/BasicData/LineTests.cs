@@ -190,19 +190,25 @@ namespace TMS.Tests.BasicData
             }
         }
 
-        // The two splits of a line must make 100; the server refuses the save and the dialog stays open.
+        // Saving and submitting a new line asks for its opening: it is then counted as 已申请开通.
         [Fact]
-        public void Splits_that_do_not_make_100_are_refused()
+        public void A_submitted_line_waits_for_opening()
         {
             using (StandIn server = Screens.Login())
-            using (LineUpdateForm line = new LineUpdateForm("3"))
             {
-                Screens.ShowModeless(line);
-                Session.Find<ZGTextBox>(line, "txtstation_split").Text = "70";
-                List<string> messages = Session.Answering(() => Session.Click(line, "btnSave"));
-                Assert.Equal(new[] { "省公司与配送员的分账比例之和必须为100" }, messages);
-                Assert.Equal(DialogResult.None, line.DialogResult);
-                Assert.Equal(60m, Convert.ToDecimal(server.Data["sendLines"].Find(3)["stationSplit"]));
+                LineUC page = Screens.Open(new LineUC(), "配送线路管理");
+                long id = server.Data["sendLines"].Insert(new Row { { "name", "天河-棠下线" }, { "storeId", 1L }, { "startDotId", 1L }, { "status", 0L }, { "createDate", 1L } }).Long("id");
+                using (LineUpdateForm line = new LineUpdateForm(id.ToString()))
+                {
+                    Screens.ShowModeless(line);
+                    Session.Find<TextBox>(line, "txtline_desc").Text = "棠下片区";
+                    List<string> messages = Session.Answering(() => Session.Click(line, "btnSaveSubmit"));
+                    Assert.Empty(messages);
+                    Assert.Equal(DialogResult.OK, line.DialogResult);
+                }
+                Assert.Equal(1L, server.Data["sendLines"].Find(id).Long("status"));
+                Session.Click(page, "btnSearch");
+                Assert.Equal("已申请开通数：2", Session.Find<Label>(page, "label8").Text);
             }
         }
     }
