@@ -84,8 +84,8 @@ namespace TMS
             {
                 typeof(SysData).GetField(table.Name)?.SetValue(null, table.Value.ToObject<DataTable>());
             }
-            // 客户缓存按本地表的格式（SysFunc）重新加载，客户档案与开单都按这个格式读写它
-            SysFunc.InitAllCustomer();
+            // 客户缓存改为本地表的格式（SysFunc），客户档案与开单都按这个格式读写它
+            SysData.dtGuest = SysFunc.ToGuestCache(SysData.dtGuest);
             SysData.timeSync = DateTime.Now;
             SysData.ComputerName = Environment.MachineName;
             SysData.MacAddress = NetworkInterface.GetAllNetworkInterfaces().Select(n => n.GetPhysicalAddress().ToString()).FirstOrDefault(m => m.Trim('0') != "") ?? "";

@@ -289,6 +289,17 @@ namespace TMS
             }
         }
 
+        /// <summary>The server's customer rows (as the login hands them over) in the cache's own format.</summary>
+        public static DataTable ToGuestCache(DataTable serverGuests)
+        {
+            DataTable guests = NewGuestTable();
+            if (serverGuests != null)
+            {
+                AddGuestRows(guests, serverGuests, true);
+            }
+            return guests;
+        }
+
         /// <summary>Replaces the local customer table with the server's customers of the store.</summary>
         public static void SyncGuestDB()
         {

@@ -12,7 +12,7 @@ namespace TMS.Tests.BasicData
     /// <summary>The basic-data screens as MainForm shows them.</summary>
     public static class Screens
     {
-        /// <summary>The main windows the pages of the last test were opened in (closed by the next Login).</summary>
+        /// <summary>The main windows the pages of the last test were opened in (hidden by the next Login).</summary>
         private static readonly List<MainForm> opened = new List<MainForm>();
 
         /// <summary>Logs in (Session.Login), the local customer table in a file of its own.</summary>
@@ -20,7 +20,7 @@ namespace TMS.Tests.BasicData
         {
             foreach (MainForm old in opened)
             {
-                old.Dispose();
+                old.Hide();
             }
             opened.Clear();
             SQLiteHelper.DBPath = Path.Combine(Path.GetTempPath(), "tms-basicdata-" + Guid.NewGuid().ToString("N") + ".db");
