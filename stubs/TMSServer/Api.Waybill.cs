@@ -63,17 +63,6 @@ namespace TMSServer
             return text;
         }
 
-        static decimal Dec(Row row, string column)
-        {
-            decimal.TryParse(row.Str(column), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d);
-            return d;
-        }
-
-        static long Now()
-        {
-            return Public.DateTimeToTimeStamp(DateTime.Now);
-        }
-
         Row Waybill(string no)
         {
             return string.IsNullOrEmpty(no) ? null : Data["waybills"].FirstOrDefault(w => w.Str("no") == no);
