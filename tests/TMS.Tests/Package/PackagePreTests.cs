@@ -17,7 +17,7 @@ namespace TMS.Tests.Package
         [Fact]
         public void Create_adjust_audit_by_balance_and_void_a_per_piece_package()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
             using (MainForm main = new MainForm())
             {
                 PackagePreUC page = WaybillQueryTests.Open<PackagePreUC>(main, "10_1");
@@ -86,7 +86,7 @@ namespace TMS.Tests.Package
         [Fact]
         public void The_usage_pages_sum_each_users_audited_packages()
         {
-            using (StandIn server = Session.Login())
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
             using (MainForm main = new MainForm())
             {
                 PackagePreQueryUC pre = WaybillQueryTests.Open<PackagePreQueryUC>(main, "10_2");
