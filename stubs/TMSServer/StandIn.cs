@@ -191,6 +191,8 @@ namespace TMSServer
             byte[] bytes = Encoding.UTF8.GetBytes(json ?? Envelope(reply));
             try
             {
+                // one connection per request: Mono's listener drops idle connections that the client would reuse
+                ctx.Response.KeepAlive = false;
                 ctx.Response.StatusCode = reply.Status;
                 ctx.Response.ContentType = "application/json; charset=utf-8";
                 ctx.Response.ContentLength64 = bytes.Length;

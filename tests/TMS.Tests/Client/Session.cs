@@ -26,6 +26,8 @@ namespace TMS.Tests.Client
         /// <summary>Starts the stand-in (the given seed, else the shipped one) and points the client at it.</summary>
         public static StandIn Start(string seed = null)
         {
+            // each MainForm's receive loop keeps a pool thread for good; enough threads that the client's own tasks never wait
+            System.Threading.ThreadPool.SetMinThreads(200, 200);
             KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(typeof(LoginFrm).Assembly.Location).AppSettings.Settings;
             AppConfig.AesKey = settings["AesKey"].Value;
             AppConfig.clientVersion = settings["clientVersion"].Value;
