@@ -443,6 +443,24 @@ namespace TMS.Control.Control
             }
         }
 
+        /// <summary>
+        /// While the list is open its keys (Up, Down, Enter, Esc) are the box's own: a page's
+        /// ProcessCmdKey, which runs after this one, would otherwise take Enter to move the focus on.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (IsFrmShowGridVisable && (keyData == Keys.Up || keyData == Keys.Down || keyData == Keys.Enter || keyData == Keys.Escape))
+            {
+                KeyEventArgs e = new KeyEventArgs(keyData);
+                txtText_KeyDown(txtText, e);
+                if (e.Handled || keyData == Keys.Escape)
+                {
+                    return true;
+                }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void dgvReSault_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.RowIndex < _ShowRows.Count)
