@@ -2,7 +2,8 @@
 // users, as MembershipCard/CreateMembershipCardFrm (9_1), EditMembershipCardFrm + PayFrm (9_2) and
 // RegUserQueryUC with RegUserEditForm, SetQuotaForm, MemberDetailCardSetFrm (9_3) call them
 // (survey-api §1.4 J). A customer's card is customers.membershipCard; the registered users are the
-// table platformUsers (userName = the registered mobile, number = the customer's guestNo); a card
+// table platformUsers (user_name = the registered mobile, as the package bills' user lookup sends it;
+// number = the customer's guestNo); a card
 // reissue that costs a fee (membershipCardSettings.reissueFee of the store) waits in mcardOrders until
 // it is paid through its QR code.
 using System;
@@ -207,13 +208,13 @@ namespace TMSServer
         /// <summary>The card number of a registered user: the card of the customer registered with that mobile.</summary>
         string CardOf(Row user)
         {
-            return Data["customers"].Where(c => c.Str("registerMobile") == user.Str("userName")).Select(c => c.Str("membershipCard")).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+            return Data["customers"].Where(c => c.Str("registerMobile") == user.Str("user_name")).Select(c => c.Str("membershipCard")).FirstOrDefault(n => !string.IsNullOrEmpty(n));
         }
 
         /// <summary>
         /// The registered users, paged. Filters (each only when sent): areaNumbers (the store's covered
         /// areas, comma list), startTime/endTime (creationTime, end excluded), company, userName, isSend
-        /// (has a card 1/0), isActive (isActivation), type, isMember. Rows are the users plus cardNo;
+        /// (has a card 1/0), isActive (isActivation), type, isMember. Rows are the users plus userName (the account) and cardNo;
         /// countInfo counts the matches by type and activation.
         /// </summary>
         [Endpoint("HostAppList", "api/platform/tmsapi/v2/findAllUser")]
@@ -229,13 +230,14 @@ namespace TMSServer
                     (!r.Has("startTime") || u.Long("creationTime") >= r.Long("startTime")) &&
                     (!r.Has("endTime") || u.Long("creationTime") < r.Long("endTime")) &&
                     Like(u.Str("company"), r.Str("company")) &&
-                    Like(u.Str("userName"), r.Str("userName")) &&
+                    Like(u.Str("user_name"), r.Str("userName")) &&
                     (!r.Has("isSend") || (string.IsNullOrEmpty(card) ? 0 : 1) == r.Int("isSend")) &&
                     (!r.Has("isActive") || u.Int("isActivation") == r.Int("isActive")) &&
                     (!r.Has("type") || u.Int("type") == r.Int("type")) &&
                     (!r.Has("isMember") || u.Int("isMember") == r.Int("isMember"));
                 if (!match) continue;
                 Row row = new Row(u);
+                row["userName"] = u.Str("user_name");
                 row["cardNo"] = card;
                 rows.Add(row);
             }
@@ -257,7 +259,7 @@ namespace TMSServer
             if (u == null) return Fail("用户不存在");
             return Ok(new Dictionary<string, object>
             {
-                { "userState", ObjectDo.ObjectToBool(u["userState"]) ? 1 : 0 }, { "userName", u.Str("userName") }, { "company", u.Str("company") },
+                { "userState", ObjectDo.ObjectToBool(u["userState"]) ? 1 : 0 }, { "userName", u.Str("user_name") }, { "company", u.Str("company") },
                 { "tel", u.Str("tel") }, { "contact", u.Str("contact") }, { "detailed", u.Str("detailed") },
                 { "proNumber", u.Str("proNumber") }, { "cityNumber", u.Str("cityNumber") }, { "areaNumber", u.Str("areaNumber") },
                 { "type", u.Int("type") },
