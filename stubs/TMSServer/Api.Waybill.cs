@@ -3,7 +3,7 @@
 // call it (survey-api §1.4 A): entering and checking a waybill with its sender and receiver
 // (customers are found or created), one waybill by number, the customer look-ups of the entry,
 // sorting a waybill without a line, voiding, the membership card, and collecting the freight
-// (cash, coupon, the sender's balance, the dot's balance). Each change writes a row of waybillLogs
+// (cash, coupon, the sender's balance, the dot's fund account). Each change writes a row of waybillLogs
 // (WqLog of Api.WaybillQuery.cs), which the waybill log dialog lists.
 using System;
 using System.Collections.Generic;
@@ -190,8 +190,7 @@ namespace TMSServer
         /// <summary>
         /// 开单+审核. Sends every w_waybillModel field, senderGuestSourse/receiverGuestSource and the
         /// registered mobiles, checkPersonId. The sender and receiver become customers of the store
-        /// when they are not yet; a package (prepaid) waybill uses up pieces of the sender's package.
-        /// Info is the new waybill's number.
+        /// when they are not yet. Info is the new waybill's number.
         /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/waybill/addAndCheckWaybill")]
         Reply AddAndCheckWaybill(Req r)
@@ -215,11 +214,6 @@ namespace TMSServer
             w["inputPersonId"] = r.Long("checkPersonId");
             w["nowStoreId"] = w.Long("inputStoreId");
             w["nowDotId"] = w.Long("inputDotId");
-            if (w.Long("payType") == 1 && w.Long("paymentType") == 2)
-            {
-                Row package = Data["packageBills"].FirstOrDefault(b => b.Str("guestNo") == sender.Str("guestNo") && b.Int("type") == 2 && b.Int("status") == 1);
-                if (package != null) package["usedCount"] = package.Long("usedCount") + w.Long("goodsQuantity");
-            }
             waybills.Insert(w);
             WqLog(w, r.Long("checkPersonId"), "开单", "开单并审核");
             return Ok(w.Str("no"));
@@ -389,16 +383,21 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// May the sender pay monthly (包月: a paid monthly bill running today) or from a package
-        /// (包件: pieces left for goodsCount) — bills of packageBills.
+        /// May the sender pay monthly (包月: a paid monthly bill of packageMonthlies running today) or by
+        /// the piece (包件: a paid bill of packagePres with goodsCount pieces left, the pieces used being
+        /// those of his waybills paid that way since the bill started), as Api.Package.cs keeps the bills.
         /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/waybill/payment/flag/get")]
         Reply PaymentFlag(Req r)
         {
             long now = Now();
-            List<Row> bills = Data["packageBills"].Where(b => b.Str("guestNo") == r.Str("senderId") && b.Long("storeId") == r.Long("storeId") && b.Int("status") == 1).ToList();
-            bool monthly = bills.Any(b => b.Int("type") == 1 && b.Long("startTime") <= now && now <= b.Long("endTime"));
-            bool pre = bills.Any(b => b.Int("type") == 2 && b.Long("totalCount") - b.Long("usedCount") >= r.Long("goodsCount"));
+            string guestNo = r.Str("senderId");
+            Func<Row, bool> running = b => b.Str("guestNo") == guestNo && b.Long("storeId") == r.Long("storeId") && b.Str("payStatus") == "1"
+                && b.Str("cancelStatus") != "True" && b.Long("startTime") <= now && (b.Long("endTime") == 0 || now <= b.Long("endTime"));
+            bool monthly = Data["packageMonthlies"].Any(running);
+            bool pre = Data["packagePres"].Where(running).Any(b => b.Long("totalCount") - Data["waybills"]
+                .Where(w => w.Str("senderId") == guestNo && w.Long("paymentType") == 2 && w.Long("status") != 2 && w.Long("inputDate") >= b.Long("startTime"))
+                .Sum(w => w.Long("goodsQuantity")) >= r.Long("goodsCount"));
             return Ok(new Dictionary<string, object> { { "isMonthly", monthly }, { "isPre", pre } });
         }
 
@@ -651,8 +650,9 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// 物流券: a coupon of couponDetails (unused, running today, the freight at least its
-        /// minFreightLimit) taken off the waybill's freight; one coupon a waybill, before it is paid.
+        /// 物流券: a coupon sent to a customer (coupons, as the coupon reports list them), not yet used and
+        /// not expired, given by its number, taken off the waybill's freight; only the customer it was
+        /// sent to may use it, one coupon a waybill, before it is paid. Its use is the report's useTime.
         /// </summary>
         [Endpoint("HostTMS", "api/tms/pc/waybill/coupon/use")]
         Reply UseCoupon(Req r)
@@ -664,19 +664,18 @@ namespace TMSServer
             {
                 return Fail("每张运单只能使用一张物流券");
             }
-            Row coupon = Data["couponDetails"].FirstOrDefault(c => c.Str("couponNo") == (r.Str("couponNo") ?? "").Trim());
+            Row coupon = Data["coupons"].FirstOrDefault(c => c.Str("couponNo") == (r.Str("couponNo") ?? "").Trim());
             long now = Now();
             if (coupon == null) return Fail("物流券不存在");
-            if (coupon.Str("useFlag") == "True") return Fail("物流券已使用");
-            if (coupon.Long("startDate") > now || coupon.Long("endDate") < now) return Fail("物流券不在有效期内");
-            if (Dec(w, "freightAmount") < Dec(coupon, "minFreightLimit")) return Fail("运费未达到物流券使用条件");
+            if (coupon.Long("useTime") > 0) return Fail("物流券已使用");
+            if (coupon.Long("endTime") > 0 && coupon.Long("endTime") < now) return Fail("物流券已过期");
+            Row sender = Data["customers"].FirstOrDefault(c => c.Str("guestNo") == w.Str("senderId") && c.Long("storeId") == w.Long("inputStoreId"));
+            if (coupon.Long("guestId") > 0 && (sender == null || sender.Long("id") != coupon.Long("guestId"))) return Fail("该物流券不属于寄件人");
             decimal amount = Math.Min(Dec(coupon, "amount"), Dec(w, "freightAmount"));
             w["couponId"] = coupon.Str("couponNo");
             w["couponAmount"] = amount;
-            coupon["useFlag"] = true;
+            coupon["useTime"] = now;
             coupon["waybillNo"] = w.Str("no");
-            coupon["useUserId"] = r.Long("userId");
-            coupon["useDate"] = now;
             WqLog(w, r.Long("userId"), "使用物流券", coupon.Str("couponNo") + " 抵扣 " + amount);
             if (FreightDue(w) == 0)
             {
@@ -686,7 +685,7 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// 余额付 from the sender's account (capitalAccounts row with his guestNo). paymentMethod 0
+        /// 余额付 from the sender's account (guestAccounts row with his guestNo). paymentMethod 0
         /// (membership card, no password): paid at once when the account pays without password
         /// (exemptPayPassword) and its balance (sumAmount) covers it, paystatus "0"; else paystatus "1"
         /// (the password is needed). paymentMethod 1: with payPass.
@@ -697,7 +696,7 @@ namespace TMSServer
             Row w = Waybill(r.Str("waybillNo"));
             string refused = CannotPay(w);
             if (refused != null) return Fail(refused);
-            Row account = Data["capitalAccounts"].FirstOrDefault(a => !string.IsNullOrEmpty(a.Str("guestNo")) && a.Str("guestNo") == w.Str("senderId"));
+            Row account = Data["guestAccounts"].FirstOrDefault(a => !string.IsNullOrEmpty(a.Str("guestNo")) && a.Str("guestNo") == w.Str("senderId"));
             if (account == null)
             {
                 return Fail("寄件人没有开通余额账户");
@@ -720,24 +719,27 @@ namespace TMSServer
             return Ok(new Dictionary<string, object> { { "paystatus", "0" } }, "支付成功");
         }
 
-        /// <summary>运单余额付 from the dot's account (capitalAccounts row of accountId) with its payment password.</summary>
+        /// <summary>
+        /// 运单余额付 from the dot's fund account (accounts row of accountId, as the fund account screens
+        /// keep it) with its payment password: the usable balance (extractAmount) pays what the waybill owes.
+        /// </summary>
         [Endpoint("HostTMS", "api/app/waybill/dot/balance/pay")]
         Reply DotBalancePay(Req r)
         {
             Row w = Waybill(r.Str("waybillNo"));
             string refused = CannotPay(w);
             if (refused != null) return Fail(refused);
-            Row account = Data["capitalAccounts"].FirstOrDefault(a => a.Str("account") == r.Str("accountId"));
+            Row account = Data["accounts"].FirstOrDefault(a => a.Str("account") != null && a.Str("account") == r.Str("accountId"));
             if (account == null)
             {
                 return Fail("资金账户不存在");
             }
-            if (account.Str("payPassword") != r.Str("payPass")) return Fail("支付密码不正确，请重新输入");
+            if (account.Str("payPassword") == null || account.Str("payPassword") != r.Str("payPass")) return Fail("支付密码不正确，请重新输入");
             decimal amount = decimal.TryParse(r.Str("amount"), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) ? a : 0;
             decimal due = FreightDue(w);
             if (amount > due) return Fail("支付金额不能大于应收金额");
-            if (Dec(account, "sumAmount") < due) return Fail("余额不足，请充值或更换支付方式！");
-            account["sumAmount"] = Dec(account, "sumAmount") - due;
+            if (Dec(account, "extractAmount") < due) return Fail("余额不足，请充值或更换支付方式！");
+            AcctPost(account, -due, "运单余额付", "运单 " + w.Str("no") + " 运费", w.Str("no"));
             MarkPaid(w, "网点余额", due, r.Str("loginName"));
             return Ok(null, "支付成功");
         }

@@ -226,6 +226,52 @@ namespace TMS.Tests.Waybill
         }
 
         [Fact]
+        public void A_coupon_of_the_sender_lowers_the_freight_collected_and_another_customers_is_refused()
+        {
+            using (StandIn server = Session.Login("admin"))
+            {
+                UCCanvassionNew page = OpenEntry(out MainForm main);
+                Pick(page, "cbsSender", "G0002");
+                Pick(page, "cbsReceiver", "G0006");
+                Goods(page, "配件", "3", "25", "cbSenderPay");
+                List<string> messages = new List<string>();
+                string owed = null;
+
+                // a message box is answered by whichever of the nested answering timers sees it first
+                messages.AddRange(Check(page, f =>
+                {
+                    if (f is WaybillPayFreightFrm)
+                    {
+                        foreach (string coupon in new[] { "C2003", "C2002" })
+                        {
+                            messages.AddRange(Session.Answering(() => Session.Click(f, "btnUseCoupon"), onForm: c =>
+                                c.BeginInvoke((Action)(() =>
+                                {
+                                    Session.Find<TextBox>(c, "tbCouponNo").Text = coupon;
+                                    messages.AddRange(Session.Answering(() => Session.Click(c, "btnSubmit")));
+                                    if (c.DialogResult != DialogResult.OK) c.DialogResult = DialogResult.Cancel;
+                                }))));
+                        }
+                    }
+                    else if (f is PayFreightFrm)
+                    {
+                        owed = Session.Find<Label>(f, "lblAmount").Text;
+                        Session.Find<TextBox>(f, "tbReceive").Text = owed;
+                    }
+                    Session.Click(f, "btnSubmit");
+                }));
+
+                Assert.Equal(new[] { "该物流券不属于寄件人", "是否打印？" }, messages);
+                Assert.Equal("15.3", owed); // 25 freight + 0.3 insurance, less the coupon's 10
+                Row paid = server.Data["waybills"].Single(w => w.Str("goodsName") == "配件");
+                Assert.Equal(10m, decimal.Parse(paid.Str("couponAmount")));
+                Assert.Equal(paid.Str("no"), server.Data["coupons"].Single(c => c.Str("couponNo") == "C2002").Str("waybillNo"));
+                Assert.Null(server.Data["coupons"].Single(c => c.Str("couponNo") == "C2003").Str("waybillNo"));
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void Reading_a_membership_card_starts_a_waybill_from_its_holder()
         {
             using (Session.Login("admin"))
