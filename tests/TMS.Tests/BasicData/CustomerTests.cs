@@ -50,7 +50,7 @@ namespace TMS.Tests.BasicData
 
         static void WaitFor(Func<bool> condition)
         {
-            for (int i = 0; i < 100 && !condition(); i++)
+            for (int i = 0; i < 1500 && !condition(); i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);

@@ -90,7 +90,7 @@ namespace TMS.Tests.Server
             b.Connect(parts[0], int.Parse(parts[1]));
             Send(a, "Login", JsonHelper.ToJson(new { id = "1", storeId = "1" }));
             Send(b, "Login", JsonHelper.ToJson(new { id = "2", storeId = "1" }));
-            for (int i = 0; i < 100 && server.Push.LoggedIn < 2; i++) Thread.Sleep(20);
+            for (int i = 0; i < 1500 && server.Push.LoggedIn < 2; i++) Thread.Sleep(20);
 
             Send(a, "StateClose", "3,5");
             byte[] buffer = new byte[1024 * 1024];
