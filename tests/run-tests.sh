@@ -1,36 +1,66 @@
 #!/bin/bash
-# Builds the solution and runs every test under Mono inside a virtual X display.
+# Builds the solution and runs every test under Mono inside a virtual X display, one runner process per
+# test namespace (arguments such as -class or -method run a single process with them instead).
 set -e
 cd "$(dirname "$0")/.."
 dotnet build TMS.sln -nologo -v q
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 LOG="${TMS_TEST_LOG:-/tmp/tms-tests.log}"
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/TMS.Tests/bin/Debug/TMS.Tests.dll -parallel none -verbose "$@" > "$LOG" 2>&1 &
-pid=$!
-tail -n +1 -f "$LOG" --pid=$pid &
-# Every MainForm a test opens leaves its push-channel receive loop running (it never ends in the program
-# either), and Mono may then hang unloading the test domain after the last test: once the runner says
-# "Finished:", it gets a minute to exit before it is stopped and the verbose lines are counted instead.
-waited=0
-while kill -0 $pid 2>/dev/null; do
-  sleep 5
-  if grep -q "^  Finished:" "$LOG"; then waited=$((waited + 5)); fi
-  if [ $waited -ge 60 ]; then
-    pkill -f "xunit.console.exe tests/TMS.Tests" ; sleep 2
-    break
-  fi
-done
-wait $pid
-rc=$?
-sleep 1
-if grep -q "Total: " "$LOG"; then
-  # The plain summary line: "N passed, N failed".
-  sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$LOG" |
-    awk '{ print $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed, " $4 " skipped" }'
+
+# Runs the tests the arguments select into the log file $1. Every MainForm a test opens leaves its
+# push-channel receive loop running (it never ends in the program either), and Mono may then hang
+# unloading the test domain after the last test; libgdiplus may also abort the process (a font freed by
+# the finalizer while another is made) and Mono's crash report may then hang. Once the runner says
+# "Finished:" or reports a native crash, it gets a minute to exit before it is stopped; a run whose log
+# stays still for ten minutes has hung and is stopped too.
+run() {
+  local log=$1 waited=0 still=0 size=-1; shift
+  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/TMS.Tests/bin/Debug/TMS.Tests.dll -parallel none -verbose "$@" > "$log" 2>&1 &
+  local pid=$!
+  tail -n +1 -f "$log" --pid=$pid &
+  while kill -0 $pid 2>/dev/null; do
+    sleep 5
+    if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 5)); fi
+    if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 5)); else still=0; size=$(stat -c %s "$log"); fi
+    if [ $waited -ge 60 ] || [ $still -ge 600 ]; then
+      pkill -f "^mono .*xunit.console.exe tests/TMS.Tests"
+      break
+    fi
+  done
+  wait $pid
+  sleep 1
+}
+
+# "finished failed skipped" of a run's log; "" when the run did not finish (it crashed or hung) or found
+# no X display (another X server may have taken its display number as it started).
+counts() {
+  grep -q "^  Finished:" "$1" && ! grep -q "Native Crash Reporting\|Could not open display" "$1" || return 0
+  echo "$(grep -c "\[FINISHED\]" "$1") $(grep -c "\[FAIL\]" "$1") $(grep -c "\[SKIP\]" "$1")"
+}
+
+: > "$LOG"
+total=0; failed=0; skipped=0; broken=0
+if [ $# -gt 0 ]; then
+  groups=("")
 else
-  total=$(grep -c "\[FINISHED\]" "$LOG"); failed=$(grep -c "\[FAIL\]" "$LOG"); skipped=$(grep -c "\[SKIP\]" "$LOG")
-  echo "$((total - failed - skipped)) passed, $failed failed, $skipped skipped"
-  grep -q "^  Finished:" "$LOG" && [ "$failed" -eq 0 ] && rc=0 || rc=1
+  groups=($(grep -rh "^namespace TMS\.Tests\." tests/TMS.Tests --include=*.cs --exclude-dir=bin --exclude-dir=obj | tr -d '\r' | awk '{ print $2 }' | sort -u))
 fi
-exit $rc
+for ns in "${groups[@]}"; do
+  part="$LOG.part"
+  for attempt in 1 2; do
+    if [ -n "$ns" ]; then run "$part" -namespace "$ns"; else run "$part" "$@"; fi
+    cat "$part" >> "$LOG"
+    c=$(counts "$part")
+    [ -n "$c" ] && break
+    echo "== the runner did not finish ${ns:-its tests} (attempt $attempt)" | tee -a "$LOG"
+  done
+  rm -f "$part"
+  if [ -z "$c" ]; then broken=$((broken + 1)); continue; fi
+  read t f s <<< "$c"
+  total=$((total + t)); failed=$((failed + f)); skipped=$((skipped + s))
+done
+
+# The plain summary line: "N passed, N failed".
+echo "$((total - failed)) passed, $failed failed, $skipped skipped"
+[ $failed -eq 0 ] && [ $broken -eq 0 ]

@@ -28,6 +28,9 @@ namespace TMS.Tests.Client
         {
             // each MainForm's receive loop keeps a pool thread for good; enough threads that the client's own tasks never wait
             System.Threading.ThreadPool.SetMinThreads(200, 200);
+            // the last test's fonts are finalized now, while no font is being made (libgdiplus may crash on both at once)
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(typeof(LoginFrm).Assembly.Location).AppSettings.Settings;
             AppConfig.AesKey = settings["AesKey"].Value;
             AppConfig.clientVersion = settings["clientVersion"].Value;
