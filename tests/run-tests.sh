@@ -20,9 +20,9 @@ run() {
   local pid=$!
   tail -n +1 -f "$log" --pid=$pid &
   while kill -0 $pid 2>/dev/null; do
-    sleep 5
-    if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 5)); fi
-    if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 5)); else still=0; size=$(stat -c %s "$log"); fi
+    sleep 1
+    if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 1)); fi
+    if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 1)); else still=0; size=$(stat -c %s "$log"); fi
     if [ $waited -ge 60 ] || [ $still -ge 600 ]; then
       pkill -f "^mono .*xunit.console.exe tests/TMS.Tests"
       break
