@@ -24,7 +24,7 @@ run() {
     if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 1)); fi
     if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 1)); else still=0; size=$(stat -c %s "$log"); fi
     if [ $waited -ge 60 ] || [ $still -ge 600 ]; then
-      pkill -f "^mono .*xunit.console.exe tests/TMS.Tests"
+      pkill -9 -f "^mono .*xunit.console.exe tests/TMS.Tests" # a crashed runner ignores SIGTERM
       break
     fi
   done
