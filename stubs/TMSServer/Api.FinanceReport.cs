@@ -38,7 +38,7 @@ namespace TMSServer
         Reply PromotionExpensesDetail(Req r)
         {
             List<Row> rows = Data["promotionExpenses"].Where(x => x.Str("userName") == r.Str("userName")).OrderBy(x => x.Long("payTime"))
-                .Select(x => RpRow("payTime", RpTime(x.Long("payTime")), "amount", RpDec(x, "amount"), "months", x.Long("months"),
+                .Select(x => RpRow("payTime", RpTime(x.Long("payTime")), "amount", Dec(x, "amount"), "months", x.Long("months"),
                     "payWay", x.Str("payWay"), "endTime", RpTime(x.Long("endTime")))).ToList();
             return Ok(Page(rows, r, new Dictionary<string, object> { { "amount", rows.Sum(x => (decimal)x["amount"]) } }));
         }
@@ -67,7 +67,7 @@ namespace TMSServer
                 long id = month * 10000 + p.Long("id");
                 Row done = Data["monthAccounts"].Find(id);
                 rows.Add(RpRow("id", id, "capitalAccount", "P" + p.Str("phone"), "sendUserName", p.Str("personName"),
-                    "amount", ws.Sum(w => RpDec(w, "deliveryAmount")), "state", done == null ? 0 : done.Int("state"),
+                    "amount", ws.Sum(w => Dec(w, "deliveryAmount")), "state", done == null ? 0 : done.Int("state"),
                     "operationUserName", done == null ? null : done.Str("operationUserName"),
                     "operationTime", done == null ? null : (object)done.Long("operationTime")));
             }
@@ -82,7 +82,7 @@ namespace TMSServer
             if (p == null) return Fail("账户不存在");
             List<Row> rows = RpMonthWaybills(p.Long("storeId"), p.Str("personName"), r.Long("statistTime"))
                 .Select(w => RpRow("waybillNo", w.Str("no"), "signDate", RpTime(w.Long("signDate")), "receiverName", w.Str("receiverName"),
-                    "goodsQuantity", w.Long("goodsQuantity"), "amount", RpDec(w, "deliveryAmount"))).ToList();
+                    "goodsQuantity", w.Long("goodsQuantity"), "amount", Dec(w, "deliveryAmount"))).ToList();
             return Ok(Page(rows, r, new Dictionary<string, object> { { "amount", rows.Sum(x => (decimal)x["amount"]) } }));
         }
 
@@ -107,9 +107,9 @@ namespace TMSServer
         {
             List<Row> rows = RpWaybills(r).Where(w => Like(w.Str("inputDotName"), r.Str("name")))
                 .GroupBy(w => Public.TimeStampToDateTime(w.Long("inputDate")).ToString("yyyy-MM-dd")).OrderBy(d => d.Key)
-                .Select(d => RpRow("day", d.Key, "freightAmount", d.Sum(w => RpDec(w, "freightAmount")), "deliveryAmount", d.Sum(w => RpDec(w, "deliveryAmount")),
-                    "goodsAmount", d.Sum(w => RpDec(w, "goodsAmount")), "couponAmount", d.Sum(w => RpDec(w, "couponAmount")),
-                    "incomeAmount", d.Sum(w => RpDec(w, "incomeAmount")))).ToList();
+                .Select(d => RpRow("day", d.Key, "freightAmount", d.Sum(w => Dec(w, "freightAmount")), "deliveryAmount", d.Sum(w => Dec(w, "deliveryAmount")),
+                    "goodsAmount", d.Sum(w => Dec(w, "goodsAmount")), "couponAmount", d.Sum(w => Dec(w, "couponAmount")),
+                    "incomeAmount", d.Sum(w => Dec(w, "incomeAmount")))).ToList();
             return Ok(Page(rows, r, RpSums(rows, "freightAmount", "deliveryAmount", "goodsAmount", "couponAmount", "incomeAmount")));
         }
 
@@ -122,8 +122,8 @@ namespace TMSServer
             {
                 Row line = Data["sendLines"].Find(g.Key);
                 if (line == null || !Like(line.Str("name"), r.Str("name"))) continue;
-                decimal freight = g.Sum(w => RpDec(w, "freightAmount"));
-                decimal station = RpDec(line, "stationSplit"), driver = RpDec(line, "driverSplit");
+                decimal freight = g.Sum(w => Dec(w, "freightAmount"));
+                decimal station = Dec(line, "stationSplit"), driver = Dec(line, "driverSplit");
                 rows.Add(RpRow("lineName", line.Str("name"), "waybillCount", g.Count(), "freightAmount", freight,
                     "stationSplit", station, "stationAmount", Math.Round(freight * station / 100, 2),
                     "driverSplit", driver, "driverAmount", Math.Round(freight * driver / 100, 2)));
@@ -137,7 +137,7 @@ namespace TMSServer
         {
             List<Row> rows = Data["accountFlows"].Where(f => f.Long("storeId") == r.Long("storeId") && RpIn(f.Long("flowTime"), r) && Like(f.Str("userName"), r.Str("name")))
                 .OrderBy(f => f.Long("flowTime")).Select(f => RpRow("account", f.Str("account"), "userName", f.Str("userName"),
-                    "flowTime", RpTime(f.Long("flowTime")), "typeText", f.Str("type"), "amount", RpDec(f, "amount"), "balance", RpDec(f, "balance"))).ToList();
+                    "flowTime", RpTime(f.Long("flowTime")), "typeText", f.Str("type"), "amount", Dec(f, "amount"), "balance", Dec(f, "balance"))).ToList();
             return Ok(Page(rows, r, new Dictionary<string, object>
             {
                 { "inAmount", rows.Where(x => (decimal)x["amount"] > 0).Sum(x => (decimal)x["amount"]) },
@@ -152,7 +152,7 @@ namespace TMSServer
             List<Row> rows = Data["accountFlows"].Where(f => f.Long("storeId") == r.Long("storeId") && f.Str("type") == "充值" && RpIn(f.Long("flowTime"), r)
                     && Like(f.Str("userName"), r.Str("name"))).GroupBy(f => f.Str("account")).OrderBy(g => g.Key)
                 .Select(g => RpRow("account", g.Key, "userName", g.First().Str("userName"), "rechargeCount", g.Count(),
-                    "rechargeAmount", g.Sum(f => RpDec(f, "amount")), "lastTime", RpTime(g.Max(f => f.Long("flowTime"))))).ToList();
+                    "rechargeAmount", g.Sum(f => Dec(f, "amount")), "lastTime", RpTime(g.Max(f => f.Long("flowTime"))))).ToList();
             return Ok(Page(rows, r, RpSums(rows, "rechargeCount", "rechargeAmount")));
         }
 
@@ -164,7 +164,7 @@ namespace TMSServer
                     && !string.IsNullOrEmpty(w.Str("sendPerson")) && Like(w.Str("sendPerson"), r.Str("name")))
                 .GroupBy(w => w.Str("sendPerson")).OrderBy(g => g.Key)
                 .Select(g => RpRow("personName", g.Key, "waybillCount", g.Count(), "goodsQuantity", g.Sum(w => w.Long("goodsQuantity")),
-                    "incomeAmount", g.Sum(w => RpDec(w, "deliveryAmount")))).ToList();
+                    "incomeAmount", g.Sum(w => Dec(w, "deliveryAmount")))).ToList();
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "incomeAmount")));
         }
     }

@@ -20,8 +20,6 @@ namespace TMSServer
     {
         #region helpers
 
-        static long PkNow() { return Public.DateTimeToTimeStamp(DateTime.Now); }
-
         Table PkTable(string kind) { return Data[kind == "pre" ? "packagePres" : "packageMonthlies"]; }
 
         Row PkFind(string kind, string no)
@@ -47,7 +45,7 @@ namespace TMSServer
         static string PkStatus(Row b)
         {
             bool paid = b.Str("payStatus") == "1";
-            if (!paid && b.Str("endTime") != null && b.Long("endTime") < PkNow()) return "3";
+            if (!paid && b.Str("endTime") != null && b.Long("endTime") < Now()) return "3";
             if (!PkBool(b, "checkFlag")) return "0";
             return paid ? "2" : "1";
         }
@@ -83,7 +81,7 @@ namespace TMSServer
         {
             Data["packageRecords"].Insert(new Row
             {
-                { "kind", kind }, { "no", b.Str("no") }, { "modifyUser", user }, { "modifyTime", PkNow() }, { "content", content },
+                { "kind", kind }, { "no", b.Str("no") }, { "modifyUser", user }, { "modifyTime", Now() }, { "content", content },
             });
         }
 
@@ -114,7 +112,7 @@ namespace TMSServer
 
         Reply PkList(string kind, Req r)
         {
-            long now = PkNow();
+            long now = Now();
             List<Row> rows = new List<Row>();
             foreach (Row b in PkTable(kind).OrderByDescending(b => b.Long("createTime")))
             {
@@ -153,7 +151,7 @@ namespace TMSServer
             {
                 { "no", (kind == "pre" ? "BJ" : "BY") + DateTime.Now.ToString("yyyyMMdd") + (t.Count + 1).ToString("0000") },
                 { "storeId", r.Long("storeId") }, { "storeName", r.Str("storeName") }, { "dotId", r.Long("dotId") }, { "dotName", r.Str("dotName") },
-                { "createTime", PkNow() }, { "createUser", r.Str("createUser") }, { "checkFlag", false }, { "checkTime", null }, { "checkUser", null },
+                { "createTime", Now() }, { "createUser", r.Str("createUser") }, { "checkFlag", false }, { "checkTime", null }, { "checkUser", null },
                 { "payStatus", "0" }, { "payChannel", null }, { "payType", null }, { "cancelStatus", false }, { "cancelTime", null },
             };
             PkApply(b, r, PkFields);
@@ -186,7 +184,7 @@ namespace TMSServer
             string changes = PkApply(b, r, PkFields);
             if (changes != "") PkRecord(kind, b, r.Str("modifyUser"), changes);
             b["checkFlag"] = true;
-            b["checkTime"] = PkNow();
+            b["checkTime"] = Now();
             b["checkUser"] = r.Str("checkUser");
             if (b.Str("payStatus") == "1") return Ok(null, "审核通过");
             if (packageChannel)
@@ -200,13 +198,13 @@ namespace TMSServer
                 Row order = Data["packageOrders"].Insert(new Row
                 {
                     { "orderNo", "PO" + DateTime.Now.ToString("yyyyMMddHHmmss") + (Data["packageOrders"].Count + 1) },
-                    { "kind", kind }, { "no", b.Str("no") }, { "amount", PkDec(b["totalAmount"]) }, { "status", "0" }, { "createTime", PkNow() },
+                    { "kind", kind }, { "no", b.Str("no") }, { "amount", PkDec(b["totalAmount"]) }, { "status", "0" }, { "createTime", Now() },
                 });
                 return Ok(new Dictionary<string, object> { { "qrCode", "pay://package/" + order.Str("orderNo") }, { "orderNo", order.Str("orderNo") } });
             }
             b["payStatus"] = "1";
             b["payChannel"] = "1";
-            b["payTime"] = PkNow();
+            b["payTime"] = Now();
             return Ok(null, "审核通过");
         }
 
@@ -250,7 +248,7 @@ namespace TMSServer
             if (b == null) return Fail("单据不存在");
             if (PkBool(b, "cancelStatus")) return Fail("该单据已作废");
             b["cancelStatus"] = true;
-            b["cancelTime"] = PkNow();
+            b["cancelTime"] = Now();
             return Ok(null, "作废成功");
         }
 
@@ -423,12 +421,12 @@ namespace TMSServer
             PkApply(b, r, "startTime", "endTime", "totalAmount", "totalCount");
             if (kind == "pre" && r.Has("preType")) b["type"] = r.Str("preType") == "1";
             b["checkFlag"] = true;
-            b["checkTime"] = PkNow();
+            b["checkTime"] = Now();
             b["checkUser"] = user == null ? account.Str("name") : user.Str("loginname");
             b["payStatus"] = "1";
             b["payChannel"] = "1";
             b["payType"] = "3";
-            b["payTime"] = PkNow();
+            b["payTime"] = Now();
             return Ok(null, "支付成功");
         }
 

@@ -184,7 +184,7 @@ namespace TMSServer
             s["actualAmount"] = amount;
             if (!string.IsNullOrEmpty(dingdingNo)) s["dingdingNo"] = dingdingNo;
             s["payWay"] = way;
-            s["payTime"] = PkNow();
+            s["payTime"] = Now();
             return Ok(null, "月结完成");
         }
 
@@ -214,7 +214,7 @@ namespace TMSServer
             {
                 { "orderNo", "SO" + DateTime.Now.ToString("yyyyMMddHHmmss") + (Data["settleOrders"].Count + 1) },
                 { "settleId", s.Long("id") }, { "amount", amount }, { "dingdingNo", r.Str("dingdingNo") }, { "operator", r.Str("operator") },
-                { "status", "0" }, { "createTime", PkNow() },
+                { "status", "0" }, { "createTime", Now() },
             });
             string code = "pay://settle/" + order.Str("orderNo");
             return Ok(new Dictionary<string, object>
@@ -253,7 +253,7 @@ namespace TMSServer
             if (refused != null) return refused;
             s["actualAmount"] = amount;
             if (r.Has("dingdingNo")) s["dingdingNo"] = r.Str("dingdingNo");
-            s["submitTime"] = PkNow();
+            s["submitTime"] = Now();
             return Ok(null, "提交成功");
         }
 

@@ -22,11 +22,6 @@ namespace TMSServer
             return ts != 0 && (!r.Has("startDate") || ts >= r.Long("startDate")) && (!r.Has("endDate") || ts < r.Long("endDate"));
         }
 
-        static decimal RpDec(Row row, string column)
-        {
-            return Public.StrToDecimal(row.Str(column) ?? "0");
-        }
-
         /// <summary>The store's waybills entered within the range.</summary>
         List<Row> RpWaybills(Req r)
         {
@@ -81,18 +76,18 @@ namespace TMSServer
                 if (r.Str("isAdd") == "1" && !recs.Any(x => x.Long("createTime") >= yesterday)) continue;
                 List<Row> changes = Data["pointExchanges"].Where(x => x.Long("personId") == p.Long("id")).ToList();
                 int valid = recs.Count(x => x.Int("state") == 1);
-                decimal points = recs.Sum(x => RpDec(x, "point"));
-                decimal cancelled = recs.Where(x => x.Int("state") == 3).Sum(x => RpDec(x, "point"));
-                decimal changed = changes.Where(x => x.Int("state") == 1).Sum(x => RpDec(x, "point"));
-                decimal changing = changes.Where(x => x.Int("state") == 0).Sum(x => RpDec(x, "point"));
+                decimal points = recs.Sum(x => Dec(x, "point"));
+                decimal cancelled = recs.Where(x => x.Int("state") == 3).Sum(x => Dec(x, "point"));
+                decimal changed = changes.Where(x => x.Int("state") == 1).Sum(x => Dec(x, "point"));
+                decimal changing = changes.Where(x => x.Int("state") == 0).Sum(x => Dec(x, "point"));
                 rows.Add(RpRow("id", p.Long("id"), "personName", p.Str("personName"), "incumbencyState", p.Int("incumbencyState"),
                     "fansNum", recs.Count, "validNum", valid, "unValidNum", recs.Count(x => x.Int("state") == 0),
                     "untieNum", recs.Count(x => x.Int("state") == 2),
                     "validPercent", recs.Count == 0 ? 0m : Math.Round((decimal)valid / recs.Count, 2),
                     "historySumPoint", points, "historySumCancelPoint", cancelled, "changingPoint", changing,
                     "hasChangedPointNum", changed, "useablePoint", points - cancelled - changed - changing,
-                    "yesterdayAddedPoint", recs.Where(x => x.Long("createTime") >= yesterday && x.Long("createTime") < today).Sum(x => RpDec(x, "point")),
-                    "hasChangedAmount", changes.Where(x => x.Int("state") == 1).Sum(x => RpDec(x, "amount")),
+                    "yesterdayAddedPoint", recs.Where(x => x.Long("createTime") >= yesterday && x.Long("createTime") < today).Sum(x => Dec(x, "point")),
+                    "hasChangedAmount", changes.Where(x => x.Int("state") == 1).Sum(x => Dec(x, "amount")),
                     "hasChangedTimes", changes.Count(x => x.Int("state") == 1)));
             }
             return Ok(Page(rows, r, null));
@@ -111,8 +106,8 @@ namespace TMSServer
             if (kind == 2)
             {
                 rows = Data["pointExchanges"].Where(x => x.Long("personId") == personId).OrderBy(x => x.Long("createTime"))
-                    .Select(x => RpRow("time", RpTime(x.Long("createTime")), "name", "积分兑换", "point", RpDec(x, "point"),
-                        "amount", RpDec(x, "amount"), "stateText", x.Int("state") == 1 ? "已兑换" : "兑换中")).ToList();
+                    .Select(x => RpRow("time", RpTime(x.Long("createTime")), "name", "积分兑换", "point", Dec(x, "point"),
+                        "amount", Dec(x, "amount"), "stateText", x.Int("state") == 1 ? "已兑换" : "兑换中")).ToList();
             }
             else
             {
@@ -123,7 +118,7 @@ namespace TMSServer
                     {
                         Row g = Data["customers"].Find(x.Long("guestId"));
                         return RpRow("time", RpTime(x.Long("createTime")), "name", g == null ? "" : g.Str("guestName"),
-                            "point", RpDec(x, "point"), "amount", 0m, "stateText", texts[Math.Max(0, Math.Min(3, x.Int("state")))]);
+                            "point", Dec(x, "point"), "amount", 0m, "stateText", texts[Math.Max(0, Math.Min(3, x.Int("state")))]);
                     }).ToList();
             }
             return Ok(Page(rows, r, new Dictionary<string, object> { { "point", rows.Sum(x => (decimal)x["point"]) } }));
@@ -166,7 +161,7 @@ namespace TMSServer
             List<Row> rows = RpWaybills(r).Where(w => Like(w.Str("inputDotName"), r.Str("name")))
                 .GroupBy(w => Public.TimeStampToDateTime(w.Long("inputDate")).ToString("yyyy-MM-dd")).OrderBy(d => d.Key)
                 .Select(d => RpRow("day", d.Key, "waybillCount", d.Count(), "goodsQuantity", d.Sum(w => w.Long("goodsQuantity")),
-                    "signCount", d.Count(w => w.Int("status") == 200), "freightAmount", d.Sum(w => RpDec(w, "freightAmount")))).ToList();
+                    "signCount", d.Count(w => w.Int("status") == 200), "freightAmount", d.Sum(w => Dec(w, "freightAmount")))).ToList();
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "goodsQuantity", "signCount", "freightAmount")));
         }
 
@@ -180,7 +175,7 @@ namespace TMSServer
                     int signed = g.Count(w => w.Int("status") == 200);
                     return RpRow("personName", g.Key, "waybillCount", g.Count(), "signCount", signed,
                         "signPercent", Math.Round(signed * 100m / g.Count(), 0) + "%",
-                        "freightAmount", g.Sum(w => RpDec(w, "freightAmount")), "deliveryAmount", g.Sum(w => RpDec(w, "deliveryAmount")));
+                        "freightAmount", g.Sum(w => Dec(w, "freightAmount")), "deliveryAmount", g.Sum(w => Dec(w, "deliveryAmount")));
                 }).ToList();
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "signCount", "deliveryAmount")));
         }
@@ -201,7 +196,7 @@ namespace TMSServer
         Row RpCoupon(Row c)
         {
             Row g = Data["customers"].Find(c.Long("guestId"));
-            return RpRow("couponNo", c.Str("couponNo"), "guestName", g == null ? "" : g.Str("guestName"), "couponAmount", RpDec(c, "amount"),
+            return RpRow("couponNo", c.Str("couponNo"), "guestName", g == null ? "" : g.Str("guestName"), "couponAmount", Dec(c, "amount"),
                 "sendTime", RpTime(c.Long("sendTime")), "endTime", RpTime(c.Long("endTime")), "waybillNo", c.Str("waybillNo"),
                 "useTime", RpTime(c.Long("useTime")), "stateText", c.Long("useTime") != 0 ? "已使用" : "未使用");
         }
@@ -235,7 +230,7 @@ namespace TMSServer
                 string name = line == null ? "" : line.Str("name");
                 if (!Like(name, r.Str("name"))) continue;
                 rows.Add(RpRow("lineName", name, "waybillCount", g.Count(), "goodsQuantity", g.Sum(w => w.Long("goodsQuantity")),
-                    "freightAmount", g.Sum(w => RpDec(w, "freightAmount")), "goodsAmount", g.Sum(w => RpDec(w, "goodsAmount"))));
+                    "freightAmount", g.Sum(w => Dec(w, "freightAmount")), "goodsAmount", g.Sum(w => Dec(w, "goodsAmount"))));
             }
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "freightAmount", "goodsAmount")));
         }
@@ -247,7 +242,7 @@ namespace TMSServer
             List<Row> ws = RpWaybills(r);
             List<Row> rows = Data["dots"].Where(d => d.Long("storeId") == r.Long("storeId") && Like(d.Str("name"), r.Str("name"))).Select(d =>
                 RpRow("dotName", d.Str("name"), "waybillCount", ws.Count(w => w.Long("inputDotId") == d.Long("id")),
-                    "freightAmount", ws.Where(w => w.Long("inputDotId") == d.Long("id")).Sum(w => RpDec(w, "freightAmount")),
+                    "freightAmount", ws.Where(w => w.Long("inputDotId") == d.Long("id")).Sum(w => Dec(w, "freightAmount")),
                     "arriveCount", ws.Count(w => w.Long("destinationDotId") == d.Long("id")),
                     "signCount", ws.Count(w => w.Long("inputDotId") == d.Long("id") && w.Int("status") == 200))).ToList();
             return Ok(Page(rows, r, RpSums(rows, "waybillCount", "freightAmount", "signCount")));

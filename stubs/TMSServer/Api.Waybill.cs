@@ -65,7 +65,7 @@ namespace TMSServer
 
         Row Waybill(string no)
         {
-            return string.IsNullOrEmpty(no) ? null : Data["waybills"].FirstOrDefault(w => w.Str("no") == no);
+            return string.IsNullOrWhiteSpace(no) ? null : Data["waybills"].FirstOrDefault(w => w.Str("no") == no.Trim());
         }
 
         Row User(Req r, string key = "userId")

@@ -54,11 +54,11 @@ namespace TMSServer
                     (!r.Has("signOpPerson") || Like(w.Str("signOpPerson"), r.Str("signOpPerson")) && w.Str("signOpPerson") != null) &&
                     (!r.Has("waybillSource") || w.Int("waybillSource") == r.Int("waybillSource")) &&
                     (!r.Has("payType") || w.Int("payType") == r.Int("payType")) &&
-                    (!r.Has("isGoodsAmount") || (WqDec(w, "goodsAmount") > 0 ? 1 : 0) == r.Int("isGoodsAmount")) &&
+                    (!r.Has("isGoodsAmount") || (Dec(w, "goodsAmount") > 0 ? 1 : 0) == r.Int("isGoodsAmount")) &&
                     (r.Str("useCoupon") != "1" || !string.IsNullOrWhiteSpace(w.Str("couponId"))) &&
                     (!r.Has("paymentType") || (r.Int("paymentType") == 9 ? w.Int("paymentType") == 1 || w.Int("paymentType") == 2 : w.Int("paymentType") == r.Int("paymentType"))) &&
-                    (r.Str("sendPersonEditFreightAmount") != "1" || WqDec(w, "freightAmount") != WqOldFreight(w)) &&
-                    (r.Str("isDiscount") != "1" || (w.Str("freightDiscount") != null && WqDec(w, "freightDiscount") != 10)) &&
+                    (r.Str("sendPersonEditFreightAmount") != "1" || Dec(w, "freightAmount") != WqOldFreight(w)) &&
+                    (r.Str("isDiscount") != "1" || (w.Str("freightDiscount") != null && Dec(w, "freightDiscount") != 10)) &&
                     (r.Str("isPoundage") != "1" || w.Int("isPoundage") == 1);
                 if (match) matches.Add(w);
             }
@@ -127,15 +127,15 @@ namespace TMSServer
                     { "inputDotName", w.Str("inputDotName") },
                     { "input_dot_id", w["inputDotId"] },
                     { "goodsQuantity", w["goodsQuantity"] },
-                    { "arriveMakeBillAmount", transferLine == null ? 0m : WqDec(transferLine, "arriveMakeBillAmount") },
-                    { "goodsAmount", WqDec(w, "goodsAmount") },
-                    { "freightAmount", WqDec(w, "freightAmount") },
+                    { "arriveMakeBillAmount", transferLine == null ? 0m : Dec(transferLine, "arriveMakeBillAmount") },
+                    { "goodsAmount", Dec(w, "goodsAmount") },
+                    { "freightAmount", Dec(w, "freightAmount") },
                     { "oldDeliveryAmount", WqOldDelivery(w) },
-                    { "deliveryAmount", WqDec(w, "deliveryAmount") },
-                    { "discountAmount", WqDec(w, "discountedPrice") },
-                    { "couponAmount", WqDec(w, "couponAmount") },
+                    { "deliveryAmount", Dec(w, "deliveryAmount") },
+                    { "discountAmount", Dec(w, "discountedPrice") },
+                    { "couponAmount", Dec(w, "couponAmount") },
                     { "couponId", w.Str("couponId") },
-                    { "sumAmount", WqDec(w, "sumAmount") },
+                    { "sumAmount", Dec(w, "sumAmount") },
                     { "batchName", w.Str("batchName") },
                     { "sendPerson", w.Str("sendPerson") },
                     { "senderName", w.Str("senderName") },
@@ -179,7 +179,7 @@ namespace TMSServer
         [Endpoint("HostQuery", "api/tms/pc/waybill/box/list")]
         Reply WaybillBoxList(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             if (w == null) return Fail("运单不存在");
             int count = w.Int("goodsQuantity");
             List<Row> boxes = new List<Row>();
@@ -205,7 +205,7 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/pay/cancel")]
         Reply WaybillPayCancel(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             string refused = WqCancelPay(w, r.Long("userId"), "取消支付(类型" + r.Str("type") + ")");
             return refused == null ? Ok() : Fail(refused);
         }
@@ -221,10 +221,10 @@ namespace TMSServer
             if (nos.Count == 0) return Fail("请输入运单号");
             foreach (string no in nos)
             {
-                string refused = WqCancelPayRefused(WqWaybill(no));
+                string refused = WqCancelPayRefused(Waybill(no));
                 if (refused != null) return Fail("运单" + no + "：" + refused);
             }
-            foreach (string no in nos) WqCancelPay(WqWaybill(no), r.Long("userId"), "撤销付款");
+            foreach (string no in nos) WqCancelPay(Waybill(no), r.Long("userId"), "撤销付款");
             return Ok(null, "已撤销" + nos.Count + "张运单的付款");
         }
 
@@ -235,7 +235,7 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/pay/status/refresh")]
         Reply WaybillPayStatusRefresh(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             if (w == null) return Fail("运单不存在");
             if (w.Int("status") == 3 && (w.Int("payState") == 1 || w.Int("freightPayState") == 3))
             {
@@ -259,17 +259,17 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/goodsamount/update")]
         Reply WaybillGoodsAmountUpdate(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             if (w == null) return Fail("运单不存在");
             if (w.Int("status") >= 200 || w.Int("status") == 2) return Fail("已结束运单不可修改代收");
             if (w.Str("no").Contains("T") || true.Equals(w["isReturnBill"])) return Fail("退货单不可修改代收");
             if (w.Int("goodsAmountAdvanceType") > 0) return Fail("已垫付的运单不允许修改代收货款金额");
             if (!decimal.TryParse(r.Str("goodsAmount"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal amount) || amount < 0) return Fail("代收货款金额不正确");
             if (!r.Has("remark")) return Fail("请输入修改原因");
-            decimal old = WqDec(w, "goodsAmount");
+            decimal old = Dec(w, "goodsAmount");
             if (old == amount) return Fail("代收货款金额未改变");
             w["goodsAmount"] = amount;
-            w["sumAmount"] = WqDec(w, "sumAmount") + amount - old;
+            w["sumAmount"] = Dec(w, "sumAmount") + amount - old;
             WqRecord("goodsAmountRecords", w, r, "oldGoodsAmount", old, "newGoodsAmount", amount);
             WqLog(w, r.Long("userId"), "代收修改", "代收货款 " + old + " → " + amount + "，" + r.Str("remark"));
             return Ok();
@@ -290,18 +290,18 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/freight/update")]
         Reply WaybillFreightUpdate(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             if (w == null) return Fail("运单不存在");
             if (w.Int("status") < 3 || w.Int("status") >= 200) return Fail("未划价或已结束运单不可修改运费");
             if (w.Int("freightPayState") == 3) return Fail("运费已支付，不能修改");
             if (!decimal.TryParse(r.Str("freightAmount"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal amount) || amount < 0) return Fail("运费金额不正确");
             if (!r.Has("remark")) return Fail("请输入修改原因");
-            decimal old = WqDec(w, "freightAmount");
+            decimal old = Dec(w, "freightAmount");
             if (old == amount) return Fail("运费未改变");
             if (w.Str("oldFreightAmount") == null) w["oldFreightAmount"] = old;
             w["freightAmount"] = amount;
-            w["sumAmount"] = WqDec(w, "sumAmount") + amount - old;
-            w["incomeAmount"] = WqDec(w, "incomeAmount") + amount - old;
+            w["sumAmount"] = Dec(w, "sumAmount") + amount - old;
+            w["incomeAmount"] = Dec(w, "incomeAmount") + amount - old;
             WqRecord("freightRecords", w, r, "oldFreightAmount", old, "newFreightAmount", amount);
             WqLog(w, r.Long("userId"), "修改运费", "运费 " + old + " → " + amount + "（" + r.Str("formType") + "），" + r.Str("remark"));
             return Ok();
@@ -315,7 +315,7 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/adjust")]
         Reply WaybillAdjust(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             if (w == null) return Fail("运单不存在");
             if (w.Int("status") < 5 || w.Int("status") >= 200) return Fail("该运单状态不允许调整");
             Row line = Data["sendLines"].Find(r.Long("sendLineId"));
@@ -355,7 +355,7 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/tms/pc/waybill/adjust/sign")]
         Reply WaybillAdjustSign(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             Row user = Data["users"].Find(r.Long("userId"));
             if (w == null) return Fail("运单不存在");
             if (user == null || w.Long("nowStoreId") != user.Long("storeId")) return Fail("运单不在本站，不能签收");
@@ -378,18 +378,18 @@ namespace TMSServer
         [Endpoint("HostTMS", "api/app/transfer/delivery/update")]
         Reply TransferDeliveryUpdate(Req r)
         {
-            Row w = WqWaybill(r.Str("waybillNo"));
+            Row w = Waybill(r.Str("waybillNo"));
             Row user = Data["users"].Find(r.Long("userId"));
             if (w == null) return Fail("运单不存在");
             if (user == null || w.Long("destinationStoreId") != user.Long("storeId")) return Fail("只能修改到达本站的运单");
             if (w.Int("status") >= 200) return Fail("已签收运单不能修改上门服务费");
             if (!decimal.TryParse(r.Str("deliveryAmount"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal amount) || amount < 0) return Fail("上门服务费金额不正确");
             if (!r.Has("remark")) return Fail("请输入修改原因");
-            decimal old = WqDec(w, "deliveryAmount");
+            decimal old = Dec(w, "deliveryAmount");
             if (old == amount) return Fail("上门服务费未改变");
             if (w.Str("oldDeliveryAmount") == null) w["oldDeliveryAmount"] = old;
             w["deliveryAmount"] = amount;
-            w["sumAmount"] = WqDec(w, "sumAmount") + amount - old;
+            w["sumAmount"] = Dec(w, "sumAmount") + amount - old;
             WqRecord("deliveryRecords", w, r, "oldDeliveryAmount", old, "newDeliveryAmount", amount);
             WqLog(w, user.Long("id"), "修改上门服务费", "上门服务费 " + old + " → " + amount + "，" + r.Str("remark"));
             return Ok();
@@ -404,25 +404,14 @@ namespace TMSServer
 
         // ---- shared by the endpoints above ----
 
-        Row WqWaybill(string no)
-        {
-            return string.IsNullOrWhiteSpace(no) ? null : Data["waybills"].FirstOrDefault(w => w.Str("no") == no.Trim());
-        }
-
-        static decimal WqDec(Row row, string column)
-        {
-            decimal.TryParse(row.Str(column), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d);
-            return d;
-        }
-
         static decimal WqOldFreight(Row w)
         {
-            return w.Str("oldFreightAmount") == null ? WqDec(w, "freightAmount") : WqDec(w, "oldFreightAmount");
+            return w.Str("oldFreightAmount") == null ? Dec(w, "freightAmount") : Dec(w, "oldFreightAmount");
         }
 
         static decimal WqOldDelivery(Row w)
         {
-            return w.Str("oldDeliveryAmount") == null ? WqDec(w, "deliveryAmount") : WqDec(w, "oldDeliveryAmount");
+            return w.Str("oldDeliveryAmount") == null ? Dec(w, "deliveryAmount") : Dec(w, "oldDeliveryAmount");
         }
 
         /// <summary>"5,8,20" → [5, 8, 20]; null when nothing is sent.</summary>
@@ -443,7 +432,7 @@ namespace TMSServer
         Row WqSnakeRow(Row w)
         {
             Row line = Data["sendLines"].Find(w.Long("sendLineId"));
-            decimal freight = WqDec(w, "freightAmount");
+            decimal freight = Dec(w, "freightAmount");
             decimal oldFreight = WqOldFreight(w);
             return new Row
             {
@@ -483,29 +472,29 @@ namespace TMSServer
                 { "receiver_address", w.Str("receiverAddress") },
                 { "goods_name", w.Str("goodsName") },
                 { "goods_quantity", w.Long("goodsQuantity") },
-                { "goods_weight", WqDec(w, "goodsWeight") },
-                { "goods_volume", WqDec(w, "goodsVolume") },
-                { "goods_amount", WqDec(w, "goodsAmount") },
-                { "poundage_amount", WqDec(w, "poundageAmount") },
+                { "goods_weight", Dec(w, "goodsWeight") },
+                { "goods_volume", Dec(w, "goodsVolume") },
+                { "goods_amount", Dec(w, "goodsAmount") },
+                { "poundage_amount", Dec(w, "poundageAmount") },
                 { "freight_amount", freight },
                 { "old_freight_amount", oldFreight },
-                { "delivery_amount", WqDec(w, "deliveryAmount") },
-                { "insured_fee_amount", WqDec(w, "insuredFeeAmount") },
-                { "since_fee_amount", WqDec(w, "sinceFeeAmount") },
+                { "delivery_amount", Dec(w, "deliveryAmount") },
+                { "insured_fee_amount", Dec(w, "insuredFeeAmount") },
+                { "since_fee_amount", Dec(w, "sinceFeeAmount") },
                 { "coupon_id", w.Str("couponId") ?? "" },
-                { "coupon_amount", WqDec(w, "couponAmount") },
-                { "sum_amount", WqDec(w, "sumAmount") },
-                { "income_amount", WqDec(w, "incomeAmount") },
-                { "discounted_price", WqDec(w, "discountedPrice") },
-                { "discount_freight_amount", w.Str("discountFreightAmount") == null ? freight : WqDec(w, "discountFreightAmount") },
+                { "coupon_amount", Dec(w, "couponAmount") },
+                { "sum_amount", Dec(w, "sumAmount") },
+                { "income_amount", Dec(w, "incomeAmount") },
+                { "discounted_price", Dec(w, "discountedPrice") },
+                { "discount_freight_amount", w.Str("discountFreightAmount") == null ? freight : Dec(w, "discountFreightAmount") },
                 { "modify_amount_loss", Math.Max(0m, oldFreight - freight) },
                 { "waybill_remark", w.Str("waybillRemark") },
                 { "check_flag", true.Equals(w["checkFlag"]) ? "True" : "False" },
                 { "is_return_bill", true.Equals(w["isReturnBill"]) },
                 { "sign_person", w.Str("signPerson") },
                 { "sign_op_person", w.Str("signOpPerson") },
-                { "makeBillAmount", WqDec(w, "makeBillAmount") },
-                { "makeBillLineAmount", WqDec(w, "makeBillLineAmount") },
+                { "makeBillAmount", Dec(w, "makeBillAmount") },
+                { "makeBillLineAmount", Dec(w, "makeBillLineAmount") },
                 { "freightDiscount", w.Str("freightDiscount") },
                 { "isPoundage", w.Long("isPoundage") },
                 { "goodsAmountAdvanceType", w.Long("goodsAmountAdvanceType") },

@@ -8,6 +8,7 @@ using TMS.Account;
 using TMS.Tests.Client;
 using TMSServer;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Account
 {
@@ -24,12 +25,6 @@ namespace TMS.Tests.Account
             List<string> shown = Session.Answering(() => host.Show(), onForm: onForm);
             messages?.AddRange(shown);
             return page;
-        }
-
-        /// <summary>Runs the step once the form's own message loop runs (not inside the answering timer).</summary>
-        internal static void Later(Form form, Action step)
-        {
-            form.BeginInvoke(step);
         }
 
         /// <summary>

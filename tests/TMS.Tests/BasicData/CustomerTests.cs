@@ -12,6 +12,7 @@ using TMS.Tests.Client;
 using TMSServer;
 using Utils;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.BasicData
 {
@@ -45,15 +46,6 @@ namespace TMS.Tests.BasicData
             public void Dispose()
             {
                 client.Close();
-            }
-        }
-
-        static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 1500 && !condition(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
             }
         }
 

@@ -78,6 +78,36 @@ namespace TMS.Tests.Client
             return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
+        /// <summary>Runs the step on the form's UI loop after the current one (so that a dialog the step opens is answered).</summary>
+        public static void Later(Form form, Action step)
+        {
+            form.BeginInvoke(step);
+        }
+
+        /// <summary>Creates the handles of the control and its children, as showing it would.</summary>
+        public static void Realize(System.Windows.Forms.Control control)
+        {
+            _ = control.Handle;
+            foreach (System.Windows.Forms.Control child in control.Controls) Realize(child);
+        }
+
+        /// <summary>The texts of a grid column, by the column's name.</summary>
+        public static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value, System.Globalization.CultureInfo.InvariantCulture)).ToList();
+        }
+
+        /// <summary>Lets the UI loop run until the condition holds (half a minute at most); fails the test if it never does.</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 1500 && !condition(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(condition());
+        }
+
         /// <summary>
         /// Runs the action while a UI timer answers every ZGMessageBox it opens with "yes" (confirm is
         /// true) or "no"; returns the texts of the boxes in order. onForm, if given, is called once for

@@ -19,7 +19,7 @@ namespace TMS.Tests.Dispatch
             MainForm main = new MainForm();
             main.menuBar.Add(new SendPersonWorkTimeNewUC(), "配送人员排班");
             SendPersonWorkTimeNewUC page = (SendPersonWorkTimeNewUC)main.menuBar.MenuControlList["SendPersonWorkTimeNewUC"];
-            TransferTests.Realize(page);
+            Session.Realize(page);
             Session.Click(page, "btnQuery");
             return page;
         }

@@ -6,6 +6,7 @@ using TMS.Dispatch.Transfer;
 using TMS.Tests.Client;
 using TMSServer;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Dispatch
 {
@@ -23,22 +24,6 @@ namespace TMS.Tests.Dispatch
             T page = (T)main.menuBar.MenuControlList[typeof(T).Name];
             Realize(page);
             return page;
-        }
-
-        /// <summary>Creates the window handles of the page as showing it does (a date picker has its text only then).</summary>
-        internal static void Realize(System.Windows.Forms.Control control)
-        {
-            _ = control.Handle;
-            foreach (System.Windows.Forms.Control child in control.Controls) Realize(child);
-        }
-
-        /// <summary>
-        /// Runs a dialog's button after the answering timer's tick, so the message box the button opens
-        /// is answered by the next tick.
-        /// </summary>
-        internal static void Later(Form form, System.Action action)
-        {
-            form.BeginInvoke(action);
         }
 
         static DataGridViewRow RowOf(DataGridView grid, string column, string value)

@@ -19,7 +19,7 @@ namespace TMS.Tests.ExceptionManage
         static T Open<T>(MainForm main, T page, string title) where T : System.Windows.Forms.Control
         {
             main.menuBar.Add(page, title);
-            TransferTests.Realize(page);
+            Session.Realize(page);
             return page;
         }
 

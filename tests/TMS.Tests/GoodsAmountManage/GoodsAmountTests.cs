@@ -9,6 +9,7 @@ using TMS.Tests.Client;
 using TMSServer;
 using Xunit;
 using static TMS.Tests.Account.AccountTests;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.GoodsAmountManage
 {
@@ -16,11 +17,6 @@ namespace TMS.Tests.GoodsAmountManage
     // waiting waybills through review, the advanced waybills and the advances to recover.
     public class GoodsAmountTests
     {
-        static List<string> Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value, CultureInfo.InvariantCulture)).ToList();
-        }
-
         static decimal Dec(object value)
         {
             return decimal.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);

@@ -153,7 +153,7 @@ namespace TMS.Tests.Membership
             {
                 RegUserQueryUC page = QueryUsers(main);
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "13911110001", "13911110003", "13911110006", "13922220004" }, SelfPrintAndPickupTests.Column(grid, "userName").OrderBy(n => n));
+                Assert.Equal(new[] { "13911110001", "13911110003", "13911110006", "13922220004" }, Session.Column(grid, "userName").OrderBy(n => n));
                 Assert.Equal("经销商总家数：2", Session.Find<Label>(page, "lb1").Text);
                 Assert.Equal("M0001", grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["userName"].Value == "13911110001").Cells["Column6"].Value);
 
@@ -166,7 +166,7 @@ namespace TMS.Tests.Membership
 
                 Assert.Equal(new[] { "用户信息更新成功" }, messages);
                 Assert.Equal("郑小八", server.Data["platformUsers"].Find(4).Str("contact"));
-                Assert.Contains("郑小八", SelfPrintAndPickupTests.Column(grid, "contact"));
+                Assert.Contains("郑小八", Session.Column(grid, "contact"));
             }
         }
 
@@ -227,7 +227,7 @@ namespace TMS.Tests.Membership
                 Row user = server.Data["platformUsers"].Find(1);
                 Assert.Equal(0.85m, Convert.ToDecimal(user["discountPercent"]));
                 Assert.Equal(0, user.Int("isFreeReceive"));
-                Assert.Contains("8.5折", SelfPrintAndPickupTests.Column(grid, "ColumnDiscountText"));
+                Assert.Contains("8.5折", Session.Column(grid, "ColumnDiscountText"));
             }
         }
     }

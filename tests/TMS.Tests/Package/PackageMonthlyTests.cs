@@ -8,6 +8,7 @@ using TMS.Tests.Client;
 using TMS.Tests.WaybillQuery;
 using TMSServer;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Package
 {
@@ -15,12 +16,6 @@ namespace TMS.Tests.Package
     // the dialogs they open (edit, user picker, pay type, balance pay, void, history) filled on the UI thread.
     public class PackageMonthlyTests
     {
-        /// <summary>Runs the action on the dialog once the timer's tick has returned.</summary>
-        internal static void Later(Form form, Action action)
-        {
-            form.BeginInvoke(action);
-        }
-
         internal static void Select(DataGridView grid, string no)
         {
             Assert.Contains(no, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["no"].Value)));
@@ -72,7 +67,7 @@ namespace TMS.Tests.Package
                 Assert.Equal("G0001", bill.Str("guestNo"));
                 Assert.Equal(450m, Convert.ToDecimal(bill["totalAmount"]));
                 Assert.Equal(30, bill.Long("totalDay"));
-                Assert.Contains(bill.Str("no"), WaybillQueryTests.Column(grid, "no"));
+                Assert.Contains(bill.Str("no"), Session.Column(grid, "no"));
 
                 // audit, paid from the dot's balance (admin's account A10001, password 123456)
                 Row account = server.Data["accounts"].First(a => a.Str("account") == "A10001");
@@ -104,7 +99,7 @@ namespace TMS.Tests.Package
                     history = Session.Find<DataGridView>(f, "dgvResult");
                     Later(f, () => Session.Click(f, "btnClose"));
                 });
-                Assert.Contains(WaybillQueryTests.Column(history, "content"), c => c.Contains("totalDay：30→40"));
+                Assert.Contains(Session.Column(history, "content"), c => c.Contains("totalDay：30→40"));
 
                 // void
                 Select(grid, bill.Str("no"));
@@ -159,7 +154,7 @@ namespace TMS.Tests.Package
                 Select(grid, "BY202600010002");
                 Session.Answering(() => Session.Click(page, "btnDelete"));
                 Assert.DoesNotContain(server.Data["packageMonthlies"], b => b.Str("no") == "BY202600010002");
-                Assert.DoesNotContain("BY202600010002", WaybillQueryTests.Column(grid, "no"));
+                Assert.DoesNotContain("BY202600010002", Session.Column(grid, "no"));
             }
         }
     }

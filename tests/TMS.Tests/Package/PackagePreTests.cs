@@ -8,6 +8,7 @@ using TMS.Tests.WaybillQuery;
 using TMSServer;
 using Xunit;
 using static TMS.Tests.Package.PackageMonthlyTests;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Package
 {
@@ -42,7 +43,7 @@ namespace TMS.Tests.Package
                 Assert.Equal("天河五金店", bill.Str("company"));
                 Assert.Equal(80, bill.Long("totalCount"));
                 Assert.Equal(360m, Convert.ToDecimal(bill["totalAmount"]));
-                Assert.Contains(bill.Str("no"), WaybillQueryTests.Column(grid, "no"));
+                Assert.Contains(bill.Str("no"), Session.Column(grid, "no"));
 
                 Row account = server.Data["accounts"].First(a => a.Str("account") == "A10001");
                 decimal before = Convert.ToDecimal(account["extractAmount"]);
@@ -72,7 +73,7 @@ namespace TMS.Tests.Package
                     history = Session.Find<DataGridView>(f, "dgvResult");
                     Later(f, () => Session.Click(f, "btnClose"));
                 });
-                Assert.Contains(WaybillQueryTests.Column(history, "content"), c => c.Contains("totalCount：80→100"));
+                Assert.Contains(Session.Column(history, "content"), c => c.Contains("totalCount：80→100"));
 
                 Select(grid, bill.Str("no"));
                 Session.Answering(() => Session.Click(page, "zgImageButtonSuper1"), onForm: f =>
@@ -93,17 +94,17 @@ namespace TMS.Tests.Package
                 Session.Answering(() => Session.Click(pre, "btnsearch"));
                 DataGridView grid = Session.Find<DataGridView>(pre, "dgvCustomer");
                 // BJ202600010001 (白云服装批发, 100 pieces) is the only audited, not voided per-piece bill
-                Assert.Equal(new[] { "13911110003" }, WaybillQueryTests.Column(grid, "Column2"));
-                Assert.Equal("100", WaybillQueryTests.Column(grid, "Column8").Single());
+                Assert.Equal(new[] { "13911110003" }, Session.Column(grid, "Column2"));
+                Assert.Equal("100", Session.Column(grid, "Column8").Single());
                 Assert.Equal("用户数：1", Session.Find<Label>(pre, "lb1").Text);
 
                 PackageMonthlyQueryUC monthly = WaybillQueryTests.Open<PackageMonthlyQueryUC>(main, "10_4");
                 Session.Answering(() => Session.Click(monthly, "btnsearch"));
                 grid = Session.Find<DataGridView>(monthly, "dgvCustomer");
-                Assert.Equal(new[] { "13911110001" }, WaybillQueryTests.Column(grid, "Column2"));
+                Assert.Equal(new[] { "13911110001" }, Session.Column(grid, "Column2"));
                 Row bill = server.Data["packageMonthlies"].First(b => b.Str("no") == "BY202600010001");
                 long used = server.Data["waybills"].Count(w => w.Str("senderId") == "G0001" && w.Long("paymentType") == 1 && w.Long("inputDate") >= bill.Long("startTime") && w.Long("inputDate") <= bill.Long("endTime"));
-                Assert.Equal(used.ToString(), WaybillQueryTests.Column(grid, "Column6").Single());
+                Assert.Equal(used.ToString(), Session.Column(grid, "Column6").Single());
                 Assert.Equal("包月金额合计：600", Session.Find<Label>(monthly, "lb2").Text.Replace(".0", ""));
             }
         }

@@ -7,6 +7,7 @@ using TMS.Tests.WaybillQuery;
 using TMSServer;
 using Xunit;
 using static TMS.Tests.Package.PackageMonthlyTests;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Package
 {
@@ -42,11 +43,11 @@ namespace TMS.Tests.Package
                 Assert.Equal(2, merchant.Long("dotId"));
                 Assert.Equal(1, merchant.Long("settleType"));
                 Assert.Equal(2.5m, Convert.ToDecimal(merchant["settleAmount"]));
-                Assert.Empty(WaybillQueryTests.Column(grid, "userName"));
+                Assert.Empty(Session.Column(grid, "userName"));
 
                 Session.Find<CheckBox>(page, "cbisSupportClaim").Checked = true;
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                Assert.Contains("13911110002", WaybillQueryTests.Column(grid, "userName"));
+                Assert.Contains("13911110002", Session.Column(grid, "userName"));
                 Assert.Equal("经销商开启上门取货数量：3", Session.Find<Label>(page, "lb1").Text);
             }
         }
@@ -112,7 +113,7 @@ namespace TMS.Tests.Package
                     details = Session.Find<DataGridView>(f, "dgvResult");
                     Later(f, () => Session.Click(f, "btnClose"));
                 });
-                Assert.Equal(new[] { "T100001", "T100004", "100008" }, WaybillQueryTests.Column(details, "waybillNo"));
+                Assert.Equal(new[] { "T100001", "T100004", "100008" }, Session.Column(details, "waybillNo"));
             }
         }
 
@@ -126,14 +127,14 @@ namespace TMS.Tests.Package
                 Session.Find<TextBox>(page, "txtSupplierName").Text = "鸿运";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "100008", "T100004", "T100001" }, WaybillQueryTests.Column(grid, "waybillNo"));
+                Assert.Equal(new[] { "100008", "T100004", "T100001" }, Session.Column(grid, "waybillNo"));
                 Assert.Equal("运单数：3　件数：6　取货费：15.0", Session.Find<Label>(page, "lb1").Text);
 
                 Session.Find<TextBox>(page, "txtSupplierName").Text = "";
                 Session.Find<ComboBox>(page, "cmbStatus").SelectedValue = "1";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                Assert.Equal(new[] { "T100003" }, WaybillQueryTests.Column(grid, "waybillNo"));
-                Assert.Equal("已月结", WaybillQueryTests.Column(grid, "settleStatus1").Single());
+                Assert.Equal(new[] { "T100003" }, Session.Column(grid, "waybillNo"));
+                Assert.Equal("已月结", Session.Column(grid, "settleStatus1").Single());
             }
         }
     }

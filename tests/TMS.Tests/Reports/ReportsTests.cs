@@ -8,6 +8,7 @@ using TMS.Tests.Client;
 using TMSServer;
 using Xunit;
 using static TMS.Tests.WaybillQuery.WaybillQueryTests;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Reports
 {

@@ -9,6 +9,7 @@ using TMS.Tests.Client;
 using TMSServer;
 using Utils;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Start
 {
@@ -17,16 +18,6 @@ namespace TMS.Tests.Start
     // between clients and the server's log requests to them.
     public class MainFormTests
     {
-        static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 600 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            Assert.True(done());
-        }
-
         static MainForm Open()
         {
             MainForm main = new MainForm();

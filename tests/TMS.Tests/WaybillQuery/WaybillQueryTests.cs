@@ -12,6 +12,7 @@ using TMS.Tests.Client;
 using TMSServer;
 using Utils;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.WaybillQuery
 {
@@ -39,11 +40,6 @@ namespace TMS.Tests.WaybillQuery
         {
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
             grid.CurrentCell = row.Cells[column];
-        }
-
-        internal static List<string> Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
         internal static List<decimal> Amounts(DataGridView grid, string column)

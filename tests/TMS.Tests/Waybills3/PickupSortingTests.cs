@@ -23,10 +23,10 @@ namespace TMS.Tests.Waybills3
             {
                 Session.Click(main, "btnGoSorting");
                 WayBillPickingSortingUC page = (WayBillPickingSortingUC)Session.Find<TMS.Control.MenuBar.MenuBar>(main, "menuBar").MenuControlList["WayBillPickingSortingUC"];
-                SelfPrintAndPickupTests.Realize(page);
+                Session.Realize(page);
                 Session.Answering(() => Session.Call(page, "WayBillPickingSortingUC_Load", page, EventArgs.Empty));
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Contains("T100105", SelfPrintAndPickupTests.Column(grid, "no"));
+                Assert.Contains("T100105", Session.Column(grid, "no"));
 
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["no"].Value == "T100105").Cells["no"];
                 List<string> messages = Session.Answering(() => Session.Click(page, "btnSorting"), onForm: f =>
@@ -41,7 +41,7 @@ namespace TMS.Tests.Waybills3
 
                 Assert.Equal(new[] { "分拣成功！" }, messages);
                 Assert.Equal(1, server.Data["waybills"].First(w => w.Str("no") == "T100105").Long("sendLineId"));
-                Assert.DoesNotContain("T100105", SelfPrintAndPickupTests.Column(grid, "no"));
+                Assert.DoesNotContain("T100105", Session.Column(grid, "no"));
             }
         }
     }

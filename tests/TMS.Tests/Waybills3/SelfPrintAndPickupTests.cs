@@ -9,6 +9,7 @@ using TMS.SystemFrm;
 using TMS.Tests.Client;
 using TMSServer;
 using Xunit;
+using static TMS.Tests.Client.Session;
 
 namespace TMS.Tests.Waybills3
 {
@@ -25,17 +26,6 @@ namespace TMS.Tests.Waybills3
             Realize(page);
             Session.Answering(() => Session.Call(page, typeof(T).Name + "_Load", page, EventArgs.Empty));
             return page;
-        }
-
-        internal static void Realize(System.Windows.Forms.Control control)
-        {
-            IntPtr handle = control.Handle;
-            foreach (System.Windows.Forms.Control child in control.Controls) Realize(child);
-        }
-
-        internal static List<string> Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
         // 1_3: the courier picks himself, ticks the waybills he carries today and prints them through PrintFrm;
