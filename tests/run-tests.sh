@@ -16,7 +16,7 @@ set +e
 # stays still for ten minutes has hung and is stopped too.
 run() {
   local log=$1 waited=0 still=0 size=-1; shift
-  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/TMS.Tests/bin/Debug/TMS.Tests.dll -parallel none -verbose "$@" > "$log" 2>&1 &
+  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$PWD/tests/TMS.Tests/bin/Debug/TMS.Tests.dll" -parallel none -verbose "$@" > "$log" 2>&1 &
   local pid=$!
   tail -n +1 -f "$log" --pid=$pid &
   while kill -0 $pid 2>/dev/null; do
@@ -24,7 +24,7 @@ run() {
     if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 1)); fi
     if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 1)); else still=0; size=$(stat -c %s "$log"); fi
     if [ $waited -ge 60 ] || [ $still -ge 600 ]; then
-      pkill -9 -f "^mono .*xunit.console.exe tests/TMS.Tests" # a crashed runner ignores SIGTERM
+      pkill -9 -f "^mono .*xunit.console.exe $PWD/tests/TMS.Tests" # a crashed runner ignores SIGTERM
       break
     fi
   done
