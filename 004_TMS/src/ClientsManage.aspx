@@ -1,0 +1,39 @@
+<%@ Page Language="C#" AutoEventWireup="true" Codebehind="ClientsManage.aspx.cs" Inherits="TMS.ClientsManage" %>
+<!DOCTYPE html>
+<html>
+<head>
+  <meta charset="utf-8" />
+  <title>客户管理</title>
+</head>
+<body>
+<form id="ClientsManage" runat="server">
+<h2>客户管理</h2>
+<p>
+  <asp:HyperLink id="hlk_goodsmanage" runat="server">货物管理</asp:HyperLink> |
+  <asp:HyperLink id="hlk_clientsmanage" runat="server" NavigateUrl="ClientsManage.aspx">客户管理</asp:HyperLink> |
+  <asp:HyperLink id="hlk_projectsmanage" runat="server" NavigateUrl="ProjectsManage.aspx">项目管理</asp:HyperLink> |
+  <asp:HyperLink id="hlk_contractmanage" runat="server" NavigateUrl="ContractManage.aspx">合同管理</asp:HyperLink> |
+  <asp:HyperLink id="hlk_contractlist" runat="server" NavigateUrl="ContractList.aspx">合同执行</asp:HyperLink> |
+  <asp:HyperLink id="hlk_contractcount" runat="server" NavigateUrl="ContractCount.aspx">合同统计</asp:HyperLink> |
+  <a href="UserManage.aspx">用户管理</a> |
+  <asp:HyperLink id="hlk_passwordmodifyforadmin" runat="server" NavigateUrl="PasswordModify.aspx">修改密码</asp:HyperLink> |
+  <asp:HyperLink id="hlk_default" runat="server" NavigateUrl="Default.aspx">重新登录</asp:HyperLink>
+</p>
+<p>客户编号 <asp:TextBox id="tbx_cid" runat="server" /> <asp:Button id="btn_search" runat="server" Text="查找" OnClick="btn_search_Click" />
+  <asp:HyperLink id="hlk_clientsadd" runat="server" NavigateUrl="ClientsAdd.aspx">添加客户</asp:HyperLink></p>
+<asp:DataGrid id="dgd_clientsmanage" runat="server" AutoGenerateColumns="false" AllowPaging="true" PageSize="5"
+    OnPageIndexChanged="DataGrid_Page" OnDeleteCommand="DataGrid_Delete" CellPadding="4" BorderWidth="1">
+  <HeaderStyle Font-Bold="true" />
+  <PagerStyle Mode="NumericPages" />
+  <Columns>
+    <asp:BoundColumn DataField="CID" HeaderText="客户编号" />
+    <asp:HyperLinkColumn DataTextField="CName" DataNavigateUrlField="CID" DataNavigateUrlFormatString="clientsmodify.aspx?cid={0}" HeaderText="客户名称" />
+    <asp:BoundColumn DataField="CContactPerson" HeaderText="联系人" />
+    <asp:BoundColumn DataField="CTel" HeaderText="电话" />
+    <asp:BoundColumn DataField="CAddress" HeaderText="地址" />
+    <asp:ButtonColumn CommandName="Delete" Text="删除" />
+  </Columns>
+</asp:DataGrid>
+</form>
+</body>
+</html>
