@@ -112,6 +112,7 @@ namespace TMS
 
 		protected void btn_search_Click(object sender, System.EventArgs e)
 		{
+			dgd_contractlist.CurrentPageIndex=0;
 			BindGrid();
 		}
 

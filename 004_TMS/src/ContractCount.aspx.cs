@@ -177,6 +177,7 @@ namespace TMS
 
 		protected void btn_search_Click(object sender, System.EventArgs e)
 		{
+			dgd_contractlist.CurrentPageIndex=0;
 			BindGrid();
 			BindLabel();
 		}

@@ -2,7 +2,8 @@
 // mono-xsp4 failed to start under this Mono. A short host and nothing more: an HttpListener on 127.0.0.1 handing
 // each GET and POST to Mono's ASP.NET (System.Web.Hosting.ApplicationHost), inside the site's own application
 // domain. Page and file names are matched without regard to case, as IIS does on Windows (the pages redirect to
-// lower-case names), and the site's root opens Default.aspx.
+// lower-case names), and the site's root opens Default.aspx. When ASP.NET ends the site's domain (its bin/ or
+// Web.config changed), the host serves it anew, as IIS restarts an application.
 //
 //   mono bin/Web/bin/WebHost.exe <port> [siteFolder]
 //
@@ -25,10 +26,24 @@ namespace WebHost
         {
             int port = int.Parse(args[0]);
             string site = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
-            Host host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", site);
-            host.Serve(port);
             Console.WriteLine("Contract web site {0} on http://127.0.0.1:{1}/", site, port);
-            Thread.Sleep(Timeout.Infinite);
+            while (true)
+            {
+                Host host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", site);
+                host.Serve(port);
+                try
+                {
+                    while (true)
+                    {
+                        Thread.Sleep(1000);
+                        host.Alive();
+                    }
+                }
+                catch (Exception e) when (e is AppDomainUnloadedException || e is System.Runtime.Remoting.RemotingException)
+                {
+                    // ASP.NET ended the site's domain (its bin/ or Web.config changed): serve it anew
+                }
+            }
         }
     }
 
@@ -42,16 +57,28 @@ namespace WebHost
             return null;
         }
 
+        public void Alive()
+        {
+        }
+
         public void Serve(int port)
         {
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => listener.Close();
             new Thread(() =>
             {
-                while (listener.IsListening)
+                try
                 {
-                    HttpListenerContext context = listener.GetContext();
-                    ThreadPool.QueueUserWorkItem(_ => HttpRuntime.ProcessRequest(new Request(context, SitePath(context.Request.Url.AbsolutePath))));
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        ThreadPool.QueueUserWorkItem(_ => HttpRuntime.ProcessRequest(new Request(context, SitePath(context.Request.Url.AbsolutePath))));
+                    }
+                }
+                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException)
+                {
+                    // the listener was closed with the site's domain
                 }
             }) { IsBackground = true }.Start();
         }

@@ -50,12 +50,40 @@ namespace TMS.Tests.Web
         /// <summary>Posts the form back as the link with this text does (javascript:__doPostBack), e.g. a grid's pager or delete.</summary>
         public Browser Click(string linkText, int index = 0)
         {
-            string target = Regex.Matches(Html, @"__doPostBack\(&#39;([^&]+)&#39;,&#39;&#39;\)"">" + Regex.Escape(linkText) + "</a>")
-                .Cast<Match>().ElementAt(index).Groups[1].Value;
+            return PostBack(Regex.Matches(Html, PostBackLink + Regex.Escape(linkText) + "</a>").Cast<Match>().ElementAt(index).Groups[1].Value);
+        }
+
+        /// <summary>Posts back the link of the grid's row whose first cell is the key (a grid's delete), paging on to find it.</summary>
+        public Browser ClickInRow(string grid, string key, string linkText)
+        {
+            for (int page = 2; ; page++)
+            {
+                Match row = Regex.Match(Grid(grid), @"<tr[^>]*>\s*<td[^>]*>" + Regex.Escape(key) + "</td>.*?</tr>", RegexOptions.Singleline);
+                if (row.Success) return PostBack(Regex.Match(row.Value, PostBackLink + linkText + "</a>").Groups[1].Value);
+                Click(page.ToString());
+            }
+        }
+
+        const string PostBackLink = @"__doPostBack\(&#39;([^&]+)&#39;,&#39;&#39;\)"">";
+
+        Browser PostBack(string target)
+        {
             Dictionary<string, string> form = Fields();
             form["__EVENTTARGET"] = target;
             form["__EVENTARGUMENT"] = "";
             return Submit(form);
+        }
+
+        string Grid(string grid)
+        {
+            return Regex.Match(Html, @"<table[^>]*id=""" + grid + @""".*?</table>", RegexOptions.Singleline).Value;
+        }
+
+        /// <summary>Whether the validator's message is shown (a validator that passed is hidden or not rendered).</summary>
+        public bool Shown(string validator)
+        {
+            Match span = Regex.Match(Html, "<span id=\"" + validator + "\"[^>]*>");
+            return span.Success && !Regex.IsMatch(span.Value, "display:none|visibility:hidden");
         }
 
         /// <summary>The page's text without tags, inputs shown as [value].</summary>
@@ -72,8 +100,7 @@ namespace TMS.Tests.Web
         /// <summary>The rows of a grid, each its cells' text.</summary>
         public List<string[]> Rows(string grid)
         {
-            string table = Regex.Match(Html, @"<table[^>]*id=""" + grid + @""".*?</table>", RegexOptions.Singleline).Value;
-            return Regex.Matches(table, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1)
+            return Regex.Matches(Grid(grid), "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1)
                 .Select(r => Regex.Matches(r.Groups[1].Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline).Cast<Match>()
                     .Select(c => WebUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]+>", "")).Trim()).ToArray())
                 .Where(cells => cells.Length > 1).ToList();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -59,10 +60,10 @@ namespace TMS.Tests.Web
             foreach (string folder in Directory.GetDirectories(from)) Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        /// <summary>The first value of a query run on the stand-in's database.</summary>
-        public object Scalar(string sql)
+        /// <summary>The first value of a query run on the stand-in's database, its @key the value given (null: no row).</summary>
+        public object Scalar(string sql, string key = null)
         {
-            return Sql.Db.Batch(sql).Last().Rows.FirstOrDefault()?[0];
+            return Sql.Db.Run(sql, new Dictionary<string, object> { { "@key", key } }).Last().Rows.FirstOrDefault()?[0];
         }
 
         public void Dispose()
