@@ -61,7 +61,7 @@ namespace TMS
 			}
 			else if (Operators.CompareString(forminfo.ToLower(), "hm", false).Equals(0))
 			{
-				frmLoginHm frmLoginHm = new frmLoginHm();
+				frmLogin25 frmLoginHm = new frmLogin25();
 				if (!((Form)frmLoginHm).ShowDialog().Equals(DialogResult.OK))
 				{
 					return;
@@ -72,7 +72,7 @@ namespace TMS
 			}
 			else if (Operators.CompareString(forminfo.ToLower(), "vallato", false).Equals(0))
 			{
-				frmLoginBZ frmLoginBZ = new frmLoginBZ();
+				frmLogin25 frmLoginBZ = new frmLogin25();
 				if (!((Form)frmLoginBZ).ShowDialog().Equals(DialogResult.OK))
 				{
 					return;

@@ -421,10 +421,10 @@ namespace TMS {
             foreach (XtraTabPage page in TabControl.TabPages) {
                 // The home page is skipped. Every other page whose first control has the given
                 // class name is refreshed, including several open copies of the same control.
-                if ((Strings.Compare(page.Text, "系统主页", false)) == 0) continue;//同名的子UC，也会被该方法刷新
+                if ((string.Compare(page.Text, "系统主页", false)) == 0) continue;//同名的子UC，也会被该方法刷新
                 // The first control on each page is assumed to be a CUserControl. Any other type
                 // throws an invalid cast exception.
-                if (page.Controls.Count > 0 && Strings.Compare(((CUserControl)page.Controls[0]).CLASSName, ucName, false) == 0) {
+                if (page.Controls.Count > 0 && string.Compare(((CUserControl)page.Controls[0]).CLASSName, ucName, false) == 0) {
                     CUserControl uc = (CUserControl)page.Controls[0];
                     uc.DoRefresh(RuntimeHelpers.GetObjectValue(tag));
                 }
@@ -641,7 +641,7 @@ namespace TMS {
                 // A click on empty space, or a second click on the same point, clears the
                 // selection and reloads the full statistics. Clicking a new point filters the
                 // statistics by that argument.
-                if (e.HitInfo.SeriesPoint == null || (Strings.Compare(hitName, e.HitInfo.SeriesPoint.Argument, false)) == 0) {
+                if (e.HitInfo.SeriesPoint == null || (string.Compare(hitName, e.HitInfo.SeriesPoint.Argument, false)) == 0) {
                     hitName = "";
                     LoadStatics("");
                     BindDataBack();

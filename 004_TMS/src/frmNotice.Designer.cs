@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Repository;
 using TMS.GUI.Control;
 using DevExpress.XtraEditors.Repository;
 using System.Data;

@@ -136,11 +136,11 @@ namespace TMS.My
 
             public frmLogin25 m_frmLogin25;
 
-            public frmLogin3 m_frmLogin3;
+            public frmLogin25 m_frmLogin3;
 
-            public frmLoginBZ m_frmLoginBZ;
+            public frmLogin25 m_frmLoginBZ;
 
-            public frmLoginHm m_frmLoginHm;
+            public frmLogin25 m_frmLoginHm;
 
             public frmLoginPey2 m_frmLoginPey2;
 
@@ -370,7 +370,7 @@ namespace TMS.My
                 }
             }
 
-            public frmLogin3 frmLogin3
+            public frmLogin25 frmLogin3
             {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 get
@@ -391,7 +391,7 @@ namespace TMS.My
                 }
             }
 
-            public frmLoginBZ frmLoginBZ
+            public frmLogin25 frmLoginBZ
             {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 get
@@ -412,7 +412,7 @@ namespace TMS.My
                 }
             }
 
-            public frmLoginHm frmLoginHm
+            public frmLogin25 frmLoginHm
             {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 get
