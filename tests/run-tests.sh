@@ -14,9 +14,10 @@ set +e
 # the finalizer while another is made) and Mono's crash report may then hang. Once the runner says
 # "Finished:" or reports a native crash, it gets a minute to exit before it is stopped; a run whose log
 # stays still for ten minutes has hung and is stopped too.
+# The test project is $project (tests/$project), run by $runner.
 run() {
   local log=$1 waited=0 still=0 size=-1; shift
-  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$PWD/tests/TMS.Tests/bin/Debug/TMS.Tests.dll" -parallel none -verbose "$@" > "$log" 2>&1 &
+  MONO_IOMAP=all xvfb-run -a mono "$runner" "$PWD/tests/$project/bin/Debug/$project.dll" -parallel none -verbose "$@" > "$log" 2>&1 &
   local pid=$!
   tail -n +1 -f "$log" --pid=$pid &
   while kill -0 $pid 2>/dev/null; do
@@ -24,7 +25,7 @@ run() {
     if grep -q "^  Finished:\|Native Crash Reporting" "$log"; then waited=$((waited + 1)); fi
     if [ "$(stat -c %s "$log")" = "$size" ]; then still=$((still + 1)); else still=0; size=$(stat -c %s "$log"); fi
     if [ $waited -ge 60 ] || [ $still -ge 600 ]; then
-      pkill -9 -f "^mono .*xunit.console.exe $PWD/tests/TMS.Tests" # a crashed runner ignores SIGTERM
+      pkill -9 -f "^mono .*xunit.console.exe $PWD/tests/$project/" # a crashed runner ignores SIGTERM
       break
     fi
   done
@@ -41,12 +42,17 @@ counts() {
 
 : > "$LOG"
 total=0; failed=0; skipped=0; broken=0
+# The groups are "project:namespace": the main client's tests (TMS.Tests) and the other-version client's
+# (TMS.Logix.Tests, run from its own folder, where its build copies the runner: that client keeps its files in the
+# program's folder).
 if [ $# -gt 0 ]; then
-  groups=("")
+  case "$*" in *TMS.Logix.Tests*) groups=("TMS.Logix.Tests:") ;; *) groups=("TMS.Tests:") ;; esac
 else
-  groups=($(grep -rh "^namespace TMS\.Tests\." tests/TMS.Tests --include=*.cs --exclude-dir=bin --exclude-dir=obj | tr -d '\r' | awk '{ print $2 }' | sort -u))
+  groups=($(for p in TMS.Tests TMS.Logix.Tests; do grep -rh "^namespace ${p//./\\.}\." tests/$p --include=*.cs --exclude-dir=bin --exclude-dir=obj | tr -d '\r' | awk -v p=$p '{ print p ":" $2 }' | sort -u; done))
 fi
-for ns in "${groups[@]}"; do
+for group in "${groups[@]}"; do
+  project=${group%%:*}; ns=${group#*:}
+  runner=$RUNNER; [ "$project" = TMS.Logix.Tests ] && runner="$PWD/tests/$project/bin/Debug/xunit.console.exe"
   part="$LOG.part"
   for attempt in 1 2; do
     if [ -n "$ns" ]; then run "$part" -namespace "$ns"; else run "$part" "$@"; fi

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using LogixServer;
+using Xunit;
+
+namespace TMS.Logix.Tests
+{
+    /// <summary>
+    /// The other-version client's start for the tests: the application-server stand-in started in-process with the
+    /// shipped seed, a login form filled and its login button's handler run, the program run from ModelMain.Main as its
+    /// user would (a UI timer plays the user), and the message boxes the code shows answered.
+    /// </summary>
+    public static class Client
+    {
+        public static readonly string Seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.sql");
+
+        public static StandIn Server()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return StandIn.Start(Seed);
+        }
+
+        /// <summary>A control of a form or page by its (designer) property or field name.</summary>
+        public static T Find<T>(object owner, string name)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            PropertyInfo p = owner.GetType().GetProperty(name, flags);
+            return (T)(p != null ? p.GetValue(owner) : owner.GetType().GetField(name, flags).GetValue(owner));
+        }
+
+        /// <summary>Enters the server, user and password in a login form and runs its login button's handler.</summary>
+        public static void Login(Form login, StandIn server, string user, string password)
+        {
+            Find<Control>(login, "txtAppServerIP").Text = server.Address;
+            Find<Control>(login, "txtUserCode").Text = user;
+            Find<Control>(login, "txtUserPwd").Text = password;
+            login.GetType().GetMethod("btnLogin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { null, null });
+        }
+
+        /// <summary>
+        /// Runs the action while a UI timer closes each message box it shows (returning their texts in order) and hands
+        /// each other form that shows, once, to onForm; a form left open for a minute is closed, so the test fails
+        /// instead of hanging.
+        /// </summary>
+        public static List<string> Answering(Action action, Action<Form> onForm = null)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            DateTime giveUp = DateTime.Now.AddSeconds(60);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (DateTime.Now > giveUp)
+                        {
+                            form.Close();
+                        }
+                        else if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                            form.Close();
+                        }
+                        else if (seen.Add(form))
+                        {
+                            onForm?.Invoke(form);
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>
+        /// Runs the program (ModelMain.Main) with the given LoginForm.txt (none: null); onForm gets each window it opens.
+        /// </summary>
+        public static void Run(string loginForm, Action<Form> onForm)
+        {
+            string file = Path.Combine(Application.StartupPath, "LoginForm.txt");
+            File.Delete(file);
+            if (loginForm != null) File.WriteAllText(file, loginForm);
+            try
+            {
+                Answering(ModelMain.Main, onForm);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it.</summary>
+        public static void RunAs(StandIn server, string user, Action<frmMain> onMain)
+        {
+            bool done = false;
+            ExceptionDispatchInfo failure = null;
+            Run(null, form =>
+            {
+                if (!(form is frmMain main))
+                {
+                    Login(form, server, user, "123456");
+                    return;
+                }
+                Timer wait = new Timer { Interval = 50 };
+                wait.Tick += (s, e) =>
+                {
+                    if (done || Menu(main).Items.Count <= 2) return;
+                    done = true;
+                    wait.Dispose();
+                    try
+                    {
+                        onMain(main);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ExceptionDispatchInfo.Capture(ex);
+                    }
+                    finally
+                    {
+                        main.Close();
+                    }
+                };
+                wait.Start();
+            });
+            failure?.Throw();
+            Assert.True(done, "the main window did not build its menu");
+        }
+
+        /// <summary>The captions of the items of a menu (its groups, or the items of a group).</summary>
+        public static List<string> Captions(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().Select(i => i.Text).ToList();
+        }
+
+        /// <summary>The main window's menu bar.</summary>
+        public static MenuStrip Menu(frmMain main)
+        {
+            return Find<Control>(main, "barDockControlTop").Controls.OfType<MenuStrip>().Single();
+        }
+    }
+}
