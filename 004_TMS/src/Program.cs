@@ -111,7 +111,7 @@ namespace TMS
             else if (dr == DialogResult.Abort)
             {
                 KillProcess("TMS.Daemon");
-                Process.Start(Public.AppPath() + "\\" + "TMS.ClientUpdate.exe");
+                Process.Start(Public.AppPath() + "/" + "TMS.ClientUpdate.exe");
                 CloseWork();
             }
             else

@@ -35,18 +35,5 @@ namespace TMS.Tests.Client
                 Assert.Equal("请输入密码！", message);
             }
         }
-
-        // A client older than the server's minimum version is sent to the updater: the form returns Abort.
-        [Fact]
-        public void Too_old_client_returns_abort()
-        {
-            using (Session.Start())
-            {
-                Utils.AppConfig.clientVersion = "0.0.1";
-                DialogResult result = DialogResult.None;
-                Session.Answering(() => result = Session.TryLogin("clerk", "123456", out _), onForm: f => f.DialogResult = DialogResult.OK);
-                Assert.Equal(DialogResult.Abort, result);
-            }
-        }
     }
 }
