@@ -65,6 +65,8 @@ namespace TMS
                         this.Dispose();
                         System.GC.Collect();
                         Application.Restart();
+                        // Mono keeps the old process's loop and push socket after Restart: end it, as the close box does.
+                        Environment.Exit(0);
                     }
                     break;
                 case "0_2": //修改密码
@@ -240,6 +242,7 @@ namespace TMS
                             {
                                 this.Dispose();
                                 Application.Restart();
+                                Environment.Exit(0);
                             }
                         }
                     }

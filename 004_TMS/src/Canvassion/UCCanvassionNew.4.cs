@@ -76,17 +76,17 @@ namespace TMS.Canvassion
 									// shipType: 0 is delivery line, 1 is pickup point, 2 is
 									// transfer store. Any other shipType leaves the name columns
 									// empty.
-									row["Linename"] = Public.DataTableGetValue(SysData.dtLinesOwnSend, "id", string.Concat("id=", row["lineid"]));
+									row["Linename"] = Public.DataTableGetValue(SysData.dtLinesOwnSend, "name", string.Concat("id=", row["lineid"]));
 								}
 								else if (row["shipType"].ToString() == "1")
 								{
 									row["shipTypename"] = "自提";
-									row["Linename"] = Public.DataTableGetValue(SysData.dtDotOwn, "id", string.Concat("id=", row["dotId"]));
+									row["Linename"] = Public.DataTableGetValue(SysData.dtDotOwn, "name", string.Concat("id=", row["dotId"]));
 								}
 								else if (row["shipType"].ToString() == "2")
 								{
 									row["shipTypename"] = "中转";
-									row["Linename"] = Public.DataTableGetValue(SysData.dtTransferStore, "id", string.Concat("id=", row["storeId"]));
+									row["Linename"] = Public.DataTableGetValue(SysData.dtTransferStore, "name", string.Concat("id=", row["storeId"]));
 								}
 								if (row["waybillSource"].ToString() == "0")
 								{

@@ -299,7 +299,7 @@ namespace TMS.Canvassion
             zgPanel3.Height = 90;
             WayBillControlsLocation.SetControl(zgLineX1, new Point(21, 46), 1300 + 0);
             WayBillControlsLocation.SetControl(label8, new Point(24, 20), font);
-            WayBillControlsLocation.SetControl(lblMembershipCard, new Point(76, 21), font, 140 + 0);
+            WayBillControlsLocation.SetControl(lblMembershipCard, new Point(76, 21), font, new Size(140, 20));
             WayBillControlsLocation.SetControl(label9, new Point(227, 20), font);
             WayBillControlsLocation.SetControl(lblWaybillNum, new Point(325, 18), font, new Size(30, 20));
             WayBillControlsLocation.SetControl(btnNext, new Point(400, 12), new Size(110, 30));

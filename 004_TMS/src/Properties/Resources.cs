@@ -5,13 +5,13 @@ namespace TMS.Properties
 {
     /// <summary>
     /// The client's images and icons. The first commit has none of them, so every one is a blank
-    /// placeholder (a transparent 16x16 image, a blank 16x16 icon) under the name the code reads.
+    /// placeholder (a plain light-grey 16x16 image, so that each control can be seen; a blank 16x16 icon) under the name the code reads.
     /// </summary>
     internal static class Resources
     {
         private static Bitmap Blank()
         {
-            return new Bitmap(16, 16);
+            return Blank(Color.Gainsboro);
         }
 
         /// <summary>A blank of one colour: MainForm's header pictures, so that its buttons and white labels can be seen.</summary>

@@ -143,19 +143,23 @@ namespace TMS.Tests.Waybill
             {
                 UCCanvassionNew page = OpenEntry(out MainForm main);
                 Pick(page, "cbsSender", "G0002");
-                NewReceiver(page, "待分拣新客户");
+                // a receiver found by its phone brings no line to the bill; the server proposes the customer's line
+                Session.Find<TextBox>(page, "tbSearchReceiverTel").Text = "13911110003";
+                Session.Answering(() => Session.Click(page, "btnReceiverQuery"));
                 Goods(page, "灯具", "1", "12", "cbReceiverPay");
-                string shown = null;
+                string shown = null, proposed = null;
 
                 Check(page, f =>
                 {
                     shown = f.GetType().Name;
+                    proposed = Session.Find<Label>(f, "lblNow").Text;
                     Session.Find<ComboBox>(f, "cmbTarget").SelectedValue = 1L;
                     Session.Click(f, "btnSubmit");
                 });
 
                 Assert.Equal("NoLineSetForm", shown);
-                Row saved = server.Data["waybills"].Single(w => w.Str("receiverName") == "待分拣新客户");
+                Assert.Equal("配送 白云-机场路线", proposed);
+                Row saved = server.Data["waybills"].Last(w => w.Str("receiverId") == "G0003");
                 Assert.Equal(1, saved.Long("sendLineId"));
                 Assert.Equal(1, saved.Int("sortingstatus"));
                 main.Close();
@@ -305,7 +309,9 @@ namespace TMS.Tests.Waybill
         {
             using (Session.Login("admin"))
             {
+                SysData.ScreenSize = SysEnum.EnumScreenSize.Large; // a 1920-wide screen, as the README runs it
                 UCCanvassionNew page = OpenEntry(out MainForm main);
+                SysData.ScreenSize = SysEnum.EnumScreenSize.Small;
 
                 Session.Answering(() => Session.Click(page, "btnReadMembershipCard"), onForm: f =>
                 {
@@ -316,7 +322,9 @@ namespace TMS.Tests.Waybill
                     }
                 });
 
-                Assert.Equal("M0003", Session.Find<Label>(page, "lblMembershipCard").Text);
+                Label card = Session.Find<Label>(page, "lblMembershipCard");
+                Assert.Equal("M0003", card.Text);
+                Assert.True(card.Height >= card.Font.Height); // else Mono draws no line of it
                 Assert.Equal("白云服装批发", Session.Find<ZGComboBoxSuper>(page, "cbsSender").Text);
                 Assert.Equal("13911110003", Session.Find<TextBox>(page, "tbSendTel").Text);
                 Assert.Equal("白云区", Session.Find<ZGComboBoxSuper>(page, "cbsSendArea").Text);
