@@ -16,7 +16,7 @@ set +e
 # stays still for ten minutes has hung and is stopped too.
 run() {
   local log=$1 waited=0 still=0 size=-1; shift
-  MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$PWD/tests/TMS.Tests/bin/Debug/TMS.Tests.dll" -parallel none -verbose "$@" > "$log" 2>&1 &
+  LANG=zh_CN.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$RUNNER" "$PWD/tests/TMS.Tests/bin/Debug/TMS.Tests.dll" -parallel none -verbose "$@" > "$log" 2>&1 &
   local pid=$!
   tail -n +1 -f "$log" --pid=$pid &
   while kill -0 $pid 2>/dev/null; do

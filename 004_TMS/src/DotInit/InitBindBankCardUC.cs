@@ -16,7 +16,16 @@ namespace TMS.DotInit
             InitializeComponent();
             this.cbbBankName.Items.AddRange(new object[] { "中国工商银行", "中国农业银行", "中国银行", "中国建设银行", "交通银行", "招商银行", "中国邮政储蓄银行", "广发银行", "兴业银行" });
             this.tbAccountName.Text = SysData.User.loginname;
+        }
+
+        /// <summary>
+        /// InitFrm brings the page forward at step 3 (created with the others before step 1 ran): the bank's
+        /// phone is then the one step 1 verified.
+        /// </summary>
+        public new void BringToFront()
+        {
             this.tbBankPhone.Text = SysData.User.phone;
+            base.BringToFront();
         }
 
         private void btnNext_Click(object sender, EventArgs e)

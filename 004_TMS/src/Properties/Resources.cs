@@ -14,10 +14,13 @@ namespace TMS.Properties
             return Blank(Color.Gainsboro);
         }
 
-        /// <summary>A blank of one colour: MainForm's header pictures, so that its buttons and white labels can be seen.</summary>
-        private static Bitmap Blank(Color color)
+        /// <summary>
+        /// A blank of one colour: MainForm's header pictures, so that its buttons and white labels can be seen; the
+        /// forms' field frames in the size their controls stand on.
+        /// </summary>
+        private static Bitmap Blank(Color color, int width = 16, int height = 16)
         {
-            Bitmap bitmap = new Bitmap(16, 16);
+            Bitmap bitmap = new Bitmap(width, height);
             using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
             return bitmap;
         }
@@ -58,7 +61,7 @@ namespace TMS.Properties
         internal static Bitmap loginbgZALDETEC => Blank();
         internal static Bitmap logoTMS => Blank();
         internal static Bitmap logoZALDETEC => Blank();
-        internal static Bitmap membership => Blank();
+        internal static Bitmap membership => Blank(Color.Gainsboro, 522, 181);
         internal static Bitmap notice => Blank(Color.Gainsboro);
         internal static Bitmap notice_gif => Blank(Color.Orange);
         internal static Bitmap open => Blank();
@@ -100,8 +103,8 @@ namespace TMS.Properties
         internal static Bitmap 疑似遗失统计_灰 => Blank();
         internal static Bitmap 站内运营统计 => Blank();
         internal static Bitmap 站内运营统计_灰 => Blank();
-        internal static Bitmap 系统表格大 => Blank();
-        internal static Bitmap 系统表格小 => Blank();
+        internal static Bitmap 系统表格大 => Blank(Color.Gainsboro, 1310, 720);
+        internal static Bitmap 系统表格小 => Blank(Color.Gainsboro, 855, 482);
         internal static Bitmap 线路运营统计 => Blank();
         internal static Bitmap 线路运营统计_灰 => Blank();
         internal static Bitmap 经销商缴费明细 => Blank();

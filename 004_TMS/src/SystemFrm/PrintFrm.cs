@@ -60,6 +60,8 @@ namespace TMS.SystemFrm
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
+                    // to the printer: Mono's preview leaves its own controller on the document
+                    document.PrintController = new StandardPrintController();
                     document.Print();
                 }
             }

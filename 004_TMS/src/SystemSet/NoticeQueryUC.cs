@@ -111,7 +111,8 @@ namespace TMS.SystemSet
                     row["readStatus1"] = "已读";
                 }
             }
-            ClientHelper.ShowMsg(Public.ObjToStr(row["content"]), Public.ObjToStr(row["title"]), true);
+            // the title heads the text too: a window's caption is not drawn where no window manager runs (Xvfb)
+            ClientHelper.ShowMsg(Public.ObjToStr(row["title"]) + Environment.NewLine + Public.ObjToStr(row["content"]), Public.ObjToStr(row["title"]), true);
         }
 
         private void zgPager1_OnPageIndexChanged(object sender, Control.Control.PageEventArgs e)
@@ -123,6 +124,7 @@ namespace TMS.SystemSet
         private void btnReset_Click(object sender, EventArgs e)
         {
             zgPanel9.Reset();
+            this.dtpStart.Value = DateTime.Today.AddMonths(-1);
             this.dtpStart.Checked = false;
             this.dtpEnd.Checked = false;
         }

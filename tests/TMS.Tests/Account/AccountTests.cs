@@ -69,7 +69,7 @@ namespace TMS.Tests.Account
             {
                 AccountUC page = Open(new AccountUC());
 
-                Assert.Equal(12800m.ToString("C2"), Session.Find<Label>(page, "lbSumAmount").Text);
+                Assert.Equal("￥12,800.00", Session.Find<Label>(page, "lbSumAmount").Text); // the runner starts Mono in Chinese (LANG)
                 Assert.Equal(12600m.ToString("C2"), Session.Find<Label>(page, "lbExtractAmount").Text);
                 Assert.Equal(200m.ToString("C2"), Session.Find<Label>(page, "lbFixedAmount").Text);
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");

@@ -51,8 +51,14 @@ namespace TMS.Tests.Start
                     Assert.Equal("春节期间收发货安排", grid.Rows.Cast<DataRow>().Single()["title"]);
                     Assert.Equal("未读", grid.Rows[0]["readStatus1"]);
 
-                    Assert.Contains("暂停揽收", Session.Answering(() => Session.Call(page, "dgvNotice_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0))).Single());
+                    string shown = Session.Answering(() => Session.Call(page, "dgvNotice_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0))).Single();
+                    Assert.StartsWith("春节期间收发货安排", shown);
+                    Assert.Contains("暂停揽收", shown);
                     Assert.Equal("已读", grid.Rows[0]["readStatus1"]);
+
+                    // 重置 puts the start date back to its default, a month back
+                    Session.Click(page, "btnReset");
+                    Assert.Equal(System.DateTime.Today.AddMonths(-1), Session.Find<DateTimePicker>(page, "dtpStart").Value.Date);
                 }
                 Assert.True(NoneUnread());
             }

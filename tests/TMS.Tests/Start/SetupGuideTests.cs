@@ -29,7 +29,8 @@ namespace TMS.Tests.Start
                     try
                     {
                         InitVerifyPhoneUC phone = Session.Find<InitVerifyPhoneUC>(init, "initVerifyPhoneUC");
-                        Assert.Equal("验证码已发送至138****0003", Session.Answering(() => Session.Click(phone, "btnSendCode")).Single());
+                        Session.Find<ZGTextBox>(phone, "tbPhone").Text = "13900000009"; // the dot master's new phone
+                        Assert.Equal("验证码已发送至139****0009", Session.Answering(() => Session.Click(phone, "btnSendCode")).Single());
                         Session.Find<ZGTextBox>(phone, "tbCode").Text = server.Data["verifyCodes"].Last().Str("code");
                         Assert.Empty(Session.Answering(() => Session.Click(phone, "btnNext")));
                         Assert.Equal(2, init.step);
@@ -83,6 +84,7 @@ namespace TMS.Tests.Start
                 Assert.Equal("0757-86001234", dot.Str("tel1"));
                 Assert.Equal("440605", dot.Str("areaId"));
                 Assert.Equal("6222021234567890123", account.Str("bankCardNo"));
+                Assert.Equal("13900000009", account.Str("bankPhone"));
                 Assert.Equal("123456", account.Str("payPassword"));
                 Assert.Equal(account.Str("account"), user.Str("account"));
                 Assert.Equal(account.Str("account"), dot.Str("accountId"));

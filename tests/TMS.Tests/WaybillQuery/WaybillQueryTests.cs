@@ -353,5 +353,43 @@ namespace TMS.Tests.WaybillQuery
             }
             File.Delete(file);
         }
+
+        // 面单打印 (0_7) prints the labels of the waybills shown to the default printer: CUPS's PDF printer
+        // writes the print as a PDF into ~/PDF, which holds the waybill number.
+        [Fact]
+        public void Waybill_labels_print_as_a_PDF_on_the_default_printer()
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            HashSet<string> before = new HashSet<string>(Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0]);
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
+                Search(page, "T100004");
+                Session.Answering(() => MenuEntry(page, "0_7"), onForm: f =>
+                {
+                    if (f is PrintByQuerySetForm) Confirm(f, () => { });
+                    else if (f is TMS.SystemFrm.PrintFrm) f.BeginInvoke((Action)(() => { Session.Click(f, "btnPrint"); f.Close(); }));
+                    else if (f.AcceptButton is Button ok) f.BeginInvoke((Action)(() => ok.PerformClick())); // the print dialog
+                });
+            }
+            for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains("T100004")); i++) System.Threading.Thread.Sleep(500);
+            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("T100004"));
+        }
+
+        /// <summary>The text (pdftotext) of each PDF in dir that was not there before.</summary>
+        static List<string> PrintedPdfs(string dir, HashSet<string> before)
+        {
+            List<string> texts = new List<string>();
+            foreach (string pdf in Directory.Exists(dir) ? Directory.GetFiles(dir, "*.pdf").Where(f => !before.Contains(f)) : new string[0])
+            {
+                using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    texts.Add(p.StandardOutput.ReadToEnd());
+                    p.WaitForExit();
+                }
+            }
+            return texts;
+        }
     }
 }
