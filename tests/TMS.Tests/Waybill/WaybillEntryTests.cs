@@ -143,19 +143,23 @@ namespace TMS.Tests.Waybill
             {
                 UCCanvassionNew page = OpenEntry(out MainForm main);
                 Pick(page, "cbsSender", "G0002");
-                NewReceiver(page, "待分拣新客户");
+                // a receiver found by its phone brings no line to the bill; the server proposes the customer's line
+                Session.Find<TextBox>(page, "tbSearchReceiverTel").Text = "13911110003";
+                Session.Answering(() => Session.Click(page, "btnReceiverQuery"));
                 Goods(page, "灯具", "1", "12", "cbReceiverPay");
-                string shown = null;
+                string shown = null, proposed = null;
 
                 Check(page, f =>
                 {
                     shown = f.GetType().Name;
+                    proposed = Session.Find<Label>(f, "lblNow").Text;
                     Session.Find<ComboBox>(f, "cmbTarget").SelectedValue = 1L;
                     Session.Click(f, "btnSubmit");
                 });
 
                 Assert.Equal("NoLineSetForm", shown);
-                Row saved = server.Data["waybills"].Single(w => w.Str("receiverName") == "待分拣新客户");
+                Assert.Equal("配送 白云-机场路线", proposed);
+                Row saved = server.Data["waybills"].Last(w => w.Str("receiverId") == "G0003");
                 Assert.Equal(1, saved.Long("sendLineId"));
                 Assert.Equal(1, saved.Int("sortingstatus"));
                 main.Close();
