@@ -265,7 +265,7 @@ namespace TMS
             this.LabelControl1.Text = "常用功能";
             ucDeskTopBtn[] tiles = { this.UcDeskTopBtn1, this.UcDeskTopBtn2, this.UcDeskTopBtn3, this.UcDeskTopBtn4, this.UcDeskTopBtn5, this.UcDeskTopBtn6, this.UcDeskTopBtn7, this.UcDeskTopBtn8, this.UcDeskTopBtn9 };
             string[,] pages = {
-                { "新建运输", "", "", "" }, { "员工资料", "TMS", "ucStaffEdit", "0101" }, { "角色权限", "TMS", "ucRoleEdit", "0102" },
+                { "新建运输", "", "", "" }, { "员工资料", "TMS", "ucStaffList", "0101" }, { "角色权限", "TMS", "ucRoleList", "0102" },
                 { "角色分配", "TMS", "ucRoleEdit3", "0103" }, { "系统代码", "TMS", "ucSysCode", "0104" }, { "报表模板", "TMS", "ucReportList", "0105" },
                 { "售后工单", "CTMS.FeedBack", "ucFeedBack", "0403" }, { "", "", "", "" }, { "", "", "", "" } };
             Image[] images = { Res.new_24, Res.user_48, Res.role_24, Res.lock_24, Res.database_32, Res.report, Res.waybill, Res.other, Res.other };

@@ -51,7 +51,7 @@ namespace DevExpress.XtraGrid
             GridView view = View;
             if (view == null) return;
             List<GridColumn> shown = view.Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
-            if (shown.Count > 0 && (rebuild || ColumnCount == 0))
+            if (shown.Count > 0 && (rebuild || ColumnCount == 0 || Columns.Cast<DataGridViewColumn>().Any(c => !(c.Tag is GridColumn))))
             {
                 AutoGenerateColumns = false;
                 Columns.Clear();

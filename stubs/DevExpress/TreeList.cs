@@ -1,8 +1,10 @@
 // DevExpress stand-in (see Common.cs): the tree list, a TreeView built from a table: a row is a node, its parent the row
 // whose KeyFieldName equals its ParentFieldName, the roots those whose parent is RootValue; a node shows the first
-// shown column. AfterCheckNode is raised when the user checks a node, not when the code does.
+// shown column. The user checks nodes whether or not the cells are editable (OptionsBehavior.Editable); AfterCheckNode is
+// raised when the user checks a node, not when the code does.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -44,7 +46,7 @@ namespace DevExpress.XtraTreeList
 
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
-    public class TreeList : TreeView
+    public class TreeList : TreeView, ISupportInitialize
     {
         readonly Dictionary<string, TreeListNode> byKey = new Dictionary<string, TreeListNode>();
         object dataSource;
@@ -95,16 +97,14 @@ namespace DevExpress.XtraTreeList
             EndUpdate();
         }
 
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         /// <summary>The node of the row whose key is the given value; null when there is none.</summary>
         public TreeListNode FindNodeByKeyID(object keyID)
         {
             return byKey.TryGetValue(Convert.ToString(keyID), out TreeListNode node) ? node : null;
-        }
-
-        protected override void OnBeforeCheck(TreeViewCancelEventArgs e)
-        {
-            base.OnBeforeCheck(e);
-            if (!Setting && !OptionsBehavior.Editable) e.Cancel = true;
         }
 
         protected override void OnAfterCheck(TreeViewEventArgs e)

@@ -136,9 +136,9 @@ namespace LogixServer
                 case null:
                     return JValue.CreateNull();
                 case DataSet ds:
-                    StringWriter xml = new StringWriter();
-                    ds.WriteXml(xml, XmlWriteMode.WriteSchema);
-                    return new JObject { ["dataset"] = xml.ToString() };
+                    StringWriter diffgram = new StringWriter();
+                    ds.WriteXml(diffgram, XmlWriteMode.DiffGram);
+                    return new JObject { ["schema"] = ds.GetXmlSchema(), ["diffgram"] = diffgram.ToString() };
                 case bool b:
                     return b;
                 default:

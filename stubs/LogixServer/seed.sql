@@ -2,7 +2,8 @@
 -- client's Oracle ones (VARCHAR2, NUMBER, DATE: the stand-in answers them as text, decimal and DateTime); dates of
 -- plans, transports and the like are relative to today, so the statistics always have data.
 -- Logins (password 123456 each, stored as StringUtil.EncodePwd gives it): admin (every privilege), dd (dispatcher:
--- system codes, business and after-sales), ywy (a staff member who may not log in).
+-- system codes, business and after-sales), ywy (a staff member who may not log in). Login names are matched without
+-- regard to case (the staff page enters them in capitals).
 
 CREATE TABLE GM_CONFIG (CONFIG_TYPE VARCHAR2(50) PRIMARY KEY, CONFIG_VALUE VARCHAR2(200));
 INSERT INTO GM_CONFIG VALUES ('FULL_NAME', '示例轿运物流有限公司');
@@ -15,7 +16,7 @@ INSERT INTO S_DB_VERSION VALUES ('2.5.3', datetime('now', 'localtime', '-3 days'
 CREATE TABLE S_PKID (VAL NUMBER);
 INSERT INTO S_PKID VALUES (100000);
 
-CREATE TABLE S_STAFF (STAFF_ID NUMBER PRIMARY KEY, STAFF_CODE VARCHAR2(30), STAFF_NAME VARCHAR2(30), STAFF_PWD VARCHAR2(64),
+CREATE TABLE S_STAFF (STAFF_ID NUMBER PRIMARY KEY, STAFF_CODE VARCHAR2(30) COLLATE NOCASE, STAFF_NAME VARCHAR2(30), STAFF_PWD VARCHAR2(64),
   GENDER VARCHAR2(4), DEPARTMENT VARCHAR2(30), POSITION VARCHAR2(30), TITLE VARCHAR2(10), TELEPHONE VARCHAR2(30),
   JOB_CODE VARCHAR2(30), B_USER NUMBER, B_ADMIN_DATA NUMBER, B_READONLY NUMBER, B_YUN NUMBER, B_PIC VARCHAR2(4));
 INSERT INTO S_STAFF VALUES (1, 'admin', '管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '男', '信息部', '系统管理员', '全部', '13800000001', 'A001', 1, 1, 0, 0, '无');
@@ -34,15 +35,15 @@ INSERT INTO S_ROLE VALUES (2, '调度员', '业务与售后，系统代码');
 CREATE TABLE S_PRIVILEGE (PRIVILEGE_ID VARCHAR2(20) PRIMARY KEY, PARENT_PRIVILEGE_ID VARCHAR2(20), PRIVILEGE_NAME VARCHAR2(50),
   ICON VARCHAR2(50), DLL_NAME VARCHAR2(50), CLASS_NAME VARCHAR2(50), SEQ_NO NUMBER);
 INSERT INTO S_PRIVILEGE VALUES ('01', NULL, '系统管理', 'config_32', NULL, NULL, 1);
-INSERT INTO S_PRIVILEGE VALUES ('0101', '01', '员工资料', 'user_24', 'TMS', 'ucStaffEdit', 2);
-INSERT INTO S_PRIVILEGE VALUES ('0102', '01', '角色权限', 'role_24', 'TMS', 'ucRoleEdit', 3);
+INSERT INTO S_PRIVILEGE VALUES ('0101', '01', '员工资料', 'user_24', 'TMS', 'ucStaffList', 2);
+INSERT INTO S_PRIVILEGE VALUES ('0102', '01', '角色权限', 'role_24', 'TMS', 'ucRoleList', 3);
 INSERT INTO S_PRIVILEGE VALUES ('0103', '01', '角色分配', 'lock_24', 'TMS', 'ucRoleEdit3', 4);
 INSERT INTO S_PRIVILEGE VALUES ('0104', '01', '系统代码', 'database24', 'TMS', 'ucSysCode', 5);
 INSERT INTO S_PRIVILEGE VALUES ('0105', '01', '报表模板', 'reportSmall', 'TMS', 'ucReportList', 6);
 INSERT INTO S_PRIVILEGE VALUES ('02', NULL, '业务管理', 'waybill', NULL, NULL, 10);
 INSERT INTO S_PRIVILEGE VALUES ('0252', '02', '我的提醒', 'letter_48', NULL, NULL, 11);
 INSERT INTO S_PRIVILEGE VALUES ('025201', '0252', '待处理质损', 'list_24', 'CTMS.FeedBack', 'ucFeedBack', 12);
-INSERT INTO S_PRIVILEGE VALUES ('025202', '0252', '未分配角色的员工', 'list_24', 'TMS', 'ucStaffEdit', 13);
+INSERT INTO S_PRIVILEGE VALUES ('025202', '0252', '未分配角色的员工', 'list_24', 'TMS', 'ucStaffList', 13);
 INSERT INTO S_PRIVILEGE VALUES ('04', NULL, '售后管理', 'other', NULL, NULL, 20);
 INSERT INTO S_PRIVILEGE VALUES ('0403', '04', '售后工单', 'list_24', 'CTMS.FeedBack', 'ucFeedBack', 21);
 INSERT INTO S_PRIVILEGE VALUES ('040311', '0403', '质损审核', NULL, NULL, NULL, 22);
@@ -66,7 +67,7 @@ INSERT INTO S_ROLE_PRIVILEGE VALUES (107, 2, '0403');
 CREATE TABLE S_REMINDER (PRIVILEGE_ID VARCHAR2(20) PRIMARY KEY, TITLE VARCHAR2(50), SQL_CONTENT VARCHAR2(1000),
   DLL_NAME VARCHAR2(50), CLASS_NAME VARCHAR2(50), MODUAL_NAME VARCHAR2(50));
 INSERT INTO S_REMINDER VALUES ('01', '待处理的质损工单', 'select count(*) from ifm_damage where curr_user = ''[userName]''', 'CTMS.FeedBack', 'ucFeedBack', '售后工单');
-INSERT INTO S_REMINDER VALUES ('02', '未分配角色的员工', 'select count(*) from s_staff a where not exists (select 1 from s_staff_role b where b.staff_id = a.staff_id)', 'TMS', 'ucStaffEdit', '员工资料');
+INSERT INTO S_REMINDER VALUES ('02', '未分配角色的员工', 'select count(*) from s_staff a where not exists (select 1 from s_staff_role b where b.staff_id = a.staff_id)', 'TMS', 'ucStaffList', '员工资料');
 
 -- Statistics on the home page: each counted by its SQL.
 CREATE TABLE S_STATICS (STATICS_ID NUMBER PRIMARY KEY, TITLE VARCHAR2(50), SQL_CONTENT VARCHAR2(1000), SEQ_NO NUMBER);

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using LogixServer;
+using TMS.GUI.Control;
 using Xunit;
 
 namespace TMS.Logix.Tests
@@ -44,11 +45,11 @@ namespace TMS.Logix.Tests
         }
 
         /// <summary>
-        /// Runs the action while a UI timer closes each message box it shows (returning their texts in order) and hands
-        /// each other form that shows, once, to onForm; a form left open for a minute is closed, so the test fails
-        /// instead of hanging.
+        /// Runs the action while a UI timer closes each message box it shows, or answers it Yes (returning their texts in
+        /// order), and hands each other form that shows, once, to onForm; a form left open for a minute is closed, so
+        /// the test fails instead of hanging.
         /// </summary>
-        public static List<string> Answering(Action action, Action<Form> onForm = null)
+        public static List<string> Answering(Action action, Action<Form> onForm = null, bool yes = false)
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -66,7 +67,8 @@ namespace TMS.Logix.Tests
                         else if (form.GetType().Name == "MessageBoxForm")
                         {
                             texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                            form.Close();
+                            if (yes) form.DialogResult = DialogResult.Yes;
+                            else form.Close();
                         }
                         else if (seen.Add(form))
                         {
@@ -83,14 +85,14 @@ namespace TMS.Logix.Tests
         /// <summary>
         /// Runs the program (ModelMain.Main) with the given LoginForm.txt (none: null); onForm gets each window it opens.
         /// </summary>
-        public static void Run(string loginForm, Action<Form> onForm)
+        public static void Run(string loginForm, Action<Form> onForm, bool yes = false)
         {
             string file = Path.Combine(Application.StartupPath, "LoginForm.txt");
             File.Delete(file);
             if (loginForm != null) File.WriteAllText(file, loginForm);
             try
             {
-                Answering(ModelMain.Main, onForm);
+                Answering(ModelMain.Main, onForm, yes);
             }
             finally
             {
@@ -98,8 +100,11 @@ namespace TMS.Logix.Tests
             }
         }
 
-        /// <summary>Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it.</summary>
-        public static void RunAs(StandIn server, string user, Action<frmMain> onMain)
+        /// <summary>
+        /// Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it;
+        /// the other windows the program opens go to onDialog, its message boxes are answered Yes when yes is set.
+        /// </summary>
+        public static void RunAs(StandIn server, string user, Action<frmMain> onMain, Action<Form> onDialog = null, bool yes = false)
         {
             bool done = false;
             ExceptionDispatchInfo failure = null;
@@ -107,7 +112,8 @@ namespace TMS.Logix.Tests
             {
                 if (!(form is frmMain main))
                 {
-                    Login(form, server, user, "123456");
+                    if (form is frmLogin25) Login(form, server, user, "123456");
+                    else onDialog?.Invoke(form);
                     return;
                 }
                 Timer wait = new Timer { Interval = 50 };
@@ -130,7 +136,7 @@ namespace TMS.Logix.Tests
                     }
                 };
                 wait.Start();
-            });
+            }, yes);
             failure?.Throw();
             Assert.True(done, "the main window did not build its menu");
         }
@@ -139,6 +145,33 @@ namespace TMS.Logix.Tests
         public static List<string> Captions(ToolStripItemCollection items)
         {
             return items.Cast<ToolStripItem>().Select(i => i.Text).ToList();
+        }
+
+        /// <summary>Clicks an item of a menu group and returns the page of the tab it opens.</summary>
+        public static CUserControl Open(frmMain main, string group, string item)
+        {
+            ToolStripMenuItem menu = (ToolStripMenuItem)Menu(main).Items.Cast<ToolStripItem>().Single(i => i.Text == group);
+            menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+            return Page(main);
+        }
+
+        /// <summary>The page of the main window's selected tab, once shown.</summary>
+        public static CUserControl Page(frmMain main)
+        {
+            Application.DoEvents();
+            return (CUserControl)Find<DevExpress.XtraTab.XtraTabControl>(main, "TabControl").SelectedTabPage.Controls[0];
+        }
+
+        /// <summary>Clicks a button of a page or form by its name.</summary>
+        public static void Click(object owner, string button)
+        {
+            Find<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>The message the main window's status bar shows.</summary>
+        public static string Status(frmMain main)
+        {
+            return Find<Control>(main, "lblMessage").Text.Trim();
         }
 
         /// <summary>The main window's menu bar.</summary>

@@ -99,6 +99,12 @@ namespace TMS.GUI.Control
             }
         }
 
+        /// <summary>Asks the main window to open a page (obj: its class and the record it shows) in a tab of that caption.</summary>
+        protected void Jump(JumpToModel obj, string caption)
+        {
+            JumpEvent?.Invoke(obj, caption);
+        }
+
         protected void ShowNormalMsg(string msg)
         {
             ShowNormalMsgEvent?.Invoke(msg);

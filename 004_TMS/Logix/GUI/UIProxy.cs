@@ -10,7 +10,8 @@
 //   string, number, boolean or null; a DataSet is {"schema": "<its XSD>", "diffgram": "<its DiffGram XML>"} (rows with
 //   their states and original values); bytes are {"base64": "..."}.
 //   The answer is 200 with {"value": ...}: a string (a scalar, a date as "yyyy-MM-dd HH:mm:ss", bytes in Base64, or
-//   null), a boolean, or a DataSet as {"dataset": "<XML with its schema>"}; a failure is 500 with {"error": "..."},
+//   null), a boolean, or a DataSet as in the arguments (its rows' states kept: a new record the server makes for the
+//   client to fill arrives as an added row); a failure is 500 with {"error": "..."},
 //   which the call throws as an Exception.
 using System;
 using System.Collections.Generic;
@@ -169,10 +170,11 @@ namespace TMS.GUI.LogixConnector
 
         static object Read(JToken value)
         {
-            if (value is JObject o && o["dataset"] != null)
+            if (value is JObject o && o["diffgram"] != null)
             {
                 DataSet ds = new DataSet();
-                ds.ReadXml(new StringReader((string)o["dataset"]), XmlReadMode.ReadSchema);
+                ds.ReadXmlSchema(new StringReader((string)o["schema"]));
+                ds.ReadXml(new StringReader((string)o["diffgram"]), XmlReadMode.DiffGram);
                 return ds;
             }
             return value == null || value.Type == JTokenType.Null ? null : ((JValue)value).Value is bool b ? (object)b : (string)value;

@@ -1,5 +1,5 @@
-// The application-server stand-in (see StandIn.cs): the CommonBiz module's reads: a query of the client's own (Oracle)
-// SQL, and a table's rows by a condition.
+// The application-server stand-in (see StandIn.cs): the CommonBiz module: a query of the client's own (Oracle) SQL, a
+// table's rows by a condition, and the save of such tables' changes.
 using System.Data;
 
 namespace LogixServer.Modules
@@ -17,6 +17,13 @@ namespace LogixServer.Modules
         public DataSet GetData(string table, string whereSuffix)
         {
             return Set(Db.Table(table, whereSuffix));
+        }
+
+        /// <summary>Applies the rows added, changed and deleted in each table of the set to the table of its name.</summary>
+        public bool SaveData(DataSet ds)
+        {
+            Db.Save(ds);
+            return true;
         }
     }
 }
