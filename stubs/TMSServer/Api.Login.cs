@@ -76,7 +76,8 @@ namespace TMSServer
                 { "dtTransferStore", transferLines.Select(l => new Row { { "id", l.Long("endstoreid") }, { "name", Data["stores"].Find(l.Long("endstoreid")).Str("name") }, { "lineid", l.Long("id") } }).ToList() },
                 { "dtTransferLineBatch", Data["transferLineBatches"].Where(b => transferLines.Any(l => l.Long("id") == b.Long("lineId"))).ToList() },
                 { "dtFerryLine", Data["ferryLines"].Where(l => l.Long("storeId") == storeId).ToList() },
-                { "dtRole", Without(Data["roles"], "rights") },
+                // the role id as text, as a user's station (岗位) is: the job boxes select the role by it
+                { "dtRole", Without(Data["roles"], "rights").Select(role => new Row(role) { ["id"] = role.Str("id") }).ToList() },
                 { "dtPCUser", Without(Data["users"].Where(u => u.Long("storeId") == storeId), "password") },
                 { "dtGuest", Data["customers"].Where(c => c.Long("storeId") == storeId).ToList() },
             };

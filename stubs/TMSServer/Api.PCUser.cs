@@ -175,5 +175,12 @@ namespace TMSServer
             });
             return Ok(new Dictionary<string, object> { { "filePath", path } }, "上传成功");
         }
+
+        /// <summary>The bytes of the image uploaded last under that path (served under HostImage), or null.</summary>
+        public byte[] Image(string path)
+        {
+            Row image = Data["images"].LastOrDefault(i => i.Str("filePath") == path);
+            return image == null ? null : Convert.FromBase64String(image.Str("content"));
+        }
     }
 }

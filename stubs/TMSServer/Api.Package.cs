@@ -172,9 +172,9 @@ namespace TMSServer
         }
 
         /// <summary>
-        /// The check: payType 0 cash (paid at once), 1 a QR order (qrCode, orderNo; paid when the order is),
-        /// packageChannel true the package host (checked, paid later by the user); a bill already paid is
-        /// checked only.
+        /// The check: payType 0 cash (paid at once), 1 a QR order (qrCode, orderNo: the bill stays unaudited
+        /// until the order is paid, PackageOrderPay), packageChannel true the package host (checked, paid later
+        /// by the user); a bill already paid is checked only.
         /// </summary>
         Reply PkCheck(string kind, Req r, bool packageChannel)
         {
@@ -183,29 +183,40 @@ namespace TMSServer
             if (PkBool(b, "checkFlag")) return Fail("单据已审核");
             string changes = PkApply(b, r, PkFields);
             if (changes != "") PkRecord(kind, b, r.Str("modifyUser"), changes);
-            b["checkFlag"] = true;
-            b["checkTime"] = Now();
-            b["checkUser"] = r.Str("checkUser");
+            if (b.Str("payStatus") != "1" && !packageChannel && r.Str("payType") == "1")
+            {
+                Row order = Data["packageOrders"].Insert(new Row
+                {
+                    { "orderNo", "PO" + DateTime.Now.ToString("yyyyMMddHHmmss") + (Data["packageOrders"].Count + 1) },
+                    { "kind", kind }, { "no", b.Str("no") }, { "amount", PkDec(b["totalAmount"]) }, { "status", "0" }, { "createTime", Now() },
+                    { "checkUser", r.Str("checkUser") }, { "payTime", null },
+                });
+                return Ok(new Dictionary<string, object> { { "qrCode", "api/tms/pc/monthly/pre/pay?id=" + order.Long("id") }, { "orderNo", order.Str("orderNo") } });
+            }
+            PkChecked(b, r.Str("checkUser"));
             if (b.Str("payStatus") == "1") return Ok(null, "审核通过");
             if (packageChannel)
             {
                 b["payChannel"] = "0";
                 return Ok(null, "审核通过");
             }
-            b["payType"] = r.Str("payType");
-            if (r.Str("payType") == "1")
-            {
-                Row order = Data["packageOrders"].Insert(new Row
-                {
-                    { "orderNo", "PO" + DateTime.Now.ToString("yyyyMMddHHmmss") + (Data["packageOrders"].Count + 1) },
-                    { "kind", kind }, { "no", b.Str("no") }, { "amount", PkDec(b["totalAmount"]) }, { "status", "0" }, { "createTime", Now() },
-                });
-                return Ok(new Dictionary<string, object> { { "qrCode", "pay://package/" + order.Str("orderNo") }, { "orderNo", order.Str("orderNo") } });
-            }
+            PkPaid(b, r.Str("payType"));
+            return Ok(null, "审核通过");
+        }
+
+        static void PkChecked(Row b, string user)
+        {
+            b["checkFlag"] = true;
+            b["checkTime"] = Now();
+            b["checkUser"] = user;
+        }
+
+        static void PkPaid(Row b, string payType)
+        {
+            b["payType"] = payType;
             b["payStatus"] = "1";
             b["payChannel"] = "1";
             b["payTime"] = Now();
-            return Ok(null, "审核通过");
         }
 
         Reply PkRemoveStatus(string kind, Req r)
@@ -381,6 +392,27 @@ namespace TMSServer
             return Ok(Data["platformUsers"].Where(u => Like(u.Str("company"), c) || Like(u.Str("user_name"), c) || Like(u.Str("contact"), c) || Like(u.Str("number"), c)).ToList());
         }
 
+        /// <summary>
+        /// The payer's side of a bill's QR order (its QR holds this path under HostTMS, id = the order's id):
+        /// pays the order, and its bill is audited and paid. An order paid already, or whose bill was
+        /// voided, deleted or paid otherwise meanwhile, is refused.
+        /// </summary>
+        [Endpoint("HostTMS", "api/tms/pc/monthly/pre/pay")]
+        Reply PackageOrderPay(Req r)
+        {
+            Row order = Data["packageOrders"].Find(r.Long("id"));
+            if (order == null) return Fail("订单不存在");
+            if (order.Str("status") == "1") return Fail("订单已支付");
+            Row b = PkFind(order.Str("kind"), order.Str("no"));
+            if (b == null || PkBool(b, "cancelStatus")) return Fail("单据不存在");
+            if (b.Str("payStatus") == "1") return Fail("该单据已支付");
+            order["status"] = "1";
+            order["payTime"] = Now();
+            PkChecked(b, order.Str("checkUser"));
+            PkPaid(b, "1");
+            return Ok(null, "支付成功");
+        }
+
         /// <summary>A QR order's state: status "1" once paid.</summary>
         [Endpoint("HostTMS", "api/tms/pc/monthly/pre/pay/query")]
         Reply PackagePayQuery(Req r)
@@ -418,15 +450,13 @@ namespace TMSServer
             account["extractAmount"] = PkDec(account["extractAmount"]) - amount;
             account["sumAmount"] = PkDec(account["sumAmount"]) - amount;
             Row user = Data["users"].FirstOrDefault(u => u.Str("account") == account.Str("account"));
-            PkApply(b, r, "startTime", "endTime", "totalAmount", "totalCount");
+            PkApply(b, r, "startTime", "totalAmount", "totalCount");
             if (kind == "pre" && r.Has("preType")) b["type"] = r.Str("preType") == "1";
-            b["checkFlag"] = true;
-            b["checkTime"] = Now();
-            b["checkUser"] = user == null ? account.Str("name") : user.Str("loginname");
-            b["payStatus"] = "1";
-            b["payChannel"] = "1";
-            b["payType"] = "3";
-            b["payTime"] = Now();
+            // the form sends an end whatever the bill: a per-piece bill without a time limit (type false) has none
+            if (kind == "pre" && !PkBool(b, "type")) b["endTime"] = null;
+            else PkApply(b, r, "endTime");
+            PkChecked(b, user == null ? account.Str("name") : user.Str("loginname"));
+            PkPaid(b, "3");
             return Ok(null, "支付成功");
         }
 

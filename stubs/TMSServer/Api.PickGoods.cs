@@ -199,7 +199,10 @@ namespace TMSServer
             return null;
         }
 
-        /// <summary>A QR order for the amount (in cents); an amount of 0 settles at once ("月结完成", not a success).</summary>
+        /// <summary>
+        /// A QR order for the amount (in cents); an amount of 0 settles at once ("月结完成", not a success). The QR
+        /// holds the order's pay path under HostTMS (SettleOrderPay).
+        /// </summary>
         [Endpoint("HostTMS", "api/pc/settle/pay")]
         Reply SettlePay(Req r)
         {
@@ -214,9 +217,9 @@ namespace TMSServer
             {
                 { "orderNo", "SO" + DateTime.Now.ToString("yyyyMMddHHmmss") + (Data["settleOrders"].Count + 1) },
                 { "settleId", s.Long("id") }, { "amount", amount }, { "dingdingNo", r.Str("dingdingNo") }, { "operator", r.Str("operator") },
-                { "status", "0" }, { "createTime", Now() },
+                { "status", "0" }, { "createTime", Now() }, { "payTime", null },
             });
-            string code = "pay://settle/" + order.Str("orderNo");
+            string code = "api/pc/settle/order/pay?id=" + order.Long("id");
             return Ok(new Dictionary<string, object>
             {
                 { "qrCode", code }, { "qrCodeEncode", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(code)) },
@@ -224,16 +227,31 @@ namespace TMSServer
             });
         }
 
-        /// <summary>Paid when the order is; a paid order settles its month.</summary>
+        /// <summary>
+        /// The payer's side of a settlement's QR order (id = the order's id): pays the order and settles its
+        /// month. An order paid or closed already, or whose month was settled otherwise meanwhile, is refused.
+        /// </summary>
+        [Endpoint("HostTMS", "api/pc/settle/order/pay")]
+        Reply SettleOrderPay(Req r)
+        {
+            Row order = Data["settleOrders"].Find(r.Long("id"));
+            if (order == null) return Fail("订单不存在");
+            if (order.Str("status") != "0") return Fail(order.Str("status") == "1" ? "订单已支付" : "订单已关闭");
+            Row s = Data["monthSettles"].Find(order.Long("settleId"));
+            if (s == null || s.Long("settleStatus") == 1) return Fail("此商户已月结");
+            order["status"] = "1";
+            order["payTime"] = Now();
+            PgSettle(s, PkDec(order["amount"]), order.Str("dingdingNo"), "1");
+            return Ok(null, "支付成功");
+        }
+
+        /// <summary>Success once the order is paid.</summary>
         [Endpoint("HostTMS", "api/pc/settle/pay/validate")]
         Reply SettlePayValidate(Req r)
         {
             Row order = Data["settleOrders"].FirstOrDefault(o => o.Str("orderNo") == r.Str("orderNo"));
             if (order == null) return Fail("订单不存在");
-            if (order.Str("status") != "1") return Fail("等待支付");
-            Row s = Data["monthSettles"].Find(order.Long("settleId"));
-            if (s != null && s.Long("settleStatus") != 1) PgSettle(s, PkDec(order["amount"]), order.Str("dingdingNo"), "1");
-            return Ok(null, "支付成功");
+            return order.Str("status") == "1" ? Ok(null, "支付成功") : Fail("等待支付");
         }
 
         [Endpoint("HostTMS", "api/pc/settle/pay/close")]

@@ -207,9 +207,10 @@ namespace TMSServer
             Row receiver = FindOrAddGuest(w, "receiver", r.Int("receiverGuestSource"), r.Str("receiverRegisterMobile"));
             w["senderId"] = sender.Str("guestNo");
             w["receiverId"] = receiver.Str("guestNo");
-            int next = waybills.Select(x => x.Str("no") ?? "").Where(n => n.StartsWith("T"))
-                .Select(n => int.TryParse(n.Substring(1), out int k) ? k : 0).DefaultIfEmpty(100000).Max() + 1;
-            w["no"] = "T" + next;
+            // an ordinary waybill's number is digits only: the client takes a number with "T" for a return
+            long next = waybills.Select(x => long.TryParse(x.Str("no"), NumberStyles.None, CultureInfo.InvariantCulture, out long k) ? k : 0)
+                .DefaultIfEmpty(100000).Max() + 1;
+            w["no"] = next.ToString(CultureInfo.InvariantCulture);
             w["inputDate"] = Now();
             w["inputPersonId"] = r.Long("checkPersonId");
             w["nowStoreId"] = w.Long("inputStoreId");

@@ -14,6 +14,7 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Newtonsoft.Json.Linq;
 using Utils;
 
 namespace TMSServer
@@ -141,6 +142,12 @@ namespace TMSServer
             Reply reply;
             string json = null;
             string key = Normalize(Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath));
+            string images = Normalize(HostPrefixes["HostImage"]) + "/";
+            if (key.StartsWith(images, StringComparison.Ordinal))
+            {
+                AnswerImage(ctx, key.Substring(images.Length));
+                return;
+            }
             try
             {
                 Req req = new Req();
@@ -174,6 +181,7 @@ namespace TMSServer
                     {
                         // written while locked: the answer may hold the live rows
                         reply = (Reply)m.Invoke(api, new object[] { req });
+                        reply.Info = Amounts(reply.Info);
                         json = Envelope(reply);
                     }
                 }
@@ -203,6 +211,43 @@ namespace TMSServer
             {
                 // the client went away
             }
+        }
+
+        /// <summary>An uploaded image (HostImage + the path its upload answered) as its bytes; 404 when there is none.</summary>
+        void AnswerImage(HttpListenerContext ctx, string path)
+        {
+            byte[] bytes;
+            lock (Data) bytes = api.Image(path);
+            Log.WriteLine("GET /{0} → {1}", path, bytes == null ? 404 : 200);
+            try
+            {
+                ctx.Response.KeepAlive = false;
+                ctx.Response.StatusCode = bytes == null ? 404 : 200;
+                ctx.Response.ContentType = "image/" + Path.GetExtension(path).TrimStart('.').ToLowerInvariant().Replace("jpg", "jpeg");
+                bytes = bytes ?? new byte[0];
+                ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+            }
+            catch (Exception)
+            {
+                // the client went away
+            }
+        }
+
+        /// <summary>
+        /// The answer with every amount a number: a field named "…amount" (any case) that is unset is sent as 0,
+        /// as the client sums them (the rows keep their null, which some rules read as "never changed").
+        /// </summary>
+        static object Amounts(object info)
+        {
+            if (info == null) return null;
+            JToken answer = JToken.FromObject(info);
+            foreach (JProperty p in (answer as JContainer)?.Descendants().OfType<JProperty>().ToList() ?? new List<JProperty>())
+            {
+                if (p.Value.Type == JTokenType.Null && p.Name.EndsWith("amount", StringComparison.OrdinalIgnoreCase)) p.Value = 0;
+            }
+            return answer;
         }
 
         static string Envelope(Reply reply)

@@ -240,6 +240,30 @@ namespace TMS.Tests.Account
             }
         }
 
+        // 6_3 for a dot-level user (clerk: right 242): 归集 moves the dot's usable money into the company's account.
+        [Fact]
+        public void A_dot_level_user_pools_the_dots_money_into_the_company()
+        {
+            using (StandIn server = Session.Login("clerk"))
+            using (MainForm main = new MainForm())
+            {
+                Account(server, "A10002")["payPassword"] = "246810"; // set on 6_1 first
+                TransferMoneyUC page = WaybillQuery.WaybillQueryTests.Open<TransferMoneyUC>(main, "6_3");
+                Assert.True(Session.Find<System.Windows.Forms.Control>(main, "pnl6_3").Height > 1);
+                Assert.True(Session.Find<System.Windows.Forms.Control>(page, "zgPanel6").Visible);
+
+                List<string> messages = Session.Answering(() => Session.Click(page, "zgImageButtonSuper3"), onForm: Answer((typeof(TransferMoneyGroupForm), g =>
+                        {
+                            Session.Find<System.Windows.Forms.Control>(g, "txtPayPass").Text = "246810";
+                            Session.Click(g, "btnSave");
+                        })));
+
+                Assert.Equal(new[] { "归集成功" }, messages);
+                Assert.Equal(0m, Amount(Account(server, "A10002"), "extractAmount"));
+                Assert.Equal(12600m + 3650m, Amount(Account(server, "A10001"), "extractAmount"));
+            }
+        }
+
         [Fact]
         public void The_deposit_and_its_records_are_shown()
         {

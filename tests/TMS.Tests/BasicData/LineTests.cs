@@ -64,7 +64,8 @@ namespace TMS.Tests.BasicData
                 Assert.Equal("员村片区", created.Str("lineDesc"));
                 Assert.Equal("18:30", server.Data["sendLineBatches"].Single(c => c.Long("lineId") == id).Str("departtime"));
                 Assert.Equal(id, server.Data["customers"].Find(4).Long("linesId"));
-                Assert.Equal("越秀区", server.Data["sendLineAreas"].Single(a => a.Long("lineId") == id).Str("areaName"));
+                Row area = server.Data["sendLineAreas"].Single(a => a.Long("lineId") == id);
+                Assert.Equal(new[] { "越秀区", "广州市", "广东省" }, new[] { area.Str("areaName"), area.Str("cityName"), area.Str("provinceName") });
                 DataGridViewRow row = Screens.Row(Session.Find<DataGridView>(page, "dgvLine"), "id", id);
                 Assert.Equal("1", row.Cells["classNum"].FormattedValue);
                 Assert.Equal("1", row.Cells["guestNum"].FormattedValue);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using TMS.BasicData;
@@ -8,27 +9,32 @@ using TMS.Control.Control;
 using TMS.SystemSet;
 using TMS.Tests.Client;
 using TMSServer;
+using Utils;
 using Xunit;
 
 namespace TMS.Tests.BasicData
 {
-    // 电脑端员工管理 (menu 7_2): a new PC user and its password reset; a user's role and working dot.
+    // 电脑端员工管理 (menu 7_2): a new PC user, its edit form and its password reset; a user's role and working dot.
     public class PCUserTests
     {
+        // Added, then opened with 修改: its 岗位 is chosen and the ID-card picture it uploaded is shown (HostImage).
         [Fact]
-        public void Add_a_pc_user_and_reset_its_password()
+        public void Add_a_pc_user_edit_it_and_reset_its_password()
         {
             using (StandIn server = Screens.Login())
             {
                 PCUserUC page = Screens.Open(new PCUserUC(), "电脑端员工管理");
                 List<string> messages = new List<string>();
+                // the upload the picture's click makes after its file dialog
+                HttpResult upload = HttpUtils.HttpUpLoad(AppConfig.HostUpLoad, Public.BitmapToBytes(new Bitmap(3, 2)), ".png", "PCUser");
+                string face = upload.InfoToArray()["filePath"].ToString();
                 Session.Answering(() => Session.Click(page, "zgImageButtonSuper4"), onForm: f =>
                 {
                     if (!(f is PCUserForm)) return;
                     Session.Find<ZGTextBox>(f, "txtLoginNo").Text = "kaidan2";
                     Session.Find<ZGTextBox>(f, "txtLoginName").Text = "王开单";
                     Session.Find<ComboBox>(f, "cmbSex").SelectedValue = "男";
-                    Session.Find<ComboBox>(f, "cmbJob").SelectedValue = 4L;
+                    Session.Find<ComboBox>(f, "cmbJob").SelectedValue = "4";
                     Session.Find<ZGTextBox>(f, "txtTel").Text = "13800000009";
                     Session.Find<ZGTextBox>(f, "txtidentitycard").Text = "440106199201011234";
                     Session.Find<ComboBox>(f, "cmbProvince").SelectedValue = "440000";
@@ -38,7 +44,7 @@ namespace TMS.Tests.BasicData
                     Session.Find<ComboBox>(f, "cmbArea").SelectedValue = "440106";
                     Session.Find<ZGTextBox>(f, "txtaddress").Text = "天河路101号";
                     // the two ID-card pictures as the upload leaves them: the server's file paths
-                    Session.Find<ZGImage>(f, "imgidentitycardFace").Tag = "PCUser/face.png";
+                    Session.Find<ZGImage>(f, "imgidentitycardFace").Tag = face;
                     Session.Find<ZGImage>(f, "imgidentitycardCon").Tag = "PCUser/back.png";
                     messages = Session.Answering(() => Session.Click(f, "btnSearch"));
                 });
@@ -50,6 +56,22 @@ namespace TMS.Tests.BasicData
                 Assert.Equal("天河区", user.Str("areaidName"));
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvpcuser");
                 Assert.Equal("开单员", Screens.Row(grid, "id", user.Long("id")).Cells["Role"].Value);
+
+                Screens.Select(grid, "id", user.Long("id"));
+                string job = null;
+                Size picture = Size.Empty;
+                Session.Answering(() => Session.Click(page, "zgImageButtonSuper5"), onForm: f =>
+                {
+                    if (!(f is PCUserForm)) return;
+                    job = Session.Find<ComboBox>(f, "cmbJob").Text;
+                    ZGImage image = Session.Find<ZGImage>(f, "imgidentitycardFace");
+                    // the picture the form shows: what its ImageLocation names, HostImage + the uploaded path
+                    Session.WaitFor(() => image.Image != null && image.Image.Size == new Size(3, 2));
+                    picture = image.Image.Size;
+                    f.Close();
+                });
+                Assert.Equal("开单员", job);
+                Assert.Equal(new Size(3, 2), picture);
 
                 user["password"] = "654321"; // the user chose a password of its own
                 Screens.Select(grid, "id", user.Long("id"));
@@ -73,7 +95,7 @@ namespace TMS.Tests.BasicData
                 List<string> messages = Session.Answering(() => Session.Click(page, "zgiPermissionSettings"), onForm: f =>
                 {
                     if (!(f is PermissionSettingsForm)) return;
-                    Session.Find<ComboBox>(f, "cmbJob").SelectedValue = 5L;
+                    Session.Find<ComboBox>(f, "cmbJob").SelectedValue = "5";
                     Session.Click(f, "btnSave");
                 });
                 Assert.Equal(new[] { "授权成功！" }, messages);

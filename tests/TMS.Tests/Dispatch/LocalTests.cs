@@ -108,8 +108,8 @@ namespace TMS.Tests.Dispatch
             {
                 Session.Answering(() => Session.Click(page, "btnQuery"));
 
-                // T110006 has one box here and one still on the ferry F0002
-                Assert.Equal(new[] { "T110006-01", "T110006-02" }, Pages.Column(page, "no"));
+                // 110006 has one box here and one still on the ferry F0002
+                Assert.Equal(new[] { "110006-01", "110006-02" }, Pages.Column(page, "no"));
                 Assert.Equal(new[] { "在网点", "摆渡中" }, Pages.Column(page, "boxStatus"));
                 Assert.Equal(new[] { "天河总部分拣中心", "黄配送" }, Pages.Column(page, "nowPosition"));
                 Assert.Equal("运单数：1", Session.Find<Label>(page, "label8").Text);
@@ -126,10 +126,10 @@ namespace TMS.Tests.Dispatch
                 Session.Find<ZGComboBox>(page, "cmbLines").SelectedValue = 1L;
                 Session.Answering(() => Session.Click(page, "btnGet"));
 
-                // T110006 is on the line too, but one of its boxes is still on a ferry
+                // 110006 is on the line too, but one of its boxes is still on a ferry
                 List<string> listed = Pages.Column(page, "no");
-                Assert.Contains("T100002", listed);
-                Assert.DoesNotContain("T110006", listed);
+                Assert.Contains("100002", listed);
+                Assert.DoesNotContain("110006", listed);
 
                 List<string> shown = Session.Answering(() => Session.Click(page, "btnAudit"), onForm: form =>
                 {
@@ -146,7 +146,7 @@ namespace TMS.Tests.Dispatch
                 Assert.Equal("上午送", bill.Str("sendRemark"));
                 Assert.Equal(1, bill.Long("linesId"));
                 Assert.Equal(listed.Count, bill.Int("sumBills"));
-                Assert.Equal(8, server.Data["waybills"].First(w => w.Str("no") == "T110006").Int("status"));
+                Assert.Equal(8, server.Data["waybills"].First(w => w.Str("no") == "110006").Int("status"));
             }
         }
 
@@ -172,7 +172,7 @@ namespace TMS.Tests.Dispatch
                 Assert.Equal(new[] { "请选择配送员" }, refused);
                 Assert.Equal(DialogResult.None, afterRefusal);
                 Assert.Equal(2, server.Data["sendBills"].Count);
-                Assert.Equal(8, server.Data["waybills"].First(w => w.Str("no") == "T100002").Int("status"));
+                Assert.Equal(8, server.Data["waybills"].First(w => w.Str("no") == "100002").Int("status"));
             }
         }
     }

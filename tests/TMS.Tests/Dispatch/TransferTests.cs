@@ -12,7 +12,7 @@ namespace TMS.Tests.Dispatch
 {
     // Menu 2_2 中转业务: the hub opens its pages in MainForm's menu bar; each page's button does its job
     // against the stand-in's transfer bills (seed: ZZ1002 on its way to Guangzhou, ZZ1003 received and
-    // waiting for confirmation, T120001/T120002 in Guangzhou's stock for Changsha).
+    // waiting for confirmation, 120001/120002 in Guangzhou's stock for Changsha).
     public class TransferTests
     {
         /// <summary>Opens 中转业务 as MainForm does and clicks the hub's tile; the page it added.</summary>
@@ -70,7 +70,7 @@ namespace TMS.Tests.Dispatch
                 TransferUnLoadingUC page = OpenPage<TransferUnLoadingUC>("zgImage2");
                 Session.Click(page, "btnQuery");
                 ZGGridView grid = Session.Find<ZGGridView>(page, "dgvResult");
-                RowOf(grid, "Column1", "T120001").Cells["Column0"].Value = true;
+                RowOf(grid, "Column1", "120001").Cells["Column0"].Value = true;
 
                 var messages = Session.Answering(() => Session.Click(page, "btnForce"), onForm: f =>
                 {
@@ -83,12 +83,12 @@ namespace TMS.Tests.Dispatch
                 });
 
                 Assert.Contains("强制中转操作成功！", messages);
-                Row detail = server.Data["transferBillDetails"].Single(d => d.Str("waybillNo") == "T120001");
+                Row detail = server.Data["transferBillDetails"].Single(d => d.Str("waybillNo") == "120001");
                 Row bill = Bill(server, detail.Str("transferNo"));
                 Assert.Equal(new object[] { 1L, 2L, 1L, 2L }, new[] { bill["status"], bill["toStoreId"], bill["linesClassesId"], bill["sendPersonId"] });
-                Assert.Equal(50L, server.Data["waybills"].First(w => w.Str("no") == "T120001")["status"]);
-                Assert.Null(RowOf(grid, "Column1", "T120001"));
-                Assert.NotNull(RowOf(grid, "Column1", "T120002"));
+                Assert.Equal(50L, server.Data["waybills"].First(w => w.Str("no") == "120001")["status"]);
+                Assert.Null(RowOf(grid, "Column1", "120001"));
+                Assert.NotNull(RowOf(grid, "Column1", "120002"));
             }
         }
 
@@ -109,7 +109,7 @@ namespace TMS.Tests.Dispatch
 
                 Assert.Contains("中转入库操作成功！", messages);
                 Assert.Equal(2L, Bill(server, "ZZ1002")["status"]);
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T120003");
+                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "120003");
                 Assert.Equal(new object[] { 5L, 1L, 1L }, new[] { waybill["status"], waybill["nowStoreId"], waybill["nowDotId"] });
                 Assert.Equal("2", RowOf(grid, "Column2", "ZZ1002").Cells["Column8"].Value.ToString());
             }
@@ -136,7 +136,7 @@ namespace TMS.Tests.Dispatch
                     Session.Click(f, "btnClose");
                 });
 
-                Assert.Equal(new[] { "T120003", "T120004" }, waybills);
+                Assert.Equal(new[] { "120003", "120004" }, waybills);
                 Assert.Equal("中转入库单", title);
                 Assert.Equal("承运人：赵司机", person);
             }
@@ -170,7 +170,7 @@ namespace TMS.Tests.Dispatch
         {
             using (StandIn server = Session.Login("admin"))
             {
-                using (ForceTransferForm f = new ForceTransferForm { CustomValue1 = "T120001" })
+                using (ForceTransferForm f = new ForceTransferForm { CustomValue1 = "120001" })
                 {
                     ComboBox store = Session.Find<ComboBox>(f, "cmbToStore");
                     store.SelectedValue = 2L;

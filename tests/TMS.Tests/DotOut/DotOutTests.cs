@@ -33,7 +33,7 @@ namespace TMS.Tests.DotOut
                 Assert.Equal("货物件数：4", Session.Find<Label>(page, "lb1").Text);
 
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                int row = Pages.Column(page, "boxNo").IndexOf("T110005-01");
+                int row = Pages.Column(page, "boxNo").IndexOf("110005-01");
                 List<string> states = null;
                 Session.Answering(() => Session.Call(page, "dgvResult_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, row)), onForm: sheet =>
                 {
@@ -69,7 +69,7 @@ namespace TMS.Tests.DotOut
                 Assert.Equal(new[] { "入库成功" }, shown);
                 Assert.Empty(BoxesOf(server, "F0002", 0));
                 Assert.Equal(1, server.Data["ferrySheets"].First(s => s.Str("ferryNo") == "F0002").Int("ferryStatus"));
-                Assert.Equal(1, server.Data["waybills"].First(w => w.Str("no") == "T110001").Long("nowDotId"));
+                Assert.Equal(1, server.Data["waybills"].First(w => w.Str("no") == "110001").Long("nowDotId"));
                 Assert.Empty(Pages.Column(page, "ferryNo"));
 
                 main.menuBar.Add(new FerryUnInStockNewUC(), "摆渡未入库件数");
@@ -89,11 +89,11 @@ namespace TMS.Tests.DotOut
                 Session.Answering(() => Session.Click(page, "btnIn"), onForm: stock =>
                 {
                     if (!(stock is FerryInStockForm)) return;
-                    Pages.Tick(stock, "dgvBox", "boxNo", "T110001-01", "T110001-02");
+                    Pages.Tick(stock, "dgvBox", "boxNo", "110001-01", "110001-02");
                     Session.Answering(() => Session.Click(stock, "btnIn"), onForm: confirm => Session.Click(confirm, "btnSave"));
                 });
 
-                Assert.Equal(new[] { "T110002-01", "T110006-02" }, BoxesOf(server, "F0002", 0));
+                Assert.Equal(new[] { "110002-01", "110006-02" }, BoxesOf(server, "F0002", 0));
                 Assert.Equal(new[] { "F0002" }, Pages.Column(page, "ferryNo"));
                 Assert.Equal(new[] { "2" }, Pages.Column(page, "unloadedGoodsQuantity"));
             }
@@ -105,18 +105,18 @@ namespace TMS.Tests.DotOut
             using (StandIn server = Session.Login())
             using (Pages.Host(new DotOutSoringUc(), "网点预出库分拣", out DotOutSoringUc page))
             {
-                int row = Pages.Column(page, "no").IndexOf("T100004");
+                int row = Pages.Column(page, "no").IndexOf("100004");
                 Assert.Equal("未分拣", Pages.Column(page, "lineName")[row]);
 
-                Pages.Tick(page, "dgvResult", "no", "T100004");
+                Pages.Tick(page, "dgvResult", "no", "100004");
                 Session.Find<ZGComboBox>(page, "cmbSortLine").SelectedValue = 1L;
                 List<string> shown = Session.Answering(() => Session.Click(page, "btnSorting"));
 
                 Assert.Equal(new[] { "已将1单分拣到【天河-珠江新城线】" }, shown);
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T100004");
+                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "100004");
                 Assert.Equal(1, waybill.Long("sendLineId"));
                 Assert.Equal(1, waybill.Int("sortingstatus"));
-                Assert.Equal("天河-珠江新城线", Pages.Column(page, "lineName")[Pages.Column(page, "no").IndexOf("T100004")]);
+                Assert.Equal("天河-珠江新城线", Pages.Column(page, "lineName")[Pages.Column(page, "no").IndexOf("100004")]);
             }
         }
 
@@ -126,7 +126,7 @@ namespace TMS.Tests.DotOut
             using (StandIn server = Session.Login())
             using (Pages.Host(new DotOutSoringUc(), "网点预出库分拣", out DotOutSoringUc page))
             {
-                Pages.Tick(page, "dgvResult", "no", "T100004");
+                Pages.Tick(page, "dgvResult", "no", "100004");
                 List<string> noLine = Session.Answering(() => Session.Click(page, "btnSorting"));
                 Pages.Tick(page, "dgvResult", "no");
                 Session.Find<ZGComboBox>(page, "cmbSortLine").SelectedValue = 1L;
@@ -134,7 +134,7 @@ namespace TMS.Tests.DotOut
 
                 Assert.Equal(new[] { "请选择分拣到的配送线路" }, noLine);
                 Assert.Equal(new[] { "请勾选要分拣的运单" }, noTick);
-                Assert.Null(server.Data["waybills"].First(w => w.Str("no") == "T100004").Str("sendLineId"));
+                Assert.Null(server.Data["waybills"].First(w => w.Str("no") == "100004").Str("sendLineId"));
             }
         }
     }

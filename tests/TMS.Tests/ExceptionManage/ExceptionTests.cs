@@ -10,8 +10,8 @@ using Xunit;
 
 namespace TMS.Tests.ExceptionManage
 {
-    // Menu 5 异常管理 against the stand-in (seed: an open exception on T100001, failed deliveries T140001 and
-    // T140002 of today, box T140003-01 forced into the head dot's stock yesterday, the boxes of T140004
+    // Menu 5 异常管理 against the stand-in (seed: an open exception on 100001, failed deliveries 140001 and
+    // 140002 of today, box 140003-01 forced into the head dot's stock yesterday, the boxes of 140004
     // on a ferry).
     public class ExceptionTests
     {
@@ -35,7 +35,7 @@ namespace TMS.Tests.ExceptionManage
             using (MainForm main = new MainForm())
             {
                 ExceptionUC page = Open(main, new ExceptionUC(), "异常录入");
-                Session.Find<TextBox>(page, "txtWaybillNo").Text = "T100003";
+                Session.Find<TextBox>(page, "txtWaybillNo").Text = "100003";
                 Session.Find<ComboBox>(page, "cmbType").SelectedValue = 2L;
 
                 var refused = Session.Answering(() => Session.Click(page, "btnSave"));
@@ -44,10 +44,10 @@ namespace TMS.Tests.ExceptionManage
 
                 Assert.Equal(new[] { "请填写异常描述" }, refused);
                 Assert.Equal(new[] { "异常录入成功！" }, saved);
-                Row e = server.Data["exceptions"].Single(x => x.Str("waybillNo") == "T100003");
+                Row e = server.Data["exceptions"].Single(x => x.Str("waybillNo") == "100003");
                 Assert.Equal(new object[] { 2L, "到站少一件", 0L, 1L, "张管理" }, new[] { e["type"], e["reason"], e["status"], e["dotId"], e["createUser"] });
                 DataGridView grid = Session.Find<ZGGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "T100003" }, Column(grid, "Column2")); // today's exceptions of the dot
+                Assert.Equal(new[] { "100003" }, Column(grid, "Column2")); // today's exceptions of the dot
                 Assert.Equal("货物丢失", grid.Rows[0].Cells["Column3"].Value);
             }
         }
@@ -61,7 +61,7 @@ namespace TMS.Tests.ExceptionManage
                 ExceptionHandelUC page = Open(main, new ExceptionHandelUC(), "异常处理");
                 Session.Click(page, "btnQuery");
                 DataGridView grid = Session.Find<ZGGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "T100001" }, Column(grid, "Column2")); // the open ones by default
+                Assert.Equal(new[] { "100001" }, Column(grid, "Column2")); // the open ones by default
                 grid.Rows[0].Cells["Column0"].Value = true;
 
                 var refused = Session.Answering(() => Session.Click(page, "btnHandle"));
@@ -85,21 +85,21 @@ namespace TMS.Tests.ExceptionManage
                 ExcepitonSendInUC page = Open(main, new ExcepitonSendInUC(), "配送异常入库");
                 Session.Click(page, "btnSearch");
                 DataGridView grid = Session.Find<ZGGridView>(page, "zgexception");
-                Assert.Equal(new[] { "T140002", "T140001" }, Column(grid, "waybillNo"));
-                // T140002 is taken off the list with its delete button, so only T140001 goes back into stock.
+                Assert.Equal(new[] { "140002", "140001" }, Column(grid, "waybillNo"));
+                // 140002 is taken off the list with its delete button, so only 140001 goes back into stock.
                 grid.CurrentCell = grid.Rows[0].Cells["waybillNo"];
                 Session.Call(page, "zgexception_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
 
                 var messages = Session.Answering(() => Session.Click(page, "zgImageButtonSuper1"));
 
                 Assert.Equal(new[] { "入库成功" }, messages);
-                Assert.Equal(5L, server.Data["waybills"].First(w => w.Str("no") == "T140001")["status"]);
-                Assert.Equal(new[] { "T140002" }, Column(grid, "waybillNo"));
+                Assert.Equal(5L, server.Data["waybills"].First(w => w.Str("no") == "140001")["status"]);
+                Assert.Equal(new[] { "140002" }, Column(grid, "waybillNo"));
 
                 ExceptionSendInQueryUC query = Open(main, new ExceptionSendInQueryUC(), "配送异常入库查询");
                 Session.Click(query, "btnQuery");
                 DataGridView found = Session.Find<ZGGridView>(query, "dgvResult");
-                Assert.Equal(new[] { "T140001" }, Column(found, "Column2")); // today's stock-ins
+                Assert.Equal(new[] { "140001" }, Column(found, "Column2")); // today's stock-ins
                 Assert.Equal(new[] { "客户拒收" }, Column(found, "Column3"));
                 Assert.Equal(new[] { "张管理" }, Column(found, "Column11"));
             }
@@ -112,18 +112,18 @@ namespace TMS.Tests.ExceptionManage
             using (MainForm main = new MainForm())
             {
                 FerryExceptionInUC page = Open(main, new FerryExceptionInUC(), "强制入库");
-                Session.Find<TextBox>(page, "txtBoxNo").Text = "T140004-02";
+                Session.Find<TextBox>(page, "txtBoxNo").Text = "140004-02";
                 var messages = Session.Answering(() => Session.Click(page, "btnIn"));
 
                 Assert.Empty(messages);
-                Assert.Equal(new[] { "T140004-02" }, Column(Session.Find<ZGGridView>(page, "dgvResult"), "箱标号"));
-                Row box = server.Data["waybillBoxes"].First(b => b.Str("no") == "T140004-02");
+                Assert.Equal(new[] { "140004-02" }, Column(Session.Find<ZGGridView>(page, "dgvResult"), "箱标号"));
+                Row box = server.Data["waybillBoxes"].First(b => b.Str("no") == "140004-02");
                 Assert.Equal(new object[] { 0L, 1L }, new[] { box["stateDetail"], box["nowDotId"] }); // 在网点, at the head dot
-                Assert.Equal(1L, server.Data["waybills"].First(w => w.Str("no") == "T140004")["nowDotId"]);
+                Assert.Equal(1L, server.Data["waybills"].First(w => w.Str("no") == "140004")["nowDotId"]);
 
                 FerryAbnormalsStorageUC query = Open(main, new FerryAbnormalsStorageUC(), "强制入库查询");
                 Session.Click(query, "btnQuery");
-                Assert.Equal(new[] { "T140004-02" }, Column(Session.Find<ZGGridView>(query, "dgvResult"), "箱标号")); // today's
+                Assert.Equal(new[] { "140004-02" }, Column(Session.Find<ZGGridView>(query, "dgvResult"), "箱标号")); // today's
                 Assert.Equal("单数合计：1", Session.Find<Label>(query, "label8").Text);
             }
         }
@@ -137,13 +137,13 @@ namespace TMS.Tests.ExceptionManage
             {
                 FerryExceptionInUC page = Open(main, new FerryExceptionInUC(), "强制入库");
                 TextBox box = Session.Find<TextBox>(page, "txtBoxNo");
-                box.Text = "T140004-09";
+                box.Text = "140004-09";
                 var unknown = Session.Answering(() => Session.Click(page, "btnIn"));
-                box.Text = "T140003-01";
+                box.Text = "140003-01";
                 var repeated = Session.Answering(() => Session.Click(page, "btnIn"));
 
-                Assert.Equal(new[] { "箱标号T140004-09不存在" }, unknown);
-                Assert.Equal(new[] { "箱标号T140003-01已入库" }, repeated);
+                Assert.Equal(new[] { "箱标号140004-09不存在" }, unknown);
+                Assert.Equal(new[] { "箱标号140003-01已入库" }, repeated);
                 Assert.Single(server.Data["ferryInhouses"]);
             }
         }

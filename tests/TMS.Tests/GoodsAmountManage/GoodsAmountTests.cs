@@ -100,10 +100,10 @@ namespace TMS.Tests.GoodsAmountManage
                 DataGridView grid = Session.Find<DataGridView>(waiting, "dgvResult");
                 Session.Find<DateTimePicker>(waiting, "txtDate1").Value = DateTime.Today.AddDays(-7);
                 Session.Answering(() => Session.Click(waiting, "btnQuery"));
-                Assert.Equal(new[] { "T160002", "T160001" }, Column(grid, "no"));
+                Assert.Equal(new[] { "160002", "160001" }, Column(grid, "no"));
                 Assert.Equal(new[] { 6m, 2m }, Column(grid, "poundageAmount").Select(Dec));
 
-                Tick(grid, "no", "T160001", "T160002");
+                Tick(grid, "no", "160001", "160002");
                 Session.Answering(() => Session.Click(waiting, "btnCheck"), onForm: Answer((typeof(RemitSubmitCheckForm), form =>
                 {
                     Assert.Equal(1692m, Dec(Session.Find<Label>(form, "lbLoanAmount").Text));
@@ -111,7 +111,7 @@ namespace TMS.Tests.GoodsAmountManage
                 })));
                 Assert.Empty(Column(grid, "no"));
                 Row apply = server.Data["loanApplies"].Last();
-                Assert.Equal("T160002,T160001", apply.Str("waybillNos"));
+                Assert.Equal("160002,160001", apply.Str("waybillNos"));
                 waiting.FindForm().Dispose();
 
                 RemitCheckQueryUC check = Open(new RemitCheckQueryUC());
@@ -121,7 +121,7 @@ namespace TMS.Tests.GoodsAmountManage
 
                 Assert.Equal(1, apply.Int("status"));
                 Assert.Equal("已通过", applies.Rows.Cast<DataGridViewRow>().First(r => r.Cells["applyNo"].Value.ToString() == apply.Str("applyNo")).Cells["status1"].Value);
-                Assert.All(new[] { "T160001", "T160002" }, no => Assert.Equal(2, server.Data["waybills"].First(w => w.Str("no") == no).Int("remitStatus")));
+                Assert.All(new[] { "160001", "160002" }, no => Assert.Equal(2, server.Data["waybills"].First(w => w.Str("no") == no).Int("remitStatus")));
                 Assert.Equal(12808m, Dec(server.Data["accounts"].First(a => a.Str("account") == "A10001").Str("sumAmount")));
                 check.FindForm().Dispose();
             }
@@ -148,7 +148,7 @@ namespace TMS.Tests.GoodsAmountManage
                 WaitRemitBillQueryUC waiting = Open(new WaitRemitBillQueryUC());
                 Session.Find<DateTimePicker>(waiting, "txtDate1").Value = DateTime.Today.AddDays(-7);
                 Session.Answering(() => Session.Click(waiting, "btnQuery"));
-                Assert.Contains("T160004", Column(Session.Find<DataGridView>(waiting, "dgvResult"), "no"));
+                Assert.Contains("160004", Column(Session.Find<DataGridView>(waiting, "dgvResult"), "no"));
                 waiting.FindForm().Dispose();
             }
         }
@@ -176,13 +176,13 @@ namespace TMS.Tests.GoodsAmountManage
             {
                 AdvanceWayBillQueryUC page = Open(new AdvanceWayBillQueryUC());
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "T160005", "T160006", "T160007", "T160008" }, Column(grid, "no"));
+                Assert.Equal(new[] { "160005", "160006", "160007", "160008" }, Column(grid, "no"));
                 Assert.Equal(new[] { "配送中", "已签收", "已拒收", "已退货" }, Column(grid, "status1"));
                 Assert.Equal(3366m, Dec(Session.Find<Label>(page, "lb2").Text.Replace("垫付金额合计：", "")));
 
                 Session.Find<ComboBox>(page, "cmbAdvanceType").SelectedValue = "2";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                Assert.Equal(new[] { "T160006" }, Column(grid, "no"));
+                Assert.Equal(new[] { "160006" }, Column(grid, "no"));
                 Assert.Equal(new[] { "线下" }, Column(grid, "advanceType1"));
                 page.FindForm().Dispose();
             }
@@ -195,18 +195,18 @@ namespace TMS.Tests.GoodsAmountManage
             {
                 RecoverAdvanceQueryUC page = Open(new RecoverAdvanceQueryUC());
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "T160007" }, Column(grid, "no"));
+                Assert.Equal(new[] { "160007" }, Column(grid, "no"));
 
-                Tick(grid, "no", "T160007");
+                Tick(grid, "no", "160007");
                 Session.Answering(() => Session.Click(page, "btnRecover"), onForm: Answer());
 
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T160007");
+                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "160007");
                 Assert.Equal(1, waybill.Int("recoverStatus"));
                 Assert.Equal("张管理", waybill.Str("recoverUser"));
                 Assert.Empty(Column(grid, "no"));
                 Session.Find<ComboBox>(page, "cmbRecoverStatus").SelectedValue = "1";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                Assert.Equal(new[] { "T160007", "T160008" }, Column(grid, "no"));
+                Assert.Equal(new[] { "160007", "160008" }, Column(grid, "no"));
                 page.FindForm().Dispose();
             }
         }

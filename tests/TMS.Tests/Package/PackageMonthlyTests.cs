@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
@@ -7,6 +9,7 @@ using TMS.PackageMonthly;
 using TMS.Tests.Client;
 using TMS.Tests.WaybillQuery;
 using TMSServer;
+using Utils;
 using Xunit;
 using static TMS.Tests.Client.Session;
 
@@ -137,6 +140,45 @@ namespace TMS.Tests.Package
                 Assert.Contains("支付密码不正确，请重新输入", texts);
                 Assert.Equal("0", bill.Str("payStatus"));
                 Assert.False((bool)bill["checkFlag"]);
+            }
+        }
+
+        // 扫码付: the bill is not audited while its QR code waits; the payer pays the code (its pay path on the
+        // stand-in), PayForm's poll sees it, and the bill is audited and paid.
+        [Fact]
+        public void A_package_paid_by_its_QR_code_is_audited_when_the_payment_arrives()
+        {
+            using (StandIn server = Session.Login(seed: System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Package", "seed.json")))
+            using (MainForm main = new MainForm())
+            {
+                PackageMonthlyUC page = WaybillQueryTests.Open<PackageMonthlyUC>(main, "10_3");
+                Session.Answering(() => Session.Click(page, "btnsearch"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+                Select(grid, "BY202600010002");
+                Row bill = server.Data["packageMonthlies"].First(b => b.Str("no") == "BY202600010002");
+                bool auditedUnpaid = true;
+                Task paid = null;
+                List<string> texts = Session.Answering(() => Session.Call(page, "dgvResult_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, grid.CurrentRow.Index)), onForm: f =>
+                {
+                    if (f is PackageMonthlyEditForm edit) Later(edit, () => Session.Click(edit, "btnCheck"));
+                    else if (f is PayTypeSetForm)
+                    {
+                        Session.Find<RadioButton>(f, "rbQrCode").Checked = true;
+                        Later(f, () => Session.Click(f, "btnOk"));
+                    }
+                    else if (f is PayForm)
+                    {
+                        auditedUnpaid = (bool)bill["checkFlag"];
+                        string[] code = Session.Find<string>(f, "qrCode").Split('?');
+                        paid = Task.Run(() => HttpUtils.HttpGet(AppConfig.HostTMS + code[0], code[1], ""));
+                    }
+                });
+
+                Assert.True(paid.Wait(10000));
+                Assert.False(auditedUnpaid);
+                Assert.Contains("审核通过", texts);
+                Assert.True((bool)bill["checkFlag"]);
+                Assert.Equal("1", bill.Str("payStatus"));
             }
         }
 

@@ -55,6 +55,7 @@ namespace TMS.Tests.Package
                 });
                 Assert.True((bool)bill["checkFlag"]);
                 Assert.Equal("1", bill.Str("payStatus"));
+                Assert.Null(bill.Str("endTime")); // no time limit chosen: no expiry
                 Assert.Equal(before - 360m, Convert.ToDecimal(account["extractAmount"]));
 
                 Select(grid, bill.Str("no"));

@@ -1,10 +1,12 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TMS.PickGoods;
 using TMS.Tests.Client;
 using TMS.Tests.WaybillQuery;
 using TMSServer;
+using Utils;
 using Xunit;
 using static TMS.Tests.Package.PackageMonthlyTests;
 using static TMS.Tests.Client.Session;
@@ -113,7 +115,43 @@ namespace TMS.Tests.Package
                     details = Session.Find<DataGridView>(f, "dgvResult");
                     Later(f, () => Session.Click(f, "btnClose"));
                 });
-                Assert.Equal(new[] { "T100001", "T100004", "100008" }, Session.Column(details, "waybillNo"));
+                Assert.Equal(new[] { "100001", "100004", "100008" }, Session.Column(details, "waybillNo"));
+            }
+        }
+
+        // 扫码付 at a dot with pay types 13/14 open (the head dot): the payer pays the settlement's QR code (its pay
+        // path on the stand-in) and SettlementQRCodeFrm's poll sees the month settled.
+        [Fact]
+        public void Settle_a_month_by_its_QR_code()
+        {
+            using (StandIn server = Session.Login())
+            using (MainForm main = new MainForm())
+            {
+                MonthlySettlementUC page = WaybillQueryTests.Open<MonthlySettlementUC>(main, "11_3");
+                Session.Answering(() => Session.Click(page, "btnQuery"));
+                DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["settleNo"].Value) == "JS0001").Cells["supplierName"];
+                bool[] open = null;
+                Task paid = null;
+                Session.Answering(() => Session.Click(page, "btnSet"), onForm: f =>
+                {
+                    if (f is MonthlySettlementSetForm)
+                    {
+                        open = new[] { Session.Find<Button>(f, "btnPay").Enabled, Session.Find<Button>(f, "btnSubmit").Enabled };
+                        Later(f, () => Session.Click(f, "btnPay"));
+                    }
+                    else if (f is SettlementQRCodeFrm)
+                    {
+                        string[] code = Session.Find<string>(f, "url").Split('?');
+                        paid = Task.Run(() => HttpUtils.HttpGet(AppConfig.HostTMS + code[0], code[1], ""));
+                    }
+                });
+
+                Assert.Equal(new[] { true, true }, open);
+                Assert.True(paid.Wait(10000));
+                Row settle = server.Data["monthSettles"].First(s => s.Str("settleNo") == "JS0001");
+                Assert.Equal(1, settle.Long("settleStatus"));
+                Assert.Equal("1", settle.Str("payWay"));
             }
         }
 
@@ -127,13 +165,13 @@ namespace TMS.Tests.Package
                 Session.Find<TextBox>(page, "txtSupplierName").Text = "鸿运";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Equal(new[] { "100008", "T100004", "T100001" }, Session.Column(grid, "waybillNo"));
+                Assert.Equal(new[] { "100008", "100004", "100001" }, Session.Column(grid, "waybillNo"));
                 Assert.Equal("运单数：3　件数：6　取货费：15.0", Session.Find<Label>(page, "lb1").Text);
 
                 Session.Find<TextBox>(page, "txtSupplierName").Text = "";
                 Session.Find<ComboBox>(page, "cmbStatus").SelectedValue = "1";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                Assert.Equal(new[] { "T100003" }, Session.Column(grid, "waybillNo"));
+                Assert.Equal(new[] { "100003" }, Session.Column(grid, "waybillNo"));
                 Assert.Equal("已月结", Session.Column(grid, "settleStatus1").Single());
             }
         }

@@ -43,9 +43,9 @@ namespace TMS.Tests.Reports
             using (MainForm main = new MainForm())
             {
                 LogisticsQueryUC page = Open<LogisticsQueryUC>(main, "8_1");
-                Session.Find<TextBox>(page, "txtWaybillNo").Text = "T100001";
+                Session.Find<TextBox>(page, "txtWaybillNo").Text = "100001";
                 Session.Answering(() => Session.Click(page, "btnQuery"));
-                List<string> expected = server.Data["waybillLogs"].Where(l => l.Str("waybillNo") == "T100001")
+                List<string> expected = server.Data["waybillLogs"].Where(l => l.Str("waybillNo") == "100001")
                     .OrderBy(l => l.Long("operateTime")).Select(l => l.Str("content")).ToList();
                 Assert.NotEmpty(expected);
                 Assert.Equal(expected, Column(Session.Find<DataGridView>(page, "dgvResult"), "content"));
@@ -58,7 +58,7 @@ namespace TMS.Tests.Reports
         [InlineData("8_2", "zgImage3", "PersonUncoveredCarModelQueryUC", -7, "合计  未覆盖车型数：6 | G0001,G0002,G0002,G0002,G0003,G0003")]
         [InlineData("8_2", "zgImage8", "OperateLogisticsQueryUC", -7, "合计  开单票数：7    件数：25    签收票数：0    运费：240 | today-3,today-2,today-1,today")]
         [InlineData("8_2", "zgImage7", "SendPersonAchievementUC", -7, "合计  配送票数：1    签收票数：0    送货费：5 | 陈配送")]
-        [InlineData("8_2", "zgImage6", "LostQueryUC", -30, "合计  疑似遗失票数：1    件数：10 | T100003")]
+        [InlineData("8_2", "zgImage6", "LostQueryUC", -30, "合计  疑似遗失票数：1    件数：10 | 100003")]
         [InlineData("8_2", "zgImage5", "CouponSendInfoUC", -7, "合计  发放张数：2    发放金额：15 | C2001,C2002")]
         [InlineData("8_2", "zgImage9", "CouponUsedQuery", -7, "合计  使用张数：1    抵扣金额：5 | C2001")]
         [InlineData("8_2", "zgImage10", "LinesOperateQueryNewUC", -7, "合计  开单票数：5    运费：105    代收货款：650 | 天河-珠江新城线,白云-机场路线")]

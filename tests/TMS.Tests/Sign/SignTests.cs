@@ -33,21 +33,21 @@ namespace TMS.Tests.Sign
             using (StandIn server = Session.Login())
             using (Pages.Host(new SendSignManageUC(), "配送签收", out SendSignManageUC page))
             {
-                Assert.Equal(new[] { "T110007" }, Pages.Column(page, "no"));
+                Assert.Equal(new[] { "110007" }, Pages.Column(page, "no"));
                 DateTime when = new DateTime(2026, 1, 2, 15, 30, 0);
                 Pages.Find<ZGDatePicker>(page, "txtSignTime").Value = when;
 
-                Assert.Equal(new[] { "签收成功" }, Sign(page, "T110007", "陈一"));
-                Assert.Equal(200, Waybill(server, "T110007").Int("status"));
-                Assert.Equal("陈一", Waybill(server, "T110007").Str("signPerson"));
-                Assert.Equal(Public.DateTimeToTimeStamp(when), Waybill(server, "T110007").Long("signDate"));
+                Assert.Equal(new[] { "签收成功" }, Sign(page, "110007", "陈一"));
+                Assert.Equal(200, Waybill(server, "110007").Int("status"));
+                Assert.Equal("陈一", Waybill(server, "110007").Str("signPerson"));
+                Assert.Equal(Public.DateTimeToTimeStamp(when), Waybill(server, "110007").Long("signDate"));
                 Assert.Empty(Pages.Column(page, "no"));   // no longer waiting
 
                 Pages.Find<ZGComboBox>(page, "cmbSignStatus").SelectedValue = "-1";
                 Session.Answering(() => Pages.Click(page, "btnQuery"));
                 Assert.Equal(new[] { "已签收" }, Pages.Column(page, "signStatus1"));
-                Assert.Equal(new[] { "签收失败：运单T110007已签收，不能重复签收" }, Sign(page, "T110007", "林二"));
-                Assert.Equal("陈一", Waybill(server, "T110007").Str("signPerson"));
+                Assert.Equal(new[] { "签收失败：运单110007已签收，不能重复签收" }, Sign(page, "110007", "林二"));
+                Assert.Equal("陈一", Waybill(server, "110007").Str("signPerson"));
             }
         }
 
@@ -57,11 +57,11 @@ namespace TMS.Tests.Sign
             using (StandIn server = Session.Login())
             using (Pages.Host(new ReturnSignManageUC(), "退货自提签收", out ReturnSignManageUC page))
             {
-                Assert.Equal(new[] { "T110008" }, Pages.Column(page, "no"));
+                Assert.Equal(new[] { "110008" }, Pages.Column(page, "no"));
 
-                Assert.Equal(new[] { "签收成功" }, Sign(page, "T110008", "陈一"));
-                Assert.Equal(250, Waybill(server, "T110008").Int("status"));
-                Assert.Equal("陈一", Waybill(server, "T110008").Str("signPerson"));
+                Assert.Equal(new[] { "签收成功" }, Sign(page, "110008", "陈一"));
+                Assert.Equal(250, Waybill(server, "110008").Int("status"));
+                Assert.Equal("陈一", Waybill(server, "110008").Str("signPerson"));
             }
         }
 
@@ -71,12 +71,12 @@ namespace TMS.Tests.Sign
             using (StandIn server = Session.Login())
             using (Pages.Host(new TakeByOneselfSignManageUC(), "自提签收", out TakeByOneselfSignManageUC page))
             {
-                // T110002 is a self-pickup here too, but still on the ferry
-                Assert.Equal(new[] { "T110004" }, Pages.Column(page, "no"));
+                // 110002 is a self-pickup here too, but still on the ferry
+                Assert.Equal(new[] { "110004" }, Pages.Column(page, "no"));
 
-                Assert.Equal(new[] { "签收成功" }, Sign(page, "T110004", "吴六"));
-                Assert.Equal(200, Waybill(server, "T110004").Int("status"));
-                Assert.Equal("吴六", Waybill(server, "T110004").Str("signPerson"));
+                Assert.Equal(new[] { "签收成功" }, Sign(page, "110004", "吴六"));
+                Assert.Equal(200, Waybill(server, "110004").Int("status"));
+                Assert.Equal("吴六", Waybill(server, "110004").Str("signPerson"));
             }
         }
 
@@ -86,16 +86,16 @@ namespace TMS.Tests.Sign
             using (StandIn server = Session.Login())
             using (Pages.Host(new SendSignManageUC(), "配送签收", out SendSignManageUC page))
             {
-                Sign(page, "T110007", "陈一");
+                Sign(page, "110007", "陈一");
                 Pages.Find<ZGComboBox>(page, "cmbSignStatus").SelectedValue = "1";
                 Session.Answering(() => Pages.Click(page, "btnQuery"));
-                Pages.Tick(page, "dgvResult", "no", "T110007");
+                Pages.Tick(page, "dgvResult", "no", "110007");
 
                 List<string> shown = Session.Answering(() => Pages.Click(page, "btnCancelSign"));
 
                 Assert.Equal(new[] { "是否确定取消勾选运单的签收？", "取消签收成功" }, shown);
-                Assert.Equal(20, Waybill(server, "T110007").Int("status"));
-                Assert.Null(Waybill(server, "T110007").Str("signPerson"));
+                Assert.Equal(20, Waybill(server, "110007").Int("status"));
+                Assert.Null(Waybill(server, "110007").Str("signPerson"));
             }
         }
 
@@ -105,8 +105,8 @@ namespace TMS.Tests.Sign
             using (StandIn server = Session.Login())
             using (Pages.Host(new SendSignManageUC(), "配送签收", out SendSignManageUC page))
             {
-                Assert.Equal(new[] { "请输入签收人" }, Sign(page, "T110007", ""));
-                Assert.Equal(20, Waybill(server, "T110007").Int("status"));
+                Assert.Equal(new[] { "请输入签收人" }, Sign(page, "110007", ""));
+                Assert.Equal(20, Waybill(server, "110007").Int("status"));
             }
         }
     }

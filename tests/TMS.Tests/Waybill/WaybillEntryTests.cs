@@ -168,7 +168,7 @@ namespace TMS.Tests.Waybill
             using (StandIn server = Session.Login("admin"))
             {
                 OpenEntry(out MainForm main);
-                main.ShowWaybill("T100004");
+                main.ShowWaybill("100004");
                 UCCanvassionNew page = Entry(main);
 
                 List<string> messages = Session.Answering(() => Session.Click(page, "btnAbandon"), onForm: f =>
@@ -181,11 +181,32 @@ namespace TMS.Tests.Waybill
                 });
 
                 Assert.Contains("作废成功", messages);
-                Row voided = server.Data["waybills"].Single(w => w.Str("no") == "T100004");
+                Row voided = server.Data["waybills"].Single(w => w.Str("no") == "100004");
                 Assert.Equal(2, voided.Int("status"));
                 Assert.Equal("客户取消发货", voided.Str("abandonRemark"));
                 Assert.Equal("客户取消发货", Session.Find<TextBox>(page, "tbAbandonRemark").Text);
                 Assert.False(Session.Find<ZGImageButtonSuper>(page, "btnAbandon").Enabled);
+                main.Close();
+            }
+        }
+
+        // 支付 on a waybill waiting for its freight: the amount owed counts its unset fees as 0.
+        [Fact]
+        public void Paying_a_waybill_waiting_for_its_freight_shows_what_is_owed()
+        {
+            using (Session.Login("admin"))
+            {
+                OpenEntry(out MainForm main);
+                main.ShowWaybill("100104");
+                string owed = null;
+
+                Session.Answering(() => Session.Click(Entry(main), "btnPay"), onForm: f =>
+                {
+                    owed = Session.Find<Label>(f, "lblAmount").Text;
+                    Close(f);
+                });
+
+                Assert.Equal("12.0", owed);
                 main.Close();
             }
         }
@@ -346,7 +367,7 @@ namespace TMS.Tests.Waybill
                 });
 
                 Assert.Equal("1", Session.Find<Label>(page, "lblWaybillNum").Text);
-                Assert.Equal("T100006", Session.Find<TextBox>(page, "tbWaybillNo").Text);
+                Assert.Equal("100011", Session.Find<TextBox>(page, "tbWaybillNo").Text);
                 Assert.True(Session.Find<ZGImageButtonSuper>(page, "btnCheck").Enabled); // not checked yet: it may be priced
                 main.Close();
             }

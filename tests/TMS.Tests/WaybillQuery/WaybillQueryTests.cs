@@ -148,8 +148,8 @@ namespace TMS.Tests.WaybillQuery
             using (MainForm main = new MainForm())
             {
                 UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
-                DataGridView grid = Search(page, "T100002");
-                Pick(grid, "no", "T100002");
+                DataGridView grid = Search(page, "100002");
+                Pick(grid, "no", "100002");
 
                 Session.Answering(() => Session.Call(page, "dgvData_CellDoubleClick", grid, new DataGridViewCellEventArgs(3, grid.CurrentRow.Index)));
 
@@ -167,7 +167,7 @@ namespace TMS.Tests.WaybillQuery
             using (MainForm main = new MainForm())
             {
                 UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
-                Pick(Search(page, "T100005"), "no", "T100005");
+                Pick(Search(page, "100005"), "no", "100005");
                 List<string> shown = null;
 
                 Session.Answering(() => Session.Click(page, "btnWaybillLog"), onForm: f =>
@@ -176,7 +176,7 @@ namespace TMS.Tests.WaybillQuery
                     f.Close();
                 });
 
-                Assert.Equal(server.Data["waybillLogs"].Where(l => l.Str("waybillNo") == "T100005").OrderBy(l => l.Long("operateTime")).Select(l => l.Str("operateType")), shown);
+                Assert.Equal(server.Data["waybillLogs"].Where(l => l.Str("waybillNo") == "100005").OrderBy(l => l.Long("operateTime")).Select(l => l.Str("operateType")), shown);
                 Assert.Equal(new[] { "开单", "签收" }, shown);
             }
         }
@@ -222,11 +222,13 @@ namespace TMS.Tests.WaybillQuery
             using (MainForm main = new MainForm())
             {
                 UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
-                Pick(Search(page, "T100005"), "no", "T100005");
+                Pick(Search(page, "100005"), "no", "100005");
                 Assert.Equal(new[] { "已结束运单不可修改代收" }, Session.Answering(() => MenuEntry(page, "0_5")));
+                // a return waybill: its number keeps the "T"
+                Row back = server.Data["waybills"].Insert(new Row(server.Data["waybills"].First(w => w.Str("no") == "100002")) { ["id"] = null, ["no"] = "T100002", ["isReturnBill"] = true });
                 Pick(Search(page, "T100002"), "no", "T100002");
                 Assert.Equal(new[] { "退货单不可修改代收" }, Session.Answering(() => MenuEntry(page, "0_5")));
-                Assert.Equal(200m, server.Data["waybills"].First(w => w.Str("no") == "T100002")["goodsAmount"]);
+                Assert.Equal(200m, back["goodsAmount"]);
             }
         }
 

@@ -26,9 +26,9 @@ namespace TMS.Tests.Waybills3
                 Session.Realize(page);
                 Session.Answering(() => Session.Call(page, "WayBillPickingSortingUC_Load", page, EventArgs.Empty));
                 DataGridView grid = Session.Find<DataGridView>(page, "dgvResult");
-                Assert.Contains("T100105", Session.Column(grid, "no"));
+                Assert.Contains("100105", Session.Column(grid, "no"));
 
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["no"].Value == "T100105").Cells["no"];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["no"].Value == "100105").Cells["no"];
                 List<string> messages = Session.Answering(() => Session.Click(page, "btnSorting"), onForm: f =>
                 {
                     if (f is NoLineSetForm set) set.BeginInvoke((Action)(() =>
@@ -40,8 +40,8 @@ namespace TMS.Tests.Waybills3
                 });
 
                 Assert.Equal(new[] { "分拣成功！" }, messages);
-                Assert.Equal(1, server.Data["waybills"].First(w => w.Str("no") == "T100105").Long("sendLineId"));
-                Assert.DoesNotContain("T100105", Session.Column(grid, "no"));
+                Assert.Equal(1, server.Data["waybills"].First(w => w.Str("no") == "100105").Long("sendLineId"));
+                Assert.DoesNotContain("100105", Session.Column(grid, "no"));
             }
         }
     }

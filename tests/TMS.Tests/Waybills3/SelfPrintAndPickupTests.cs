@@ -41,7 +41,7 @@ namespace TMS.Tests.Waybills3
                 DataGridView grid = Session.Find<DataGridView>(frm, "dgvWaybill");
                 long today = Utils.Public.DateTimeToTimeStamp(DateTime.Today);
                 List<Row> carried = server.Data["waybills"].Where(w => w.Long("sendPersonId") == 1 && w.Long("sendDate") >= today).OrderBy(w => w.Str("no")).ToList();
-                Assert.Contains("T100101", carried.Select(w => w.Str("no")));
+                Assert.Contains("100101", carried.Select(w => w.Str("no")));
                 Assert.Equal(carried.Select(w => w.Str("no")), Column(grid, "no").OrderBy(n => n));
 
                 foreach (DataGridViewRow row in grid.Rows) row.Cells["ck"].Value = true;
@@ -102,7 +102,7 @@ namespace TMS.Tests.Waybills3
                 scan.Text = "XP20001";
                 Assert.Empty(Session.Answering(() => Session.Click(page, "btnInHouse")));
                 Row ticket = server.Data["pickupTickets"].First(t => t.Str("ticketNo") == "XP20001");
-                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "T100104");
+                Row waybill = server.Data["waybills"].First(w => w.Str("no") == "100104");
                 Assert.Equal(1, ticket.Int("inStatus"));
                 Assert.Equal("张管理", ticket.Str("inOperator"));
                 Assert.Equal(5, waybill.Int("status"));
@@ -110,8 +110,8 @@ namespace TMS.Tests.Waybills3
                 Assert.Contains("入库成功", Session.Find<Label>(page, "lblResult").Text);
                 Assert.Empty(Column(grid, "ticketNo"));
 
-                scan.Text = "T100104";
-                Assert.Equal(new[] { "运单【T100104】已入库，不能重复入库" }, Session.Answering(() => Session.Click(page, "btnInHouse")));
+                scan.Text = "100104";
+                Assert.Equal(new[] { "运单【100104】已入库，不能重复入库" }, Session.Answering(() => Session.Click(page, "btnInHouse")));
             }
         }
     }
