@@ -218,7 +218,7 @@ namespace TMSServer
         {
             byte[] bytes;
             lock (Data) bytes = api.Image(path);
-            Log.WriteLine("GET /{0} → {1}", path, bytes == null ? 404 : 200);
+            Log.WriteLine("GET /{0}{1} → {2}", Normalize(HostPrefixes["HostImage"]) + "/", path, bytes == null ? 404 : 200);
             try
             {
                 ctx.Response.KeepAlive = false;

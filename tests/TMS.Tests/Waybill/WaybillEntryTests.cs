@@ -100,6 +100,7 @@ namespace TMS.Tests.Waybill
                 Check(page, Close);
 
                 Row saved = server.Data["waybills"].Single(w => w.Str("receiverName") == "越秀新客户商行");
+                Assert.DoesNotContain("T", saved.Str("no")); // an ordinary waybill: the client takes a "T" for a return
                 Assert.Equal("G0001", saved.Str("senderId"));
                 Assert.Equal(5, saved.Int("status"));
                 Row receiver = server.Data["customers"].Single(c => c.Str("guestNo") == saved.Str("receiverId"));
