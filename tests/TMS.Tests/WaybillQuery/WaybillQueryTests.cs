@@ -367,7 +367,7 @@ namespace TMS.Tests.WaybillQuery
             using (MainForm main = new MainForm())
             {
                 UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
-                Search(page, "T100004");
+                Search(page, "100004");
                 Session.Answering(() => MenuEntry(page, "0_7"), onForm: f =>
                 {
                     if (f is PrintByQuerySetForm) Confirm(f, () => { });
@@ -375,8 +375,8 @@ namespace TMS.Tests.WaybillQuery
                     else if (f.AcceptButton is Button ok) f.BeginInvoke((Action)(() => ok.PerformClick())); // the print dialog
                 });
             }
-            for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains("T100004")); i++) System.Threading.Thread.Sleep(500);
-            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("T100004"));
+            for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains("100004")); i++) System.Threading.Thread.Sleep(500);
+            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("100004"));
         }
 
         /// <summary>The text (pdftotext) of each PDF in dir that was not there before.</summary>
