@@ -8,7 +8,7 @@ namespace TMS
 				private void RefreshUpdateLog()
 				{
 					
-				    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.CreateDefault(new System.Uri("https://updates.example/tms/server/client/api.php?fun=GetUpdateLog"));
+				    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.CreateDefault(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateLogUrl"]));
 				    request.Method = "GET";
 				    System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
 				    System.IO.Stream str = response.GetResponseStream();

@@ -378,6 +378,13 @@ namespace TMS {
         }
 
         private void getMsg() {
+            // One alert at a time, for the newest unread message; marking it read (btnRead) brings up the next one.
+            if (AlertControl1.AlertFormList.Count > 0) return;
+            DataTable unread = UIProxy.ExecuteQuery("Message", "GetMessages", UserInfo.userName, true).Tables[0];
+            if (unread.Rows.Count == 0) return;
+            DevExpress.XtraBars.Alerter.AlertInfo info = new DevExpress.XtraBars.Alerter.AlertInfo(unread.Rows[0]["TITLE"].ToString(), unread.Rows[0]["SEND_FROM"] + "：" + unread.Rows[0]["CONTENT"]);
+            info.Tag = "detail_" + unread.Rows[0]["MESSAGE_ID"];
+            AlertControl1.Show(this, info);
         }
 
         /// <summary>

@@ -289,6 +289,9 @@ namespace DevExpress.XtraBars.Alerter
         }
 
         public List<AlertButton> Buttons { get; } = new List<AlertButton>();
+
+        /// <summary>The alerts shown and not yet hidden or closed.</summary>
+        public List<Form> AlertFormList { get; } = new List<Form>();
         public event AlertButtonClickEventHandler ButtonClick;
 
         /// <summary>Shows the alert at the bottom right of the screen, with a button for each of Buttons (its Hint as text).</summary>
@@ -306,6 +309,8 @@ namespace DevExpress.XtraBars.Alerter
                 buttons.Controls.Add(button);
             }
             alert.Controls.Add(buttons);
+            alert.VisibleChanged += (s, e) => { if (!alert.Visible) AlertFormList.Remove(alert); };
+            AlertFormList.Add(alert);
             alert.Show(owner);
             return alert;
         }

@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid
                 Columns.Clear();
                 foreach (GridColumn c in shown)
                 {
-                    DataGridViewColumn col = c.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn { TrackVisitedState = false } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    DataGridViewColumn col = c.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     col.Name = c.Name ?? c.FieldName;
                     col.DataPropertyName = c.FieldName;
                     col.HeaderText = c.Caption ?? c.FieldName;
@@ -65,6 +65,7 @@ namespace DevExpress.XtraGrid
                     if (c.Width > 0) { col.Width = c.Width; col.FillWeight = c.Width; }
                     col.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
                     Columns.Add(col);
+                    if (col is DataGridViewLinkColumn link) link.TrackVisitedState = false; // Mono's setter needs the grid
                 }
             }
             ReadOnly = !view.OptionsBehavior.Editable;

@@ -4,6 +4,7 @@
 // module, a class of LogixServer.Modules named as the module (Modules/<Module>.cs, deriving from Module); the other
 // calls are the methods of AppServer (Calls.cs). Every answer is computed from the tables (Db.cs, SQLite in memory,
 // created and filled from seed.sql at start) and the call; the client's Oracle SQL runs after OracleSql's rewrites.
+// A GET asks for the update log (UpdateLog.cs).
 // Tests start it in-process: StandIn.Start(seedPath), Address ("127.0.0.1:port", for Login.xml's AppServerIP), Dispose().
 using System;
 using System.Data;
@@ -70,6 +71,11 @@ namespace LogixServer
 
         void Handle(HttpListenerContext ctx)
         {
+            if (ctx.Request.HttpMethod == "GET")
+            {
+                UpdateLog.Serve(ctx, Data);
+                return;
+            }
             string call = ctx.Request.Url.AbsolutePath.Trim('/');
             JObject answer;
             try

@@ -12,6 +12,11 @@ CREATE TABLE S_DB_VERSION (VERSION_NO VARCHAR2(20) PRIMARY KEY, UPDATE_DATE DATE
 INSERT INTO S_DB_VERSION VALUES ('2.5.1', datetime('now', 'localtime', '-40 days'));
 INSERT INTO S_DB_VERSION VALUES ('2.5.3', datetime('now', 'localtime', '-3 days'));
 
+-- The update log the home page shows (served at /tms/server/client/api.php?fun=GetUpdateLog).
+CREATE TABLE S_UPDATE_LOG (LOG_ID NUMBER PRIMARY KEY, UPDATE_DATE DATE, UPDATE_INFO VARCHAR2(500), UPDATE_URL VARCHAR2(200));
+INSERT INTO S_UPDATE_LOG VALUES (1, datetime('now', 'localtime', '-40 days'), '2.5.1：质损工单可按客户筛选', NULL);
+INSERT INTO S_UPDATE_LOG VALUES (2, datetime('now', 'localtime', '-3 days'), '2.5.3：首页新增客户发运量统计，点击客户查看其日发运量', NULL);
+
 CREATE TABLE S_PKID (VAL NUMBER);
 INSERT INTO S_PKID VALUES (100000);
 

@@ -1,18 +1,55 @@
-// PLACEHOLDER: written by a later issue.
+// 质损工单: the damage work waiting for the user, which the main window pops up when GetDamageData counts any: the work
+// orders they handle, the submitted ones when they audit them (privilege 040311) and the drivers' damage settlements
+// applied for when they approve those (052001).
+using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using TMS.GUI.Control;
+using TMS.GUI.LogixConnector;
+using TMS.Model;
 
 namespace CTMS.Freight
 {
-    /// <summary>质损工单 (the damage work orders waiting for the user): a window that only shows its title until its issue writes it.</summary>
     public class frmSelectDamage : CBaseForm
     {
+        private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
+        internal CGridControl grdDamage;
+        internal GridView GridView1 = new GridView();
+
         public frmSelectDamage()
         {
+            grdDamage = new CGridControl(components) { Dock = DockStyle.Fill, Name = "grdDamage", MainView = GridView1 };
+            string[,] columns = { { "WORK_TYPE", "类别", "80" }, { "WORK_ID", "单号", "50" }, { "VIN", "车架号", "140" }, { "PARTY", "客户/司机", "80" }, { "WORK_DESC", "内容", "160" }, { "STATUS", "状态", "60" } };
+            GridColumn[] shown = new GridColumn[columns.GetLength(0)];
+            for (int i = 0; i < shown.Length; i++)
+            {
+                shown[i] = new GridColumn { FieldName = columns[i, 0], Caption = columns[i, 1], Name = "col" + columns[i, 0], VisibleIndex = i, Width = int.Parse(columns[i, 2]) };
+            }
+            GridView1.Columns.AddRange(shown);
+            GridView1.OptionsBehavior.Editable = false;
+            GridView1.OptionsView.ShowGroupPanel = false;
+            GridView1.OptionsView.ShowIndicator = false;
+            Controls.Add(grdDamage);
+            Font = new Font("微软雅黑", 9F);
+            ClientSize = new Size(640, 300);
+            MaximizeBox = false;
+            MinimizeBox = false;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = "质损工单";
-            ClientSize = new Size(420, 160);
-            Controls.Add(new Label { Text = "质损工单", AutoSize = true, Location = new Point(20, 60) });
+            Load += frmSelectDamage_Load;
+        }
+
+        private void frmSelectDamage_Load(object sender, EventArgs e)
+        {
+            grdDamage.DataSource = UIProxy.ExecuteQuery("Freight", "GetDamageWork", UserInfo.userName, UserInfo.HasPrivilege("040311"), UserInfo.HasPrivilege("052001")).Tables[0];
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) components.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
