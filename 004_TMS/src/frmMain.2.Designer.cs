@@ -64,6 +64,7 @@ namespace TMS
 						sql += " WHERE ROWNUM < 15              ";
 						sql += " ORDER BY TRANS_DATE                                                                                                                                             ";
 						ChartControl1.DataSource = null;
+						ChartControl1.Series[0].DataSource = null; // drops the one customer's days LoadStatics2 bound
 						ChartControl1.Series[0].ArgumentDataMember = "TRANS_DATE";
 						ChartControl1.Series[0].ValueDataMembers.Clear();
 						ChartControl1.Series[0].ValueDataMembers.AddRange(new string[] {"CAR_NUM"});

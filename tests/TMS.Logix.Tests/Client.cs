@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using LogixServer;
 using Xunit;
 
@@ -23,7 +25,17 @@ namespace TMS.Logix.Tests
         {
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            return StandIn.Start(Seed);
+            StandIn server = StandIn.Start(Seed);
+            // the client's setting UpdateLogUrl (here the test domain's config file) points at this stand-in; Mono's
+            // RefreshSection does nothing, so its configuration system's copy of the file is dropped as well
+            XDocument config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            config.Root.Element("appSettings")?.Remove();
+            config.Root.AddFirst(new XElement("appSettings", new XElement("add", new XAttribute("key", "UpdateLogUrl"), new XAttribute("value", "http://" + server.Address + "/tms/server/client/api.php?fun=GetUpdateLog"))));
+            config.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            ConfigurationManager.RefreshSection("appSettings");
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
+            return server;
         }
 
         /// <summary>A control of a form or page by its (designer) property or field name.</summary>
@@ -44,19 +56,22 @@ namespace TMS.Logix.Tests
         }
 
         /// <summary>
-        /// Runs the action while a UI timer closes each message box it shows (returning their texts in order) and hands
-        /// each other form that shows, once, to onForm; a form left open for a minute is closed, so the test fails
-        /// instead of hanging.
+        /// Runs the action while a UI timer answers each message box it shows with answer (returning their texts in
+        /// order) and hands each other form that shows, once, to onForm (run after the timer's tick, so the message boxes
+        /// it brings up are answered too); while an inner Answering runs, it answers alone. A form left open for a minute
+        /// is closed, so the test fails instead of hanging.
         /// </summary>
-        public static List<string> Answering(Action action, Action<Form> onForm = null)
+        public static List<string> Answering(Action action, Action<Form> onForm = null, DialogResult answer = DialogResult.Cancel)
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             DateTime giveUp = DateTime.Now.AddSeconds(60);
+            int level = ++depth;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
+                    if (depth != level) return;
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                     {
                         if (DateTime.Now > giveUp)
@@ -66,19 +81,28 @@ namespace TMS.Logix.Tests
                         else if (form.GetType().Name == "MessageBoxForm")
                         {
                             texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                            form.Close();
+                            form.DialogResult = answer;
                         }
                         else if (seen.Add(form))
                         {
-                            onForm?.Invoke(form);
+                            if (onForm != null) form.BeginInvoke(onForm, form);
                         }
                     }
                 };
                 timer.Start();
-                action();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    depth--;
+                }
             }
             return texts;
         }
+
+        static int depth;
 
         /// <summary>
         /// Runs the program (ModelMain.Main) with the given LoginForm.txt (none: null); onForm gets each window it opens.
@@ -98,7 +122,10 @@ namespace TMS.Logix.Tests
             }
         }
 
-        /// <summary>Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it.</summary>
+        /// <summary>
+        /// Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it
+        /// with the windows it opened.
+        /// </summary>
         public static void RunAs(StandIn server, string user, Action<frmMain> onMain)
         {
             bool done = false;
@@ -107,7 +134,7 @@ namespace TMS.Logix.Tests
             {
                 if (!(form is frmMain main))
                 {
-                    Login(form, server, user, "123456");
+                    if (form is frmLogin25) Login(form, server, user, "123456");
                     return;
                 }
                 Timer wait = new Timer { Interval = 50 };
@@ -126,6 +153,7 @@ namespace TMS.Logix.Tests
                     }
                     finally
                     {
+                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToList()) other.Close();
                         main.Close();
                     }
                 };
