@@ -3,8 +3,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using TMS.GUI.Control;
 using TMS.GUI.LogixConnector;
 using TMS.Model;
@@ -15,21 +13,14 @@ namespace CTMS.FeedBack
     {
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
         internal CGridControl grdDamage;
-        internal GridView GridView1 = new GridView();
         internal CRefreshButton btnRefresh = new CRefreshButton { Text = "刷新", Size = new Size(80, 30), Location = new Point(8, 6), Name = "btnRefresh" };
 
         public ucFeedBack()
         {
-            grdDamage = new CGridControl(components) { Dock = DockStyle.Fill, Name = "grdDamage", MainView = GridView1, ShowRowNumber = true };
-            string[,] columns = { { "DAMAGE_ID", "工单号", "60" }, { "VIN", "车架号", "150" }, { "CUSTOMER", "客户", "100" }, { "DAMAGE_DESC", "质损描述", "220" }, { "CURR_USER", "当前处理人", "90" }, { "SALARY_STATUS", "结算状态", "80" }, { "CREATE_DATE", "创建日期", "130" } };
-            GridColumn[] shown = new GridColumn[columns.GetLength(0)];
-            for (int i = 0; i < shown.Length; i++)
-            {
-                shown[i] = new GridColumn { FieldName = columns[i, 0], Caption = columns[i, 1], Name = "col" + columns[i, 0], VisibleIndex = i, Width = int.Parse(columns[i, 2]) };
-            }
-            GridView1.Columns.AddRange(shown);
-            GridView1.OptionsBehavior.Editable = false;
-            GridView1.OptionsView.ShowGroupPanel = false;
+            grdDamage = new CGridControl(components) { Dock = DockStyle.Fill, Name = "grdDamage", ShowRowNumber = true };
+            grdDamage.ShowColumns(("DAMAGE_ID", "工单号", 60), ("VIN", "车架号", 150), ("CUSTOMER", "客户", 100),
+                ("DAMAGE_DESC", "质损描述", 220), ("CURR_USER", "当前处理人", 90), ("SALARY_STATUS", "结算状态", 80),
+                ("CREATE_DATE", "创建日期", 130));
             Panel top = new Panel { Dock = DockStyle.Top, Height = 42 };
             top.Controls.Add(btnRefresh);
             btnRefresh.Click += (s, e) => LoadData();

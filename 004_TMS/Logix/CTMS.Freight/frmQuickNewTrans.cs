@@ -14,21 +14,22 @@ namespace CTMS.Freight
         readonly DataSet plans;
         internal CTextEdit txtCustomer, txtBrand, txtVin, txtFromCity, txtToCity;
         internal DateTimePicker dtPlanDate;
-        internal CConfirmButton btnConfirm = new CConfirmButton { Text = "确定(&O)", Size = new Size(80, 30), Location = new Point(150, 180) };
-        internal CCancelButton btnCancel = new CCancelButton { Text = "取消(&C)", Size = new Size(80, 30), Location = new Point(236, 180) };
+        internal CConfirmButton btnConfirm = new CConfirmButton { Text = "确定(&O)", Size = new Size(80, 30) };
+        internal CCancelButton btnCancel = new CCancelButton { Text = "取消(&C)", Size = new Size(80, 30) };
 
         public frmQuickNewTrans(DataSet plans)
         {
             this.plans = plans;
-            txtCustomer = Field("客户", "CUSTOMER", 0);
-            txtBrand = Field("品牌", "BRAND", 1);
-            txtVin = Field("车架号", "VIN", 2);
-            txtFromCity = Field("起运城市", "FROM_CITY", 3);
-            txtToCity = Field("目的城市", "TO_CITY", 4);
-            Controls.Add(new Label { Text = "计划日期", Location = new Point(12, 147), Size = new Size(70, 21), TextAlign = ContentAlignment.MiddleLeft });
-            dtPlanDate = new DateTimePicker { Name = "dtPlanDate", Location = new Point(90, 147), Size = new Size(226, 21), Format = DateTimePickerFormat.Short, Value = (DateTime)plans.Tables[0].Rows[0]["PLAN_DATE"] };
-            Controls.Add(dtPlanDate);
+            txtCustomer = Field("客户", new CTextEdit { Tag = "CUSTOMER" }, 0);
+            txtBrand = Field("品牌", new CTextEdit { Tag = "BRAND" }, 1);
+            txtVin = Field("车架号", new CTextEdit { Tag = "VIN" }, 2);
+            txtFromCity = Field("起运城市", new CTextEdit { Tag = "FROM_CITY" }, 3);
+            txtToCity = Field("目的城市", new CTextEdit { Tag = "TO_CITY" }, 4);
+            dtPlanDate = Field("计划日期", new DateTimePicker { Format = DateTimePickerFormat.Short }, 5);
+            dtPlanDate.Value = (DateTime)plans.Tables[0].Rows[0]["PLAN_DATE"];
+            btnConfirm.Location = new Point(150, 180);
             btnConfirm.Click += btnConfirm_Click;
+            btnCancel.Location = new Point(236, 180);
             btnCancel.Click += (s, e) => DialogResult = DialogResult.No;
             Controls.Add(btnConfirm);
             Controls.Add(btnCancel);
@@ -41,13 +42,14 @@ namespace CTMS.Freight
             Text = "快速新建运输";
         }
 
-        /// <summary>A label and its text box for the plan's column (the box's Tag), on the given line.</summary>
-        CTextEdit Field(string caption, string column, int line)
+        /// <summary>The editor with its label on the given line.</summary>
+        T Field<T>(string caption, T editor, int line) where T : Control
         {
             Controls.Add(new Label { Text = caption, Location = new Point(12, 12 + line * 27), Size = new Size(70, 21), TextAlign = ContentAlignment.MiddleLeft });
-            CTextEdit box = new CTextEdit { Name = "txt" + column, Tag = column, Location = new Point(90, 12 + line * 27), Size = new Size(226, 21), EnterMoveNextControl = true };
-            Controls.Add(box);
-            return box;
+            editor.Location = new Point(90, 12 + line * 27);
+            editor.Size = new Size(226, 21);
+            Controls.Add(editor);
+            return editor;
         }
 
         private void btnConfirm_Click(object sender, EventArgs e)

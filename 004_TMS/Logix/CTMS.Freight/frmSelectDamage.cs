@@ -4,8 +4,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using TMS.GUI.Control;
 using TMS.GUI.LogixConnector;
 using TMS.Model;
@@ -16,21 +14,12 @@ namespace CTMS.Freight
     {
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
         internal CGridControl grdDamage;
-        internal GridView GridView1 = new GridView();
 
         public frmSelectDamage()
         {
-            grdDamage = new CGridControl(components) { Dock = DockStyle.Fill, Name = "grdDamage", MainView = GridView1 };
-            string[,] columns = { { "WORK_TYPE", "类别", "80" }, { "WORK_ID", "单号", "50" }, { "VIN", "车架号", "140" }, { "PARTY", "客户/司机", "80" }, { "WORK_DESC", "内容", "160" }, { "STATUS", "状态", "60" } };
-            GridColumn[] shown = new GridColumn[columns.GetLength(0)];
-            for (int i = 0; i < shown.Length; i++)
-            {
-                shown[i] = new GridColumn { FieldName = columns[i, 0], Caption = columns[i, 1], Name = "col" + columns[i, 0], VisibleIndex = i, Width = int.Parse(columns[i, 2]) };
-            }
-            GridView1.Columns.AddRange(shown);
-            GridView1.OptionsBehavior.Editable = false;
-            GridView1.OptionsView.ShowGroupPanel = false;
-            GridView1.OptionsView.ShowIndicator = false;
+            grdDamage = new CGridControl(components) { Dock = DockStyle.Fill, Name = "grdDamage" };
+            grdDamage.ShowColumns(("WORK_TYPE", "类别", 80), ("WORK_ID", "单号", 50), ("VIN", "车架号", 140),
+                ("PARTY", "客户/司机", 80), ("WORK_DESC", "内容", 160), ("STATUS", "状态", 60));
             Controls.Add(grdDamage);
             Font = new Font("微软雅黑", 9F);
             ClientSize = new Size(640, 300);

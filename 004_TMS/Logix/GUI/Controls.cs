@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,6 +14,8 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using TMS.Model;
 
 namespace TMS.GUI.Control
@@ -237,6 +240,16 @@ namespace TMS.GUI.Control
         {
             get { return showRowNumber; }
             set { showRowNumber = value; if (value) RowHeadersVisible = true; }
+        }
+
+        /// <summary>Shows these columns (field, caption, width) of its rows, in this order, read-only, in a new main view.</summary>
+        public void ShowColumns(params (string field, string caption, int width)[] columns)
+        {
+            GridView view = new GridView();
+            MainView = view;
+            view.Columns.AddRange(columns.Select((c, i) => new GridColumn { FieldName = c.field, Caption = c.caption, Name = "col" + c.field, VisibleIndex = i, Width = c.width }).ToList());
+            view.OptionsBehavior.Editable = false;
+            view.OptionsView.ShowGroupPanel = false;
         }
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
