@@ -65,7 +65,17 @@ namespace LogixServer
                 {
                     return;
                 }
-                ThreadPool.QueueUserWorkItem(_ => Handle(ctx));
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        Handle(ctx);
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        // the stand-in was stopped while it answered: the answer has nowhere to go
+                    }
+                });
             }
         }
 
