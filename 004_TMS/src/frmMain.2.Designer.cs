@@ -8,7 +8,7 @@ namespace TMS
 				private void RefreshUpdateLog()
 				{
 					
-				    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.CreateDefault(new System.Uri("https://updates.example/tms/server/client/api.php?fun=GetUpdateLog"));
+				    System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.HttpWebRequest.CreateDefault(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateLogUrl"]));
 				    request.Method = "GET";
 				    System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
 				    System.IO.Stream str = response.GetResponseStream();
@@ -64,6 +64,7 @@ namespace TMS
 						sql += " WHERE ROWNUM < 15              ";
 						sql += " ORDER BY TRANS_DATE                                                                                                                                             ";
 						ChartControl1.DataSource = null;
+						ChartControl1.Series[0].DataSource = null; // drops the one customer's days LoadStatics2 bound
 						ChartControl1.Series[0].ArgumentDataMember = "TRANS_DATE";
 						ChartControl1.Series[0].ValueDataMembers.Clear();
 						ChartControl1.Series[0].ValueDataMembers.AddRange(new string[] {"CAR_NUM"});

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using LogixServer;
 using TMS.GUI.Control;
 using Xunit;
@@ -24,7 +26,17 @@ namespace TMS.Logix.Tests
         {
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            return StandIn.Start(Seed);
+            StandIn server = StandIn.Start(Seed);
+            // the client's setting UpdateLogUrl (here the test domain's config file) points at this stand-in; Mono's
+            // RefreshSection does nothing, so its configuration system's copy of the file is dropped as well
+            XDocument config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            config.Root.Element("appSettings")?.Remove();
+            config.Root.AddFirst(new XElement("appSettings", new XElement("add", new XAttribute("key", "UpdateLogUrl"), new XAttribute("value", "http://" + server.Address + "/tms/server/client/api.php?fun=GetUpdateLog"))));
+            config.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            ConfigurationManager.RefreshSection("appSettings");
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
+            return server;
         }
 
         /// <summary>A control of a form or page by its (designer) property or field name.</summary>
@@ -45,19 +57,22 @@ namespace TMS.Logix.Tests
         }
 
         /// <summary>
-        /// Runs the action while a UI timer closes each message box it shows, or answers it Yes (returning their texts in
-        /// order), and hands each other form that shows, once, to onForm; a form left open for a minute is closed, so
-        /// the test fails instead of hanging.
+        /// Runs the action while a UI timer answers each message box it shows with answer (returning their texts in
+        /// order) and hands each other form that shows, once, to onForm (run after the timer's tick, so the message boxes
+        /// it brings up are answered too); while an inner Answering runs, it answers alone. A form left open for a minute
+        /// is closed, so the test fails instead of hanging.
         /// </summary>
-        public static List<string> Answering(Action action, Action<Form> onForm = null, bool yes = false)
+        public static List<string> Answering(Action action, Action<Form> onForm = null, DialogResult answer = DialogResult.Cancel)
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             DateTime giveUp = DateTime.Now.AddSeconds(60);
+            int level = ++depth;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
+                    if (depth != level) return;
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                     {
                         if (DateTime.Now > giveUp)
@@ -67,32 +82,40 @@ namespace TMS.Logix.Tests
                         else if (form.GetType().Name == "MessageBoxForm")
                         {
                             texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                            if (yes) form.DialogResult = DialogResult.Yes;
-                            else form.Close();
+                            form.DialogResult = answer;
                         }
                         else if (seen.Add(form))
                         {
-                            onForm?.Invoke(form);
+                            if (onForm != null) form.BeginInvoke(onForm, form);
                         }
                     }
                 };
                 timer.Start();
-                action();
+                try
+                {
+                    action();
+                }
+                finally
+                {
+                    depth--;
+                }
             }
             return texts;
         }
 
+        static int depth;
+
         /// <summary>
         /// Runs the program (ModelMain.Main) with the given LoginForm.txt (none: null); onForm gets each window it opens.
         /// </summary>
-        public static void Run(string loginForm, Action<Form> onForm, bool yes = false)
+        public static void Run(string loginForm, Action<Form> onForm, DialogResult answer = DialogResult.Cancel)
         {
             string file = Path.Combine(Application.StartupPath, "LoginForm.txt");
             File.Delete(file);
             if (loginForm != null) File.WriteAllText(file, loginForm);
             try
             {
-                Answering(ModelMain.Main, onForm, yes);
+                Answering(ModelMain.Main, onForm, answer);
             }
             finally
             {
@@ -101,10 +124,11 @@ namespace TMS.Logix.Tests
         }
 
         /// <summary>
-        /// Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it;
-        /// the other windows the program opens go to onDialog, its message boxes are answered Yes when yes is set.
+        /// Runs the program, logs in as the user, hands the main window to onMain once its menu is built, and closes it
+        /// with the windows it opened; the other windows the program opens go to onDialog, its message boxes are given
+        /// answer.
         /// </summary>
-        public static void RunAs(StandIn server, string user, Action<frmMain> onMain, Action<Form> onDialog = null, bool yes = false)
+        public static void RunAs(StandIn server, string user, Action<frmMain> onMain, Action<Form> onDialog = null, DialogResult answer = DialogResult.Cancel)
         {
             bool done = false;
             ExceptionDispatchInfo failure = null;
@@ -132,11 +156,12 @@ namespace TMS.Logix.Tests
                     }
                     finally
                     {
+                        foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToList()) other.Close();
                         main.Close();
                     }
                 };
                 wait.Start();
-            }, yes);
+            }, answer);
             failure?.Throw();
             Assert.True(done, "the main window did not build its menu");
         }

@@ -1,5 +1,6 @@
 // The application-server stand-in (see StandIn.cs): the Staff module: a staff member's record with the roles given and
-// not given, the checks that a staff id and a login name are free, and the save of a record with its roles.
+// not given, the checks that a staff id and a login name are free, the save of a record with its roles, and the change of
+// a user's login password.
 using System;
 using System.Data;
 using System.Linq;
@@ -58,6 +59,12 @@ namespace LogixServer.Modules
                 Db.Execute("INSERT INTO S_STAFF_ROLE (INTER_ID, STAFF_ID, ROLE_ID) SELECT IFNULL(MAX(INTER_ID), 0) + 1, @p0, @p1 FROM S_STAFF_ROLE", staff["STAFF_ID"], role["ROLE_ID"]);
             }
             return true;
+        }
+
+        /// <summary>Sets the (encoded) login password of the staff member with the code; false when there is none.</summary>
+        public bool ChangePwd(string userCode, string encodedPwd)
+        {
+            return Db.Execute("UPDATE S_STAFF SET STAFF_PWD = @p1 WHERE STAFF_CODE = @p0", userCode, encodedPwd) == 1;
         }
 
         static string EncodePwd(string pwd)

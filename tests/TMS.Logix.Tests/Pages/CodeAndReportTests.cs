@@ -71,7 +71,7 @@ namespace TMS.Logix.Tests.Pages
                     loaded = designed.Text;
                     designed.Text = body;
                     form.Controls.OfType<Button>().Single().PerformClick();
-                }, yes: true);
+                }, answer: DialogResult.Yes);
                 Assert.Equal("车辆清单", loaded);
                 Assert.Equal("标准发运单", Value(server, "SELECT GROUP_CONCAT(REPORT_NAME) FROM S_REPORT"));
             }
