@@ -6,7 +6,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using TMS.GUI.Control;
 using TMS.GUI.LogixConnector;
@@ -78,7 +77,6 @@ namespace TMS
             Size = new Size(700, 480);
             components = new System.ComponentModel.Container();
             gcRole = new CGridControl(components);
-            gvRole = new GridView();
             btnAdd = new CAddButton { Text = "新增(&A)", Location = new Point(5, 11), Size = new Size(80, 30), Name = "btnAdd" };
             btnEdit = new CEditButton { Text = "修改(&E)", Location = new Point(91, 11), Size = new Size(80, 30), Name = "btnEdit" };
             btnEdit3 = new CEditButton { Text = "分配权限", Location = new Point(177, 11), Size = new Size(80, 30), Name = "btnEdit3" };
@@ -87,14 +85,8 @@ namespace TMS
             btnEdit.Click += btnEdit_Click;
             btnEdit3.Click += btnEdit3_Click;
             btnClose.Click += btnClose_Click;
-            gvRole.Columns.AddRange(new[]
-            {
-                new GridColumn { Caption = "角色名称", FieldName = "ROLE_NAME", VisibleIndex = 0 },
-                new GridColumn { Caption = "角色描述", FieldName = "ROLE_DESC", VisibleIndex = 1 }
-            });
-            gvRole.OptionsBehavior.Editable = false;
-            gvRole.OptionsView.ShowGroupPanel = false;
-            gcRole.MainView = gvRole;
+            gcRole.ShowColumns(("ROLE_NAME", "角色名称", 150), ("ROLE_DESC", "角色描述", 300));
+            gvRole = (GridView)gcRole.MainView;
             gcRole.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcRole.Location = new Point(5, 47);
             gcRole.Size = new Size(690, 428);

@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using TMS.GUI.Control;
 using TMS.GUI.LogixConnector;
@@ -66,24 +65,15 @@ namespace TMS
             Size = new Size(700, 480);
             components = new System.ComponentModel.Container();
             gcStaff = new CGridControl(components);
-            gvStaff = new GridView();
             btnAdd = new CAddButton { Text = "新增(&A)", Location = new Point(5, 11), Size = new Size(80, 30), Name = "btnAdd" };
             btnEdit = new CEditButton { Text = "修改(&E)", Location = new Point(91, 11), Size = new Size(80, 30), Name = "btnEdit" };
             btnClose = new CCloseButton { Text = "关闭(&C)", Location = new Point(177, 11), Size = new Size(80, 30), Name = "btnClose" };
             btnAdd.Click += btnAdd_Click;
             btnEdit.Click += btnEdit_Click;
             btnClose.Click += btnClose_Click;
-            gvStaff.Columns.AddRange(new[]
-            {
-                new GridColumn { Caption = "登录名", FieldName = "STAFF_CODE", VisibleIndex = 0 },
-                new GridColumn { Caption = "姓名", FieldName = "STAFF_NAME", VisibleIndex = 1 },
-                new GridColumn { Caption = "部门", FieldName = "DEPARTMENT", VisibleIndex = 2 },
-                new GridColumn { Caption = "职务", FieldName = "POSITION", VisibleIndex = 3 },
-                new GridColumn { Caption = "电话", FieldName = "TELEPHONE", VisibleIndex = 4 }
-            });
-            gvStaff.OptionsBehavior.Editable = false;
-            gvStaff.OptionsView.ShowGroupPanel = false;
-            gcStaff.MainView = gvStaff;
+            gcStaff.ShowColumns(("STAFF_CODE", "登录名", 100), ("STAFF_NAME", "姓名", 100), ("DEPARTMENT", "部门", 100),
+                ("POSITION", "职务", 100), ("TELEPHONE", "电话", 120));
+            gvStaff = (GridView)gcStaff.MainView;
             gcStaff.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcStaff.Location = new Point(5, 47);
             gcStaff.Size = new Size(690, 428);
