@@ -14,7 +14,7 @@ namespace Utils
         /// </summary>
         public static void AsyncAction(Control owner, Action action, string msg, bool topMost = false)
         {
-            bool done = false;
+            Task task = null;
             using (Form form = new Form
             {
                 FormBorderStyle = FormBorderStyle.None,
@@ -24,12 +24,23 @@ namespace Utils
                 BackColor = Color.White,
                 TopMost = topMost
             })
+            using (Timer timer = new Timer { Interval = 50 })
             {
                 form.Controls.Add(new Label { Text = msg, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
-                form.FormClosing += (s, e) => e.Cancel = !done;
+                form.FormClosing += (s, e) => e.Cancel = task == null || !task.IsCompleted;
+                // the window closes itself from the UI thread once the action has ended: a post from the
+                // worker (BeginInvoke) was at times not acted on under Mono over nested modal dialogs
+                timer.Tick += (s, e) =>
+                {
+                    if (task != null && task.IsCompleted)
+                    {
+                        timer.Stop();
+                        form.Close();
+                    }
+                };
                 form.Shown += (s, e) =>
                 {
-                    Task.Run(() =>
+                    task = Task.Run(() =>
                     {
                         try
                         {
@@ -39,11 +50,8 @@ namespace Utils
                         {
                             TxtLog.Log(LogType.Error, msg + " " + ex);
                         }
-                    }).ContinueWith(t => form.BeginInvoke((Action)(() =>
-                    {
-                        done = true;
-                        form.Close();
-                    })));
+                    });
+                    timer.Start();
                 };
                 form.ShowDialog(owner != null ? owner.FindForm() : null);
             }

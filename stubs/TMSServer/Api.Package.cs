@@ -447,8 +447,7 @@ namespace TMSServer
             if (account.Str("payPassword") == null || account.Str("payPassword") != r.Str("payPass")) return Fail("支付密码不正确，请重新输入");
             decimal amount = PkDec(r.Str("totalAmount"));
             if (PkDec(account["extractAmount"]) < amount) return Fail("余额不足，请充值或更换支付方式！");
-            account["extractAmount"] = PkDec(account["extractAmount"]) - amount;
-            account["sumAmount"] = PkDec(account["sumAmount"]) - amount;
+            AcctPost(account, -amount, "包件包月余额付", (kind == "pre" ? "包件单 " : "包月单 ") + b.Str("no"), b.Str("no"));
             Row user = Data["users"].FirstOrDefault(u => u.Str("account") == account.Str("account"));
             PkApply(b, r, "startTime", "totalAmount", "totalCount");
             if (kind == "pre" && r.Has("preType")) b["type"] = r.Str("preType") == "1";

@@ -286,8 +286,7 @@ namespace TMSServer
             if (account == null) return Fail("账户不存在");
             if (account.Str("payPassword") == null || account.Str("payPassword") != r.Str("pwd")) return Fail("支付密码不正确，请重新输入");
             if (PkDec(account["extractAmount"]) < amount) return Fail("余额不足，请充值或更换支付方式！");
-            account["extractAmount"] = PkDec(account["extractAmount"]) - amount;
-            account["sumAmount"] = PkDec(account["sumAmount"]) - amount;
+            AcctPost(account, -amount, "月结余额付", "月结结算 " + s.Str("settleNo"), s.Str("settleNo"));
             return PgSettle(s, amount, r.Str("dingdingNo"), "3");
         }
 

@@ -66,10 +66,12 @@ namespace TMS.BasicData
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(321, 276);
             this.Controls.Add(this.zgTextBox1);
+            this.KeyPreview = true;
             this.Name = "CustomerImportErrorForm";
             this.Text = "客户档案线路匹配失败名单";
             this.Title = "客户档案线路匹配失败名单";
             this.Load += new System.EventHandler(this.CustomerImportErrorForm_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CustomerImportErrorForm_KeyDown);
             this.Controls.SetChildIndex(this.zgTextBox1, 0);
             ((System.ComponentModel.ISupportInitialize)(this.picMin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picClose)).EndInit();

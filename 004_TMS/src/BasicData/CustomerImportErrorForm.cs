@@ -37,6 +37,14 @@ namespace TMS.BasicData
             }
         }
 
+        private void CustomerImportErrorForm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
+
 
     }
 }

@@ -85,6 +85,7 @@ namespace TMS.DotInit
         private void btnCancel_Click(object sender, EventArgs e)
         {
             Application.Exit();
+            Environment.Exit(0);
         }
     }
 }

@@ -185,6 +185,7 @@ namespace TMS.DotInit
         {
             // Cancel closes the whole application, not just this step.
             Application.Exit();
+            Environment.Exit(0);
         }
     }
 }

@@ -87,6 +87,7 @@ namespace TMS.DotInit
         private void btnCancel_Click(object sender, EventArgs e)
         {
             Application.Exit();
+            Environment.Exit(0);
         }
 
         private void tbP1_TextChanged(object sender, EventArgs e)

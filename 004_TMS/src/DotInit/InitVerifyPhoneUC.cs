@@ -77,6 +77,7 @@ namespace TMS.DotInit
         {
             // Cancel closes the whole application, as on every page of the wizard.
             Application.Exit();
+            Environment.Exit(0);
         }
     }
 }

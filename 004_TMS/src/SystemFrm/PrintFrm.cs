@@ -9,8 +9,9 @@ namespace TMS.SystemFrm
 {
     /// <summary>
     /// The print dialog the screens open: a preview of the rows it is given (DataSet, one block per
-    /// table, titled by TableName) and a print button. No report designer: each table prints as its
-    /// column names and rows. Without printBox the box-label table ("箱标") is left out.
+    /// table, titled by TableName) and a print button. No report designer: each table prints its rows
+    /// one field a line (列名：值), a blank line between rows.
+    /// Without printBox the box-label table ("箱标") is left out.
     /// </summary>
     public class PrintFrm : Form
     {
@@ -67,7 +68,7 @@ namespace TMS.SystemFrm
             }
         }
 
-        /// <summary>The report as text lines: the title, then per table its name, header and rows.</summary>
+        /// <summary>The report as text lines: the title, then per table its name and its rows' fields.</summary>
         private List<string> BuildLines()
         {
             List<string> result = new List<string> { reportName, "" };
@@ -82,22 +83,14 @@ namespace TMS.SystemFrm
                     continue;
                 }
                 result.Add("【" + table.TableName + "】");
-                List<string> header = new List<string>();
-                foreach (DataColumn column in table.Columns)
-                {
-                    header.Add(column.ColumnName);
-                }
-                result.Add(string.Join("    ", header));
                 foreach (DataRow row in table.Rows)
                 {
-                    List<string> cells = new List<string>();
                     foreach (DataColumn column in table.Columns)
                     {
-                        cells.Add(Convert.ToString(row[column]));
+                        result.Add(column.ColumnName + "：" + Convert.ToString(row[column]));
                     }
-                    result.Add(string.Join("    ", cells));
+                    result.Add("");
                 }
-                result.Add("");
             }
             return result;
         }
@@ -105,12 +98,18 @@ namespace TMS.SystemFrm
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
         {
             using (Font font = new Font("SimSun", 10f))
+            using (StringFormat noClip = new StringFormat(StringFormatFlags.NoClip)) // clipped to its rectangle, libgdiplus prints nothing
             {
                 float y = e.MarginBounds.Top;
-                float lineHeight = font.GetHeight(e.Graphics);
-                while (nextLine < lines.Count && y + lineHeight <= e.MarginBounds.Bottom)
+                while (nextLine < lines.Count)
                 {
-                    e.Graphics.DrawString(lines[nextLine], font, Brushes.Black, e.MarginBounds.Left, y);
+                    // a line longer than the page is wide wraps inside the margins
+                    float lineHeight = Math.Max(font.GetHeight(e.Graphics), e.Graphics.MeasureString(lines[nextLine], font, e.MarginBounds.Width).Height);
+                    if (y + lineHeight > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
+                    {
+                        break;
+                    }
+                    e.Graphics.DrawString(lines[nextLine], font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, lineHeight), noClip);
                     y += lineHeight;
                     nextLine++;
                 }

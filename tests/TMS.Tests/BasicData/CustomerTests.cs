@@ -136,7 +136,7 @@ namespace TMS.Tests.BasicData
                     {
                         if (!(e is CustomerImportErrorForm)) return;
                         errors = Session.Find<ZGTextBox>(e, "zgTextBox1").Text;
-                        e.Close();
+                        Session.Call(e, "OnKeyDown", new KeyEventArgs(Keys.Escape)); // it has no close box: Esc closes it
                     });
                     f.DialogResult = DialogResult.OK;
                 });

@@ -17,7 +17,8 @@ namespace TMS.Tests.BasicData
     // 电脑端员工管理 (menu 7_2): a new PC user, its edit form and its password reset; a user's role and working dot.
     public class PCUserTests
     {
-        // Added, then opened with 修改: its 岗位 is chosen and the ID-card picture it uploaded is shown (HostImage).
+        // Added, then opened with 修改: its 岗位 is chosen and the ID-card picture it uploaded is shown (HostImage);
+        // a seed user opens with its 性别.
         [Fact]
         public void Add_a_pc_user_edit_it_and_reset_its_password()
         {
@@ -72,6 +73,16 @@ namespace TMS.Tests.BasicData
                 });
                 Assert.Equal("开单员", job);
                 Assert.Equal(new Size(3, 2), picture);
+
+                Screens.Select(grid, "id", 1); // a seed user: its 性别 is one the form offers
+                string sex = null;
+                Session.Answering(() => Session.Click(page, "zgImageButtonSuper5"), onForm: f =>
+                {
+                    if (!(f is PCUserForm)) return;
+                    sex = Session.Find<ComboBox>(f, "cmbSex").Text;
+                    f.Close();
+                });
+                Assert.Equal("女", sex);
 
                 user["password"] = "654321"; // the user chose a password of its own
                 Screens.Select(grid, "id", user.Long("id"));

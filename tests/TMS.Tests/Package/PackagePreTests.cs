@@ -57,6 +57,7 @@ namespace TMS.Tests.Package
                 Assert.Equal("1", bill.Str("payStatus"));
                 Assert.Null(bill.Str("endTime")); // no time limit chosen: no expiry
                 Assert.Equal(before - 360m, Convert.ToDecimal(account["extractAmount"]));
+                Assert.Equal(360m, Convert.ToDecimal(server.Data["accountRecords"].Single(x => x.Str("tradeNo") == bill.Str("no"))["amount"])); // 资金明细
 
                 Select(grid, bill.Str("no"));
                 Session.Answering(() => Session.Click(page, "btnEdit"), onForm: f =>

@@ -105,6 +105,7 @@ namespace TMS.Tests.Package
                 Row settle = server.Data["monthSettles"].First(s => s.Str("settleNo") == "JS0001");
                 Assert.Equal(1, settle.Long("settleStatus"));
                 Assert.Equal(before - 15m, Convert.ToDecimal(account["extractAmount"]));
+                Assert.Equal(15m, Convert.ToDecimal(server.Data["accountRecords"].Single(x => x.Str("tradeNo") == "JS0001")["amount"])); // 资金明细
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["settleNo"].Value) == "JS0001").Cells["supplierName"];
                 Assert.Equal("已月结", Convert.ToString(grid.CurrentRow.Cells["settleStatus1"].Value));
 

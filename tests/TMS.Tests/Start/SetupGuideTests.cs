@@ -1,10 +1,14 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TMS.Control;
 using TMS.Control.Control;
 using TMS.DotInit;
 using TMS.Tests.Client;
+using Microsoft.CSharp;
 using TMSServer;
 using Xunit;
 
@@ -88,6 +92,33 @@ namespace TMS.Tests.Start
                 Assert.Equal("123456", account.Str("payPassword"));
                 Assert.Equal(account.Str("account"), user.Str("account"));
                 Assert.Equal(account.Str("account"), dot.Str("accountId"));
+            }
+        }
+
+        // 取消 on a page of the guide ends the client (Program.Main, run in a process of its own beside TMS.exe).
+        [Fact]
+        public void Cancelling_the_guide_ends_the_client()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory, exe = Path.Combine(bin, "GuideCancel.exe");
+            CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(
+                new CompilerParameters(new[] { "TMS.Tests.dll", "TMS.exe", "TMS.Control.dll", "TMSServer.exe" }.Select(f => Path.Combine(bin, f)).Concat(new[] { "System.dll", "System.Windows.Forms.dll" }).ToArray()) { GenerateExecutable = true, OutputAssembly = exe },
+                @"using System.Windows.Forms; using TMS; using TMS.DotInit; using TMS.Tests.Client;
+                class P { [System.STAThread] static void Main() {
+                    Session.Start();
+                    Session.Answering(() => typeof(LoginFrm).Assembly.GetType(""TMS.Program"").GetMethod(""Main"", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null), onForm: f => {
+                        if (f is LoginFrm) { Session.Find<TextBox>(f, ""txtLoginName"").Text = ""newdot""; Session.Find<TextBox>(f, ""txtPassword"").Text = ""123456""; Session.Later(f, () => Session.Click(f, ""btnLogin"")); }
+                        else if (f is InitHomeFrm) Session.Later(f, () => Session.Click(f, ""btnStart""));
+                        else if (f is InitFrm) Session.Later(f, () => Session.Click(Session.Find<InitVerifyPhoneUC>(f, ""initVerifyPhoneUC""), ""btnCancel""));
+                    });
+                    System.Console.WriteLine(""Program.Main returned"");
+                } }");
+            Assert.False(built.Errors.HasErrors, string.Join("\n", built.Errors.Cast<CompilerError>().Where(e => !e.IsWarning)));
+            // started outside the program's folder, so that Program starts no daemon
+            using (Process client = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { WorkingDirectory = Path.GetTempPath(), UseShellExecute = false }))
+            {
+                bool ended = client.WaitForExit(60000);
+                if (!ended) client.Kill();
+                Assert.True(ended, "the client still runs after 取消");
             }
         }
 

@@ -251,31 +251,35 @@ namespace TMS.Tests.Waybill
             }
         }
 
+        // Paid again and again in one run: the 正在支付 window closes every time (it once hung now and then under Mono).
         [Fact]
         public void The_freight_is_paid_from_the_dots_fund_account_with_its_payment_password()
         {
             using (StandIn server = Session.Login("admin"))
             {
                 UCCanvassionNew page = OpenEntry(out MainForm main);
-                Pick(page, "cbsSender", "G0002");
-                Pick(page, "cbsReceiver", "G0006");
-                Goods(page, "配件", "3", "25", "cbSenderPay");
                 Row account = server.Data["accounts"].Single(a => a.Str("account") == SysData.User.account);
                 decimal before = decimal.Parse(account.Str("extractAmount"));
-
-                Check(page, f =>
+                for (int n = 1; n <= 12; n++)
                 {
-                    if (!(f is WaybillPayFreightFrm)) return;
-                    Session.Answering(() => Session.Click(f, "btnDotBalancePay"), onForm: pay => pay.BeginInvoke((Action)(() =>
+                    if (n > 1) Session.Click(page, "btnAdd"); // 新增
+                    Pick(page, "cbsSender", "G0002");
+                    Pick(page, "cbsReceiver", "G0006");
+                    Goods(page, "配件" + n, "3", "25", "cbSenderPay");
+                    Check(page, f =>
                     {
-                        for (int i = 0; i < 6; i++) Session.Find<TextBox>(pay, "tbP" + (i + 1)).Text = "123456"[i].ToString();
-                        Session.Click(pay, "btnSubmit");
-                    })));
-                });
+                        if (!(f is WaybillPayFreightFrm)) return;
+                        Session.Answering(() => Session.Click(f, "btnDotBalancePay"), onForm: pay => pay.BeginInvoke((Action)(() =>
+                        {
+                            for (int i = 0; i < 6; i++) Session.Find<TextBox>(pay, "tbP" + (i + 1)).Text = "123456"[i].ToString();
+                            Session.Click(pay, "btnSubmit");
+                        })));
+                    });
 
-                Row paid = server.Data["waybills"].Single(w => w.Str("goodsName") == "配件");
-                Assert.Equal("网点余额", paid.Str("payWay"));
-                Assert.Equal(before - 25.3m, decimal.Parse(account.Str("extractAmount")));
+                    Row paid = server.Data["waybills"].Single(w => w.Str("goodsName") == "配件" + n);
+                    Assert.Equal("网点余额", paid.Str("payWay"));
+                    Assert.Equal(before - 25.3m * n, decimal.Parse(account.Str("extractAmount")));
+                }
                 main.Close();
             }
         }

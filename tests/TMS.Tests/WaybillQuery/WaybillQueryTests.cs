@@ -357,7 +357,7 @@ namespace TMS.Tests.WaybillQuery
         }
 
         // 面单打印 (0_7) prints the labels of the waybills shown to the default printer: CUPS's PDF printer
-        // writes the print as a PDF into ~/PDF, which holds the waybill number.
+        // writes the print as a PDF into ~/PDF, which holds the waybill number and its receiver.
         [Fact]
         public void Waybill_labels_print_as_a_PDF_on_the_default_printer()
         {
@@ -376,7 +376,8 @@ namespace TMS.Tests.WaybillQuery
                 });
             }
             for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains("100004")); i++) System.Threading.Thread.Sleep(500);
-            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("100004"));
+            // each field on a line of its own: the receiver, far along the row, is on the page too
+            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("100004") && text.Contains("越秀文具"));
         }
 
         /// <summary>The text (pdftotext) of each PDF in dir that was not there before.</summary>
