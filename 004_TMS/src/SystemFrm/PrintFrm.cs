@@ -100,6 +100,12 @@ namespace TMS.SystemFrm
             using (Font font = new Font("SimSun", 10f))
             using (StringFormat noClip = new StringFormat(StringFormatFlags.NoClip)) // clipped to its rectangle, libgdiplus prints nothing
             {
+                if (document.PrintController is StandardPrintController && Type.GetType("Mono.Runtime") != null)
+                {
+                    // Mono's printer Graphics draws a unit as a point, the page's bounds are in 1/100 in; it keeps its transform from page to page
+                    e.Graphics.ResetTransform();
+                    e.Graphics.ScaleTransform(0.72f, 0.72f);
+                }
                 float y = e.MarginBounds.Top;
                 while (nextLine < lines.Count)
                 {

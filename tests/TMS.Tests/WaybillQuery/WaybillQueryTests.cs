@@ -357,17 +357,19 @@ namespace TMS.Tests.WaybillQuery
         }
 
         // 面单打印 (0_7) prints the labels of the waybills shown to the default printer: CUPS's PDF printer
-        // writes the print as a PDF into ~/PDF, which holds the waybill number and its receiver.
+        // writes the print as a PDF into ~/PDF. Each waybill's fields, one a line, run over pages; every line
+        // is on the paper, down to each goods name and the last box label.
         [Fact]
         public void Waybill_labels_print_as_a_PDF_on_the_default_printer()
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             HashSet<string> before = new HashSet<string>(Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0]);
+            List<Row> shown;
             using (StandIn server = Session.Login())
             using (MainForm main = new MainForm())
             {
                 UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
-                Search(page, "100004");
+                shown = Column(Search(page, ""), "no").Select(no => server.Data["waybills"].First(w => w.Str("no") == no)).ToList();
                 Session.Answering(() => MenuEntry(page, "0_7"), onForm: f =>
                 {
                     if (f is PrintByQuerySetForm) Confirm(f, () => { });
@@ -375,9 +377,14 @@ namespace TMS.Tests.WaybillQuery
                     else if (f.AcceptButton is Button ok) f.BeginInvoke((Action)(() => ok.PerformClick())); // the print dialog
                 });
             }
-            for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains("100004")); i++) System.Threading.Thread.Sleep(500);
-            // each field on a line of its own: the receiver, far along the row, is on the page too
-            Assert.Contains(PrintedPdfs(dir, before), text => text.Contains("100004") && text.Contains("越秀文具"));
+            Row last = shown.Last();
+            string lastBox = "箱标号：" + last.Str("no") + "-" + last.Int("goodsQuantity");
+            for (int i = 0; i < 120 && !PrintedPdfs(dir, before).Any(text => text.Contains(lastBox)); i++) System.Threading.Thread.Sleep(500);
+            Assert.True(shown.Count > 1);
+            string printed = PrintedPdfs(dir, before).FirstOrDefault(text => text.Contains("no：" + shown[0].Str("no"))) ?? "";
+            Assert.All(shown, w => Assert.Contains("no：" + w.Str("no"), printed));
+            Assert.All(shown, w => Assert.Contains("goodsName：" + w.Str("goodsName"), printed));
+            Assert.Contains(lastBox, printed);
         }
 
         /// <summary>The text (pdftotext) of each PDF in dir that was not there before.</summary>
