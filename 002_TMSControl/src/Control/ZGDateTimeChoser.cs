@@ -36,7 +36,7 @@ namespace TMS.Control.Control
             set { checkBox1.Checked = value; }
         }
 
-        [System.ComponentModel.DefaultValue(false)]
+        [System.ComponentModel.DefaultValue(true)]
         public bool ReadOnly
         {
             get { return txt.ReadOnly; }
