@@ -89,7 +89,7 @@ namespace TMS.Control.Control
             {
                 // Wildcard characters are bracketed so they match literally, and a single quote is
                 // doubled so it cannot end the filter's string literal.
-                s = s.Replace("*", "[*]").Replace("＄", "[＄]").Replace("%", "[%]").Replace("'", "''");
+                s = s.Replace("[", "[[]").Replace("*", "[*]").Replace("＄", "[＄]").Replace("%", "[%]").Replace("'", "''");
                 // Needs DataSource set and _TextMember naming a column; matches the text anywhere
                 // in the value.
                 DataSource.DefaultView.RowFilter = this._TextMember + " like '%" + s + "%'";
