@@ -40,7 +40,7 @@ namespace TMS.Control.Control
             // Matched by type name, so any cell type called ZGDataGridViewBooleanCell shows a true
             // or false icon. Only the displayed value is replaced; the cell's own value is
             // unchanged.
-            if (Columns[e.ColumnIndex].CellType.Name== "ZGDataGridViewBooleanCell")
+            if (e.ColumnIndex >= 0 && Columns[e.ColumnIndex].CellType.Name== "ZGDataGridViewBooleanCell")
             {
                 if (ObjectDo.ObjectToBool(e.Value))
                 {
