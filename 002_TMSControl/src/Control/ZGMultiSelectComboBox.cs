@@ -16,9 +16,8 @@ namespace TMS.Control.Control
     {
         #region 窗体级变量
         /// <summary>
-        /// The popup is created only by the DataSource setter or btnShowList_Click. TextMember,
-        /// ValueMember, both value-array setters and Load all use it, so DataSource must be
-        /// assigned first.
+        /// The popup is created only by the DataSource setter or btnShowList_Click. Both
+        /// value-array setters use it, so DataSource must be assigned before them.
         /// </summary>
         private FrmShowGridForMulti FrmShowGrid;
         private List<string> _DefaultValueArray = new List<string>();
@@ -65,6 +64,8 @@ namespace TMS.Control.Control
                     Point pt = txtText.PointToScreen(new Point(-1, txtText.Height - 2));
                     this.FrmShowGrid = new FrmShowGridForMulti(this);
                     this.FrmShowGrid.Location = pt;
+                    this.FrmShowGrid.Width = this.Width;
+                    this.FrmShowGrid.Tag = this.Name;
                 }
                 // The bindings are set again here because TextMember or ValueMember may have been
                 // stored before the popup existed.
@@ -83,7 +84,8 @@ namespace TMS.Control.Control
             set
             {
                 this._TextMember = value;
-                this.FrmShowGrid.dgvReSault.Columns["Column1"].DataPropertyName = value;
+                if (this.FrmShowGrid != null)
+                    this.FrmShowGrid.dgvReSault.Columns["Column1"].DataPropertyName = value;
             }
 
         }
@@ -97,7 +99,8 @@ namespace TMS.Control.Control
             set
             {
                 this._ValueMember = value;
-                this.FrmShowGrid.dgvReSault.Columns["Column2"].DataPropertyName = value;
+                if (this.FrmShowGrid != null)
+                    this.FrmShowGrid.dgvReSault.Columns["Column2"].DataPropertyName = value;
             }
         }
 
@@ -334,6 +337,10 @@ namespace TMS.Control.Control
 
         private void ZGMultiSelectComboBox_Load(object sender, EventArgs e)
         {
+            if (this.FrmShowGrid == null)
+            {
+                return;
+            }
             this.FrmShowGrid.Width = this.Width;
             this.FrmShowGrid.Tag = this.Name;
         }
