@@ -331,8 +331,8 @@ namespace TMS.Control.Control
                 ClientHelper.ShowError("页码不存在", "提示");
                 return;
             }
-            int pageint = Convert.ToInt32(txtGo.Text);
-            if (pageint > _PageCount || pageint < 1)
+            int pageint;
+            if (!int.TryParse(txtGo.Text, out pageint) || pageint > _PageCount || pageint < 1)
             {
                 ClientHelper.ShowError("页码不存在");
                 return;
@@ -484,7 +484,11 @@ namespace TMS.Control.Control
             }
             else
             {
-                int pageint = Convert.ToInt32(txtGo.Text);
+                int pageint;
+                if (!int.TryParse(txtGo.Text, out pageint))
+                {
+                    return;
+                }
                 if (pageint > _PageCount)
                 {
                     this.txtGo.TextChanged -= new System.EventHandler(this.txtGo_TextChanged);
