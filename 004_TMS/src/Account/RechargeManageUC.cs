@@ -11,6 +11,8 @@ namespace TMS.Account
 {
     public partial class RechargeManageUC : BaseControl
     {
+        private bool queryButtonShifted = false;
+
         public RechargeManageUC()
         {
             InitializeComponent();
@@ -157,7 +159,11 @@ namespace TMS.Account
             {
                 // The query button moves left by the hidden panel's width so no gap is left where
                 // the filters were.
-                btnQuery.Location = new Point(btnQuery.Location.X - this.zgPanel9.Width, btnQuery.Location.Y);
+                if (!queryButtonShifted)
+                {
+                    btnQuery.Location = new Point(btnQuery.Location.X - this.zgPanel9.Width, btnQuery.Location.Y);
+                    queryButtonShifted = true;
+                }
                 this.zgPanel9.Visible = false;
             }
             RefreshData();
