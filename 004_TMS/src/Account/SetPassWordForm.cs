@@ -158,7 +158,18 @@ namespace TMS.Account
                                 tbP6.Focus();
                                 break;
                             }
-                            else SendKeys.Send("{BACKSPACE}");
+                            else
+                            {
+                                // The box is cleared here: clearing moves the focus on, so it is put back.
+                                TextBox box = this.ActiveControl as TextBox;
+                                if (box != null && box.Text != string.Empty)
+                                {
+                                    box.Text = string.Empty;
+                                    box.Focus();
+                                    isKeyDown = true;
+                                }
+                                break;
+                            }
 
                             break;
                         }
