@@ -134,7 +134,7 @@ namespace TMS.Account
             zgPager1.RecordCount = ObjectDo.ObjectToInt(infoObject["totalRecord"], 0);
 
             //当页合计金额
-            Dictionary<string, object> countInfo = infoObject["countInfo"] as Dictionary<string, object>;
+            Dictionary<string, object> countInfo = infoObject.ContainsKey("countInfo") ? infoObject["countInfo"] as Dictionary<string, object> : null;
             // The total label is left unchanged when the response has no countInfo, so it can show
             // the figure from a previous query.
             if (countInfo != null)
@@ -162,13 +162,22 @@ namespace TMS.Account
                     // F4 to F6 are reserved and do nothing; Enter queries from page one and Escape
                     // clears the filter panel.
                     case Keys.F1:
-                        this.zgImageButtonSuper1_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            this.zgImageButtonSuper1_Click(null, null);
+                        }
                         break;
                     case Keys.F2:
-                        this.zgImageButtonSuper2_Click(null, null);
+                        if (zgPanel4.Visible && zgPanel4.Enabled)
+                        {
+                            this.zgImageButtonSuper2_Click(null, null);
+                        }
                         break;
                     case Keys.F3:
-                        this.zgImageButtonSuper3_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            this.zgImageButtonSuper3_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
 
@@ -363,8 +372,8 @@ namespace TMS.Account
         {
             PageHelper.InitControl(zgPanel2, (int)SysEnum.FunctionId.转账管理_新增);
             PageHelper.InitControl(zgPanel4, (int)SysEnum.FunctionId.转账管理_审批);
-            // Only users whose station is "3" keep the pooling button; F3 still calls its handler,
-            // because the key map does not check this.
+            // Only users whose station is "3" keep the pooling button; F3 only calls its handler
+            // while this panel is shown.
             if (SysData.User.station != "3")
             {
                 zgPanel6.Visible = false;
