@@ -215,6 +215,10 @@ namespace TMS.BalancePay
                     else if (hr.Message == "支付密码不正确，请重新输入")
                     {
                         ClientHelper.ShowError(hr.Message);
+                        IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
+                        ifile.Writue("余额付", "余额付", "");
+                        zgPanel3.Enabled = true;
+                        tbP6.ReadOnly = tbP5.ReadOnly = tbP4.ReadOnly = tbP3.ReadOnly = tbP2.ReadOnly = tbP1.ReadOnly = false;
                         tbP1.Text = tbP2.Text = tbP3.Text = tbP4.Text = tbP5.Text = tbP6.Text = "";
                         tbP1.Focus();
                         return;
