@@ -395,9 +395,8 @@ namespace TMS.BasicData
         }
 
         /// <summary>
-        /// Company name refresh works on one ticked row. The registered check and the customerId
-        /// used for the cache and socket come from CurrentRow, while guestno comes from the ticked
-        /// row.
+        /// Company name refresh works on one ticked row. The registered check, the customerId
+        /// used for the cache and socket, and guestno all come from the ticked row.
         /// </summary>
         private void zgImageButtonSuper8_Click(object sender, EventArgs e)
         {
@@ -419,7 +418,8 @@ namespace TMS.BasicData
                     ClientHelper.ShowMsg("最多只能选择一项");
                     return;
                 }
-                if (!ObjectDo.ObjectToBool(dgvCustomer.CurrentRow.Cells["isRegister"].Value))
+                DataGridViewRow checkedRow = dgvCustomer.Rows[Public.gridCheckRowsIndexArray(dgvCustomer, "ckid")[0]];
+                if (!ObjectDo.ObjectToBool(checkedRow.Cells["isRegister"].Value))
                 {
                     ClientHelper.ShowMsg("仅可更新已注册企业名称");
                     return;
@@ -430,9 +430,9 @@ namespace TMS.BasicData
                 Utils.HttpResult result = Utils.HttpUtils.HttpGet(Utils.AppConfig.HostTMS + "api/tms/pc/customer/update/company", pars.ArrayToString(), "");
                 if (result != null && result.Success)
                 {
-                    TMS.CodeHelper.GuestHelper.UpdateGuestDataTable(dgvCustomer.CurrentRow.Cells["customerId"].Value.ToString());
+                    TMS.CodeHelper.GuestHelper.UpdateGuestDataTable(checkedRow.Cells["customerId"].Value.ToString());
                     (this.ParentForm as MainForm).RefrashUCCanvassionCBS();
-                    ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.Update, dgvCustomer.CurrentRow.Cells["customerId"].Value.ToString());
+                    ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.Update, checkedRow.Cells["customerId"].Value.ToString());
                     ClientHelper.ShowMsg("更新成功");
                     BindData();
                 }
