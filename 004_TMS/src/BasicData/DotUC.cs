@@ -81,7 +81,7 @@ namespace TMS.BasicData
             zgPager1.RecordCount = ObjectDo.ObjectToInt(dicData["totalRecord"]);
             // countInfo is optional in the response; when it is missing or is not a dictionary,
             // the count label falls back to 0 instead of throwing.
-            Dictionary<string, object> ssss = dicData["countInfo"] as Dictionary<string, object>;
+            Dictionary<string, object> ssss = dicData.ContainsKey("countInfo") ? dicData["countInfo"] as Dictionary<string, object> : null;
             if (ssss != null)
             {
                 lb1.Text = "用户数量：" + ssss["totalNum"];
