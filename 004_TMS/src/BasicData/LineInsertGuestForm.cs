@@ -24,7 +24,7 @@ namespace TMS.BasicData
             }
             else
             {
-                PageHelper.BindComboBox(cmbGuest, Public.FilterDataTable(SysData.dtGuest, "linesid is null or linesid = 0"), "id", "guestName", "guestName,linkman,tel");
+                PageHelper.BindComboBox(cmbGuest, Public.FilterDataTable(SysData.dtGuest, "(linesid is null or linesid = 0) and isOpen = 1"), "id", "guestName", "guestName,linkman,tel");
             }            
         }
 
