@@ -141,10 +141,10 @@ namespace TMS.BasicData
                         this.txtstorename.Text = this.model.storeName;
                         this.txtname.Text = this.model.name;
                         this.txtline_desc.Text = this.model.lineDesc;
-                        // The splits are shown as whole numbers, so 12.5 is displayed as 12 even
-                        // though the text boxes accept decimals.
-                        this.txtstation_split.Text = ObjectDo.ObjectToInt(this.model.stationSplit).ToString();
-                        this.txtdriver_split.Text = ObjectDo.ObjectToInt(this.model.driverSplit).ToString();
+                        // The splits are shown with their fractional part, so 12.5 is displayed
+                        // as 12.5.
+                        this.txtstation_split.Text = ObjectDo.ObjectToDouble(this.model.stationSplit).ToString();
+                        this.txtdriver_split.Text = ObjectDo.ObjectToDouble(this.model.driverSplit).ToString();
                         this.txtServerPhone.Text = this.model.servicePhone;
                         // The dates come as timestamps and may be null, in which case the box
                         // keeps its previous text.
@@ -441,8 +441,13 @@ namespace TMS.BasicData
             Utils.Pars par = new Utils.Pars();
             par.Add("userId", SysData.User.id);
             par.Add("lineId", ID);
-            // The lineNo comes from the loaded model, so this handler relies on Bind having
-            // succeeded.
+            // The lineNo comes from the loaded model, so this handler stops when Bind has not
+            // loaded it.
+            if (this.model == null)
+            {
+                ClientHelper.ShowError("不存在的线路");
+                return;
+            }
             par.Add("lineNo", this.model.lineNo);
             par.Add("lineDescription", this.txtline_desc.Text.Trim());
             par.Add("serviceScale", this.txtstation_split.Text);
@@ -497,6 +502,11 @@ namespace TMS.BasicData
             Utils.Pars par = new Utils.Pars();
             par.Add("userId", SysData.User.id);
             par.Add("lineId", ID);
+            if (this.model == null)
+            {
+                ClientHelper.ShowError("不存在的线路");
+                return;
+            }
             par.Add("lineNo", this.model.lineNo);
             par.Add("lineDescription", this.txtline_desc.Text.Trim());
             par.Add("serviceScale", this.txtstation_split.Text);
