@@ -238,7 +238,7 @@ namespace TMS.BasicData
             {
                 ClientHelper.ShowMsg("请选择所属市");
             }
-            else if (this.cmbArea.SelectedValue == null)
+            else if (this.cmbArea.SelectedValue == null || this.cmbArea.SelectedValue.ToString() == "-1")
             {
                 ClientHelper.ShowMsg("请选择所属区域");
             }
@@ -320,8 +320,12 @@ namespace TMS.BasicData
 
         private void txtidentitycard_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // This digit-only filter also blocks a trailing letter such as 'X' in an 18-character
-            // ID number.
+            // The digit-only filter applies to every key except the check letter 'X' of an
+            // 18-character ID number.
+            if (e.KeyChar == 'X' || e.KeyChar == 'x')
+            {
+                return;
+            }
             this.CheckTextBox(e, this.txtidentitycard);
         }
 
