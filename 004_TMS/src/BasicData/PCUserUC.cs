@@ -149,7 +149,7 @@ namespace TMS.BasicData
                 if (ClientHelper.ShowConfirm("是否删除？"))
                 {
                     Pars pars = new Pars();
-                    string userId = "1";
+                    string userId = SysData.User.id.ToString();
                     pars.Add("userId", userId);
                     // Delete and password reset act only on the current row and ignore the
                     // checkbox column. The branch, permission and advance-right actions use the
