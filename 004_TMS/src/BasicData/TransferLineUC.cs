@@ -103,7 +103,7 @@ namespace TMS.BasicData
 
             // The counts are optional in the response. When they are missing, the labels show
             // zero, the same as after a failed query.
-            Dictionary<string, object> countInfo = info["countInfo"] as Dictionary<string, object>;
+            Dictionary<string, object> countInfo = info.ContainsKey("countInfo") ? info["countInfo"] as Dictionary<string, object> : null;
             if (countInfo != null)
             {
                 lb1.Text = "线路数量：" + countInfo["totalCount"];
