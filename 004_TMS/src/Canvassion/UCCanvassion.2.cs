@@ -315,8 +315,8 @@ namespace TMS.Canvassion
             }
 
             // canclick blocks a second click while one check is running. The finally block reopens
-            // it even if Check throws. Any exception is swallowed, so a failure only shows in
-            // whatever messages Check showed.
+            // it even if Check throws. Any exception is logged and shown to the user as an
+            // error message.
             if (canclick)
             {
                 canclick = false;
@@ -326,9 +326,10 @@ namespace TMS.Canvassion
                 {
                     Check();
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    TxtLog.Log(LogType.trace, string.Format("【开单异常】{0}", ex));
+                    ClientHelper.ShowError("客户端异常：" + ex.Message);
                 }
                 finally
                 {
@@ -421,6 +422,11 @@ namespace TMS.Canvassion
             else
             {
                 var waybill = WaybillHelper.GetWaybillByNo(waybillNoGloble);
+                if (waybill == null)
+                {
+                    ClientHelper.ShowMsg("没有获取到运单信息");
+                    return;
+                }
                 // DoEvents lets the UI repaint after saving, before the slower refresh.
                 Application.DoEvents();
                 sw.Restart();
