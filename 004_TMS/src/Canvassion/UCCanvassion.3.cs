@@ -209,8 +209,9 @@ namespace TMS.Canvassion
                         ht.Add("guestNo", info["number"]);
                         ht.Add("tel", info["userName"]);
                         // ID card details are held by the TMS guest record, not the platform user,
-                        // so a second request fetches them. If it fails, the fields keep their old
-                        // values.
+                        // so a second request fetches them. If it fails, the fields stay empty.
+                        txtsenderIdCard.Text = "";
+                        txtsenderIdCardName.Text = "";
                         var result1 = HttpUtils.HttpGet(AppConfig.HostTMS + "api/waybill/guest/getGuestByGuestNo",ht.ArrayToString());
                         if (result1 != null && result1.Success)
                         {
