@@ -439,7 +439,7 @@ namespace TMS.Canvassion
                     sw.Stop();
                     TxtLog.Log(LogType.Consume, string.Format("【addAndCheckWaybill】【{0}】,【{1}】，用时{2}毫秒",
                         result != null && result.Success ? "开单成功" : pars.ArrayToString(),
-                        result != null && result.Success ? result.Info : ObjectDo.ObjectToString(result.Message, "开单失败"),
+                        result != null && result.Success ? result.Info : ObjectDo.ObjectToString(result != null ? result.Message : null, "开单失败"),
                         sw.ElapsedMilliseconds));
 
                     //恢复焦点
