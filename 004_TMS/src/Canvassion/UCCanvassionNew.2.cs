@@ -164,9 +164,9 @@ namespace TMS.Canvassion
             txtsenderIdCard.Text = WaybillSender.id_card;
             txtsenderIdCardName.Text = WaybillSender.id_card_name;
 
-            // A filled sender is always shown locked, whatever guestNo holds; the pencil image
-            // becomes visible so it can be opened for editing.
-            SetEditSender(false);
+            // A sender with a guestNo is shown locked and the pencil image becomes visible so it
+            // can be opened for editing; a blank or new sender stays editable.
+            SetEditSender(Public.IsNullOrEmpty(WaybillSender.guestNo));
             // Payment flags depend on the sender's guestNo and area, so they are recomputed
             // whenever the sender changes while sender pay is ticked.
             if (cbSenderPay.Checked)
@@ -286,8 +286,9 @@ namespace TMS.Canvassion
                         pars.Add("guestNo", dic["number"]);
                         pars.Add("tel", dic["userName"]);
                         // ID card details come from a second call keyed by the platform number and
-                        // login name; if it fails or returns no rows, the previous ID values are
-                        // left as they are.
+                        // login name; if it fails or returns no rows, the ID values stay empty.
+                        WaybillSender.id_card = "";
+                        WaybillSender.id_card_name = "";
                         result = HttpUtils.HttpGet(AppConfig.HostTMS + "api/waybill/guest/getGuestByGuestNo", pars.ArrayToString(), "");
                         if (result != null && result.Success)
                         {
