@@ -122,9 +122,15 @@ namespace TMS.Canvassion
             sw.Restart();
             // The waybill is reloaded by number so the status checked below is the server's status
             // after approval.
-            model = WaybillHelper.GetWaybillByNo(model.no);
+            w_waybillModel reloaded = WaybillHelper.GetWaybillByNo(model.no);
             sw.Stop();
             Utils.TxtLog.Log(LogType.综合日志, String.Format("【GetWaybillByNo——2】,【{0}】，用时{1}毫秒", model.no, sw.ElapsedMilliseconds));
+            if (reloaded == null)
+            {
+                ClientHelper.ShowMsg("没有获取到运单信息");
+                return;
+            }
+            model = reloaded;
 
             // Pumps pending UI messages so the form repaints before LoadData rebinds every
             // control.
@@ -368,12 +374,10 @@ namespace TMS.Canvassion
                     }, "正在操作，请稍候...");
                     Utils.TxtLog.Log(LogType.综合日志, String.Format("【退出开单等待窗体】"));
                     sw.Stop();
-                    // This log line reads hr.Message when hr is not successful, so it relies on hr
-                    // not being null here.
                     Utils.TxtLog.Log(LogType.综合日志, String.Format("【addAndCheckWaybill】【{0}】,【{1}】，用时{2}毫秒",
 
                         hr != null && hr.Success ? "开单成功" : pars.ArrayToString(),
-                        hr != null && hr.Success ? hr.Info : ObjectDo.ObjectToString(hr.Message, "开单失败"),
+                        hr != null && hr.Success ? hr.Info : ObjectDo.ObjectToString(hr != null ? hr.Message : null, "开单失败"),
                         sw.ElapsedMilliseconds));
 
                     this.Focus();
@@ -383,8 +387,7 @@ namespace TMS.Canvassion
                         sw.Restart();
                         model = WaybillHelper.GetWaybillByNo(Public.ObjToStr(hr.Info));
                         sw.Stop();
-                        // model.no is read here before the null check below.
-                        Utils.TxtLog.Log(LogType.综合日志, String.Format("【GetWaybillByNo】,【{0}】，用时{1}毫秒", model.no, sw.ElapsedMilliseconds));
+                        Utils.TxtLog.Log(LogType.综合日志, String.Format("【GetWaybillByNo】,【{0}】，用时{1}毫秒", Public.ObjToStr(hr.Info), sw.ElapsedMilliseconds));
                         SetWaybillSenderAndWaybillReceiver(model);
                         if (model != null)
                         {
