@@ -643,7 +643,7 @@ namespace TMS.Canvassion
                 }
                 else
                 {
-                    ClientHelper.ShowMsg(result.Message);
+                    ClientHelper.ShowMsg(result != null ? result.Message : "作废失败");
                 }
             }
         }
@@ -670,7 +670,7 @@ namespace TMS.Canvassion
             // The count label is refreshed from the current list size each step, so it reflects
             // whatever GetNextNo or loadOneWaybill leave in listWaybillNo.
             lblWaybillNum.Text = Public.ObjToStr(listWaybillNo.Count);
-            if (model != null && model.checkFlag.Value)
+            if (model == null || model.checkFlag.Value)
             {
                 loadOneWaybill();
             }
