@@ -400,7 +400,7 @@ namespace TMS.Canvassion
 
                     // When the waybill's input store is also its destination, the send line is
                     // shown and batch_name is left as it is. Otherwise the transfer line is shown
-                    // and batch_name is taken from transferBatch.
+                    // and transferBatch is taken from batch_name.
                     if (Public.ObjToStr(row["input_store_id"]) == Public.ObjToStr(row["destination_store_id"]))//始发站点等于到达站点,用始发站点线路
                     {
                         row["sendLine"] = SysFunc.GetSendLineNameById(Public.ObjToStr(row["send_line_id"]));
@@ -409,7 +409,7 @@ namespace TMS.Canvassion
                     else
                     {
                         row["sendLine"] = SysFunc.GetTransferLineNameById(Public.ObjToStr(row["transfer_line_id"]));
-                        row["batch_name"] = row["transferBatch"];
+                        row["transferBatch"] = row["batch_name"];
                     }
                     // Any discount value that cannot be parsed is swallowed here, so that row's
                     // discount text simply stays empty.
@@ -626,7 +626,7 @@ namespace TMS.Canvassion
                         else
                         {
                             row["sendLine"] = SysFunc.GetTransferLineNameById(Public.ObjToStr(row["transfer_line_id"]));
-                            row["batch_name"] = row["transferBatch"];
+                            row["transferBatch"] = row["batch_name"];
                         }
 
                         row["是否审核"] = (Public.ObjToStr(row["check_flag"]) == "True" ? "是" : "否");
