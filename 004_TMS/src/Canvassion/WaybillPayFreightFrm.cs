@@ -62,10 +62,9 @@ namespace TMS.Canvassion
                     // The coupon dialog may leave the waybill unreadable; then the dialog just
                     // stays open.
                     if (waybill == null || waybill.id == null) return;
-                    // A missing coupon amount counts as 0, but a null pickup or insurance fee
-                    // makes the total null, and that also counts as nothing due.
+                    // A missing coupon amount, pickup fee or insurance fee counts as 0.
                     decimal couponAmount = waybill.freightAmount.Value - (waybill.couponAmount ?? 0);
-                    decimal? totalAmount = couponAmount + waybill.sinceFeeAmount + waybill.insuredFeeAmount;
+                    decimal? totalAmount = couponAmount + (waybill.sinceFeeAmount ?? 0) + (waybill.insuredFeeAmount ?? 0);
                     // The coupon covered the whole charge, so the dialog closes as paid without
                     // another payment step.
                     if (!(totalAmount > 0))
@@ -100,11 +99,11 @@ namespace TMS.Canvassion
             
             // Only one coupon per waybill: once a coupon id is recorded, the coupon button is
             // disabled.
-            if (!string.IsNullOrEmpty(waybill.couponId.Trim()))
+            if (!string.IsNullOrWhiteSpace(waybill.couponId))
                 this.btnUseCoupon.Enabled = false;
-            // Lifted nullable arithmetic: if any amount is null the sum is null, the test below is
-            // false and "0" is shown. Example: 100 - 20 + 5 + 3 = 88.
-            var amo = waybill.freightAmount - waybill.couponAmount + waybill.sinceFeeAmount + waybill.insuredFeeAmount;
+            // A missing coupon amount, pickup fee or insurance fee counts as 0.
+            // Example: 100 - 20 + 5 + 3 = 88.
+            var amo = waybill.freightAmount - (waybill.couponAmount ?? 0) + (waybill.sinceFeeAmount ?? 0) + (waybill.insuredFeeAmount ?? 0);
             if (amo > 0)//需要支付的大于0
             {
                 lblAmount.Text = amo + "";
