@@ -68,6 +68,7 @@ namespace TMS
 			myCMD.Parameters["@CID"].Value=E.Item.Cells[0].Text.ToString();
 			
 			myCMD.ExecuteNonQuery( );
+			myCN.Close();
 			dgd_clientsmanage.EditItemIndex=-1;
 			BindGrid();	
 		}
