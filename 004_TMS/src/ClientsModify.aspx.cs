@@ -38,6 +38,8 @@ namespace TMS
 				string strcn=ConfigurationSettings.AppSettings["dsn"];
 				SqlConnection sqlconn=new SqlConnection(strcn);
 				sqlconn.Open();
+				try
+				{
 
 				SqlCommand sqlcmd=new SqlCommand("clientsdetail",sqlconn);
 				sqlcmd.CommandType=CommandType.StoredProcedure;
@@ -61,6 +63,12 @@ namespace TMS
 				{
 					Response.Write("对不起，没有该客户信息");
 					Response.End();
+				}
+				dataread.Close();
+				}
+				finally
+				{
+					sqlconn.Close();
 				}
 
 			}
