@@ -49,6 +49,8 @@ namespace TMS
 			SqlConnection myCN =  new SqlConnection(strSQL);
 			myCN.Open();
 		
+			try
+			{
 			SqlCommand myCMD = new SqlCommand("contractdetailforcontrol", myCN);
 
 			myCMD.CommandType = CommandType.StoredProcedure;
@@ -102,6 +104,11 @@ namespace TMS
 			{
 				Response.Write("对不起，没有该合同信息");
 				Response.End();
+			}
+			}
+			finally
+			{
+				myCN.Close();
 			}					
 			
 		}
@@ -113,6 +120,8 @@ namespace TMS
 				SqlConnection myCN =  new SqlConnection(strSQL);
 				myCN.Open();
 				
+				try
+				{
 				SqlCommand myCMD = new SqlCommand("ContractModifyForControl", myCN);
 
 				myCMD.CommandType = CommandType.StoredProcedure; 
@@ -153,6 +162,12 @@ namespace TMS
 				}			
 				else if (rtn_moneygetted.Checked)
 				{
+					double getMoney;
+					if (!Page.IsValid || !double.TryParse(tbx_getmoney.Text, out getMoney))
+					{
+						rv_getmoney.IsValid = false;
+						return;
+					}
 					myCMD.Parameters.Add("@TReadyMoney", SqlDbType.Money);
 					myCMD.Parameters.Add("@TState", SqlDbType.Int);
 
@@ -187,6 +202,12 @@ namespace TMS
 					myCMD.ExecuteNonQuery(); 
 					myCMD0.ExecuteNonQuery();
 
+				}
+
+				}
+				finally
+				{
+					myCN.Close();
 				}
 
 				Response.Redirect("ContractList.aspx");
