@@ -40,6 +40,9 @@ namespace TMS
 			
 			SqlConnection myCN =  new SqlConnection(strSQL);
 			myCN.Open();
+			SqlDataReader myReader = null;
+			try
+			{
 		
 			SqlCommand myCMD = new SqlCommand("contractdetailforcontrol", myCN);
 
@@ -49,7 +52,7 @@ namespace TMS
 			
 			myCMD.Parameters["@TID"].Value=Request.QueryString["tid"].ToString();	
 			
-			SqlDataReader myReader = myCMD.ExecuteReader();
+			myReader = myCMD.ExecuteReader();
 			if (myReader.Read( )) 
 			{	
 				tbx_cid.Text = myReader["cid"].ToString();
@@ -92,6 +95,12 @@ namespace TMS
 			{
 				Response.Write("对不起，没有该合同信息");
 				Response.End();
+			}
+			}
+			finally
+			{
+				if (myReader != null) myReader.Close();
+				myCN.Close();
 			}					
 			BindGrid();		
 		}
