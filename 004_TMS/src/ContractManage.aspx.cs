@@ -60,7 +60,14 @@ namespace TMS
 	
 			myCommand.Parameters["@TID"].Value=E.Item.Cells[0].Text.ToString();
 
-			myCommand.ExecuteNonQuery();
+			try
+			{
+				myCommand.ExecuteNonQuery();
+			}
+			finally
+			{
+				myConnection.Close();
+			}
 
 			dgd_contractmanage.EditItemIndex=-1;
 			BindGrid();
