@@ -90,9 +90,11 @@ namespace TMS
 					tbx_tenddate.Text=Convert.ToDateTime(myReader3["tenddate"].ToString()).Year+"-"+Convert.ToDateTime(myReader3["tenddate"].ToString()).Month+"-"+Convert.ToDateTime(myReader3["tenddate"].ToString()).Day;
 					tbx_ttotalmoney.Text=myReader3["ttotalmoney"].ToString();
 					tbx_tcontent.Text=myReader3["tcontent"].ToString();
+					myConnection1.Close();
 				}
 				else
 				{
+					myConnection1.Close();
 					Response.Write("对不起，没有该合同信息");
 					Response.End();
 				}
