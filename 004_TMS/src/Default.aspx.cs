@@ -62,6 +62,7 @@ namespace TMS
 				Session["upower"]=myReader["upower"].ToString();
 
 				lbl_message.Text="欢迎您！"+Session["uid"];
+				myConnection.Close();
 
 				if (Session["upower"].ToString()=="1")
 					Response.Redirect("contractcount.aspx");
