@@ -232,7 +232,14 @@ namespace TMS.DotInit
                             }
                             else
                             {
-                                SendKeys.Send("{BACKSPACE}");
+                                // The box is cleared here: clearing moves the focus on, so it is put back.
+                                TextBox box = ActiveControl as TextBox;
+                                if (box != null && box.Text != "")
+                                {
+                                    box.Text = "";
+                                    box.Focus();
+                                    Flag = true;
+                                }
                             }
                         }
 
