@@ -91,9 +91,8 @@ namespace TMS
                 else
                 {
                     menu1.Height = 0;
-                    // The closed-site branch above also zeroes pnl1_5, but this line leaves pnl1_5
-                    // at whatever height it already had.
-                    pnl1_1.Height = pnl1_2.Height = pnl1_3.Height = pnl1_4.Height = 0;
+                    // As in the closed-site branch above, every entry including pnl1_5 is zeroed.
+                    pnl1_1.Height = pnl1_2.Height = pnl1_3.Height = pnl1_4.Height = pnl1_5.Height = 0;
                 }
                 //站点交接
                 if (SysData.strMenu != null && SysData.strMenu.Contains("126"))
@@ -237,8 +236,9 @@ namespace TMS
                     pnl11_1.Height = pnl11_2.Height = pnl11_3.Height = pnl11_4.Height = 0;
                 }
                 //提货
-                if (ObjectDo.ObjectToBool(SysData.Dot.goodsAmountSplitSwitch) ||
-                    ObjectDo.ObjectToBool(SysData.Dot.advancePaySwitch))
+                if (SysData.strMenu != null &&
+                    (ObjectDo.ObjectToBool(SysData.Dot.goodsAmountSplitSwitch) ||
+                    ObjectDo.ObjectToBool(SysData.Dot.advancePaySwitch)))
                 {
                     if (ObjectDo.ObjectToBool(SysData.Dot.goodsAmountSplitSwitch))
                     {
