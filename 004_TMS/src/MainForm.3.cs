@@ -28,14 +28,15 @@ namespace TMS
         /// </summary>
         public void Receive()
         {
-            while (true)
+            Socket socket = ClientSocket;
+            while (socket == ClientSocket && socket.Connected)
             {
                 try
                 {
                     // Each read takes up to 1,048,576 bytes and decodes them as UTF-8; a read of
                     // zero bytes yields an empty string and is skipped.
                     byte[] buffer = new byte[1024 * 1024];
-                    int length = ClientSocket.Receive(buffer);
+                    int length = socket.Receive(buffer);
                     string str = Encoding.UTF8.GetString(buffer, 0, length);
                     if (!string.IsNullOrWhiteSpace(str))
                     {
@@ -77,7 +78,7 @@ namespace TMS
                                 case SocketHelper.SocketSendType.UploadLog:
                                     if (Public.IsNullOrEmpty(tempMessage.Message))
                                     {
-                                        return;
+                                        break;
                                     }
                                     // Log names are resolved against the TMSLog folder under the
                                     // application base directory; the prefix check below accepts a
@@ -115,7 +116,7 @@ namespace TMS
                                 case SocketHelper.SocketSendType.UploadLogAll:
                                     if (Public.IsNullOrEmpty(tempMessage.Message))
                                     {
-                                        return;
+                                        break;
                                     }
                                     //获取要上次的log文件名
                                     string dateName = tempMessage.Message;
@@ -124,7 +125,7 @@ namespace TMS
                                     {
                                         if (!Directory.Exists(basePath))
                                         {
-                                            return;
+                                            break;
                                         }
                                         //文件名称转换：门店名称/网点名称/日期+工号/日志文件名
                                         string fileName = string.Format("{0}/{1}/{2}/{3}.zip", SysData.Store.name, SysData.Dot.name, SysData.User.loginname + SysData.ComputerName, dateName + DateTime.Now.ToString("ssfff"));
@@ -138,7 +139,7 @@ namespace TMS
                                         if (ZipHelper.CompressFile(basePath, AppDomain.CurrentDomain.BaseDirectory + "log.zip", tempMessage.Message, 9) == 0)
                                         {
                                             TxtLog.Log(LogType.Error, string.Format("【日志上传失败】,【没有日期{0}相关的日志文件】", tempMessage.Message));
-                                            return;
+                                            break;
                                         }
                                         //上传日志文件
                                         if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "log.zip"))
@@ -179,6 +180,11 @@ namespace TMS
         //刷新揽件界面寄件人/收件人数据源
         public void RefrashUCCanvassionCBS()
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(RefrashUCCanvassionCBS));
+                return;
+            }
             if (menuBar.MenuControlList.ContainsKey("UCCanvassionNew"))
             {
                 UCCanvassionNew ucc = menuBar.MenuControlList["UCCanvassionNew"] as UCCanvassionNew;
@@ -218,7 +224,7 @@ namespace TMS
                     return;
                 }
                 // The timer is stopped while connecting or sending so ticks cannot overlap; it is
-                // restarted only on success, so any exception leaves it stopped.
+                // restarted after the attempt, whether it succeeds or throws.
                 timer3.Stop();
                 if (ClientSocket == null || !ClientSocket.Connected)
                 {
@@ -262,6 +268,7 @@ namespace TMS
             catch (Exception)
             {
                 timer3.Stop();
+                timer3.Start();
             }
 
         }
