@@ -158,8 +158,8 @@ namespace TMS.MembershipCard
                 return;
             }
 
-            string guestNo = "";
-            string registerMobile = "";
+            string guestNo = cbsCompany.Text == selectName ? selectNumber : "";
+            string registerMobile = cbsCompany.Text == selectName ? this.registerMobile : "";
             string guestName = cbsCompany.Text;
             string linkman = tbLinkman.Text;
             string tel = tbTel.Text;
@@ -505,6 +505,7 @@ namespace TMS.MembershipCard
 
             selectName = Public.ObjToStr(cbsCompany.SelectRow["guestName"]);
             selectNumber = Public.ObjToStr(cbsCompany.SelectRow["guestNo"]);
+            registerMobile = Public.ObjToStr(cbsCompany.SelectRow["registerMobile"]);
 
             tbMembershipCard.Focus();
 
