@@ -463,9 +463,16 @@ namespace TMS.MembershipCard
                         }
                         else
                         {
-                            // Unlike the grid, the export does not look at isDiscount, so the same
-                            // row can read 不打折 on screen and show a 折 figure in the file.
-                            row["dicountText"] = string.Format("{0}折", (decimal.Parse(row["discountPercent"].ToString()) * 10).ToString("0.0"));
+                            // Like the grid, the export looks at isDiscount, so the same row reads
+                            // the same on screen and in the file.
+                            if (row["isDiscount"].ToString() == "0")
+                            {
+                                row["dicountText"] = "不打折";
+                            }
+                            else
+                            {
+                                row["dicountText"] = string.Format("{0}折", (decimal.Parse(row["discountPercent"].ToString()) * 10).ToString("0.0"));
+                            }
                         }
                     }
 
