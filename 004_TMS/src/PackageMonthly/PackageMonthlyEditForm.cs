@@ -11,6 +11,8 @@ namespace TMS.PackageMonthly
     public partial class PackageMonthlyEditForm : BaseForm
     {
         public DataRow row;
+        // The loaded bill; its payment state stays when another user is picked.
+        DataRow billRow;
         public PackageMonthlyEditForm()
         {
             InitializeComponent();
@@ -80,7 +82,7 @@ namespace TMS.PackageMonthly
                 lbDays.Text = info["totalDay"] + "";
                 this.txtBeginDate.ValueChanged += new System.EventHandler(this.txtEndDate_ValueChanged);
                 this.txtEndDate.ValueChanged += new System.EventHandler(this.txtEndDate_ValueChanged);
-                txtAmount.Focus(); row = DicToRow(info);
+                txtAmount.Focus(); row = billRow = DicToRow(info);
                 // PageType "修改" narrows the status-0 layout: status 0 stays fully editable, status
                 // 1 locks the details but keeps approval, and any other status hides both save and
                 // approval.
@@ -363,11 +365,11 @@ namespace TMS.PackageMonthly
             pars.Add("totalDay", lbDays.Text);
             var url = "";
             // Route by existing payment: payStatus "1" with payChannel "0" goes to the package
-            // host, any other channel back to TMS. Both branches rely on row having been built
-            // from the bill lookup, which carries payStatus and payChannel.
-            if (row["payStatus"].ToString() == "1")//已付款
+            // host, any other channel back to TMS. Both are read from the loaded bill, as a row
+            // picked through the user lookup has neither.
+            if (billRow != null && billRow["payStatus"].ToString() == "1")//已付款
             {
-                if (row["payChannel"].ToString() != "0")//不是包件支付——重新请求TMS
+                if (billRow["payChannel"].ToString() != "0")//不是包件支付——重新请求TMS
                     url = AppConfig.HostTMS + "api/tms/pc/monthly/check/update";
                 else
                     url = AppConfig.PackageHost + "v2/api/tms/monthly/check";
