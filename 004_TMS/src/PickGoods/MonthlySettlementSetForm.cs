@@ -300,10 +300,9 @@ namespace TMS.PickGoods
         {
             bool result = false;
 
-            // The base handler runs first, but its return value is dropped and false is always
-            // returned, so each key is also passed on as unhandled after the shortcut below has
-            // run.
-            base.ProcessCmdKey(ref msg, keyData);
+            // The base handler runs first and its return value is kept; a shortcut below that
+            // runs marks the key as handled.
+            result = base.ProcessCmdKey(ref msg, keyData);
             int WM_KEYDOWN = 0x100;
             int WM_SYSKEYDOWN = 0x104;
             if ((msg.Msg == WM_SYSKEYDOWN) || (msg.Msg == WM_KEYDOWN))
@@ -312,17 +311,23 @@ namespace TMS.PickGoods
                 {
                     case Keys.Return:
                         // Enter starts the QR payment only when that pay type is open. F4 below
-                        // calls the balance handler even when btnBalancePay is disabled.
+                        // likewise calls the balance handler only when btnBalancePay is enabled.
                         if (btnPay.Enabled)
                         {
                             btnPay_Click(null, null);
+                            result = true;
                         }
                         break;
                     case Keys.Escape:
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                        result = true;
                         break;
                     case Keys.F4:
-                        btnBalancePay_Click(null, null);
+                        if (btnBalancePay.Enabled)
+                        {
+                            btnBalancePay_Click(null, null);
+                            result = true;
+                        }
                         break;
                 }
             }
