@@ -108,6 +108,7 @@ namespace TMS.PickGoods
                 dtSource.Columns.Add("settleStartTime1");
                 dtSource.Columns.Add("settleEndTime1");
                 dtSource.Columns.Add("settleStatus1");
+                dtSource.Columns.Add("settleWay1");
                 foreach (DataRow row in dtSource.Rows)
                 {
                     // Start and end times arrive as timestamps and are turned into date strings
@@ -229,6 +230,7 @@ namespace TMS.PickGoods
                 dtSource.Columns.Add("settleStartTime1");
                 dtSource.Columns.Add("settleEndTime1");
                 dtSource.Columns.Add("settleStatus1");
+                dtSource.Columns.Add("settleWay1");
                 foreach (DataRow row in dtSource.Rows)
                 {
                     row["settleStartTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(Public.ObjToStr(row["settleStartTime"])));
