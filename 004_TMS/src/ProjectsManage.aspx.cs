@@ -67,7 +67,10 @@ namespace TMS
 			myCMD.Parameters["@PID"].Value=E.Item.Cells[0].Text.ToString();
 			
 			myCMD.ExecuteNonQuery( );
+			myCN.Close();
 			dgd_projectsmanage.EditItemIndex=-1;
+			if(dgd_projectsmanage.Items.Count == 1 && dgd_projectsmanage.CurrentPageIndex > 0)
+				dgd_projectsmanage.CurrentPageIndex--;
 			BindGrid();	
 		}
 		public void DataGrid_Page(Object sender, DataGridPageChangedEventArgs E)
