@@ -51,8 +51,12 @@ namespace TMS
 				else			 
 				{
 					Response.Write("对不起，没有该项目信息");
+					dataread.Close();
+					sqlconn.Close();
 					Response.End();
 				}
+				dataread.Close();
+				sqlconn.Close();
 
 			}
 		}
