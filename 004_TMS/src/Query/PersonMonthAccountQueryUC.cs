@@ -255,7 +255,7 @@ namespace TMS.Query
                     Pars pares = new Pars();
                     pares.Add("ids", this.dgvResult.CurrentRow.Cells["id"].Value.ToString());
                     pares.Add("operator", SysData.User.loginname);
-                    HttpResult hr = HttpUtils.HttpGet(AppConfig.TMSMain + "api/account/pc/split/month/state/update", pares.ArrayToString(), "");
+                    HttpResult hr = HttpUtils.HttpPost(AppConfig.TMSMain + "api/account/pc/split/month/state/update", pares.EncryptionToString());
 
                     if (hr != null && hr.Success)
                     {
