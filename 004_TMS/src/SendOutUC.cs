@@ -124,6 +124,8 @@ namespace TMS
                                     row["id"] = dr["id"];
                                     row["no"] = dr["no"];
                                     row["nowDotName"] = dr["nowDotName"];
+                                    row["nowDotId"] = dr["nowDotId"];
+                                    row["sumAmount"] = dr["sumAmount"];
                                     row["goodsQuantity"] = dr["goodsQuantity"];
                                     row["receiverAddress"] = dr["receiverAddress"];
                                     row["receiverLinkman"] = dr["receiverLinkman"];
