@@ -6,7 +6,7 @@ namespace TransportManagementSystem
 {
     /// <summary>
     /// Each call opens its own connection and disposes it when done. Errors are written to the
-    /// console and swallowed, so callers receive default results instead of exceptions.
+    /// console; queries swallow them and return default results, while non-query commands rethrow.
     /// </summary>
     public class DatabaseHelper
     {
@@ -79,13 +79,14 @@ namespace TransportManagementSystem
                     connection.Open();
                     SqlCommand command = new SqlCommand(query, connection);
                     // The affected-row count is discarded. Callers cannot tell whether any rows
-                    // changed or whether the command failed.
+                    // changed; a failed command is rethrown to the caller.
                     command.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
                     // Handle any errors here
                     Console.WriteLine("Error: " + ex.Message);
+                    throw;
                 }
             }
         }
