@@ -29,7 +29,7 @@ namespace WMS
 		{
 			try
 			{
-				if(Session["UPower"].ToString()=="1"){}
+				if(Session["UPower"].ToString()!="1") throw new Exception();
 
 			}
 			catch
