@@ -40,22 +40,29 @@ namespace WMS
 				sqlcmd.Parameters.Add("@UID",SqlDbType.VarChar);
 				sqlcmd.Parameters["@UID"].Value=Request.QueryString["uid"].ToString();
 
-				SqlDataReader dataread=sqlcmd.ExecuteReader();
-				if(dataread.Read())
+				SqlDataReader dataread=sqlcmd.ExecuteReader(CommandBehavior.CloseConnection);
+				try
 				{
-					lbl_uid.Text=dataread["uid"].ToString();
-					tbx_uname.Text=dataread["uname"].ToString();
-					tbx_utel.Text=dataread["utel"].ToString();
-					tbx_uaddress.Text=dataread["uadress"].ToString();
-					tbx_uemail.Text=dataread["uemail"].ToString();
-					tbx_udepartment.Text=dataread["udepartment"].ToString();
-					ddl_upower.Items.FindByValue(dataread["upower"].ToString()).Selected =true;					
+					if(dataread.Read())
+					{
+						lbl_uid.Text=dataread["uid"].ToString();
+						tbx_uname.Text=dataread["uname"].ToString();
+						tbx_utel.Text=dataread["utel"].ToString();
+						tbx_uaddress.Text=dataread["uadress"].ToString();
+						tbx_uemail.Text=dataread["uemail"].ToString();
+						tbx_udepartment.Text=dataread["udepartment"].ToString();
+						ddl_upower.Items.FindByValue(dataread["upower"].ToString()).Selected =true;					
 
+					}
+					else			 
+					{
+						Response.Write("对不起，没有该用户信息");
+						Response.End();
+					}
 				}
-				else			 
+				finally
 				{
-					Response.Write("对不起，没有该用户信息");
-					Response.End();
+					dataread.Close();
 				}
 
 			}
