@@ -85,12 +85,19 @@ namespace TMS
             if (openFile)
             {
                 string filePath = openFileDialog.FileName;
-                // The placeholder is shown while the upload runs, and the chosen file is shown
-                // afterwards whether or not the upload succeeded.
+                // The placeholder is shown while the upload runs, and the chosen file, if it is an
+                // image, is shown afterwards whether or not the upload succeeded.
                 LoadImage(Application.StartupPath + @"\Image\NoImage.bmp");
                 if (UIProxy.UploadFile(filePath, m_picPath))
                     m_isUploadPic = true;
-                LoadImage(filePath);
+                try
+                {
+                    LoadImage(filePath);
+                }
+                catch (Exception)
+                {
+                    // Not a readable image; the placeholder stays shown.
+                }
             }
         }
 
