@@ -66,14 +66,20 @@ namespace TMS
                         }
                     }
                 }
-                // Appending requires the user's element to exist already; otherwise the exception
-                // is swallowed and the file is not saved.
+                // A user without an element gets a whole one, holding the path.
                 if (!isExist)
                 {
                     XmlElement xe = (XmlElement)rootNode.SelectSingleNode(UserInfo.userCode);
-                    XmlElement xe1 = xmldoc.CreateElement("JobAttachmentPath");
-                    xe1.InnerText = txtPath.Text;
-                    xe.AppendChild(xe1);
+                    if (xe == null)
+                    {
+                        AppendUserBlock(xmldoc, rootNode, "JobAttachmentPath", txtPath.Text);
+                    }
+                    else
+                    {
+                        XmlElement xe1 = xmldoc.CreateElement("JobAttachmentPath");
+                        xe1.InnerText = txtPath.Text;
+                        xe.AppendChild(xe1);
+                    }
                 }
                 xmldoc.Save(localPath);
             }
@@ -87,6 +93,22 @@ namespace TMS
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// Appends the user's block with every setting, as frmMain.GetSystemSetting writes it, and sets
+        /// one of them: the mail and charge-path screens only overwrite settings that exist.
+        /// </summary>
+        internal static void AppendUserBlock(XmlDocument doc, XmlNode root, string name, string value)
+        {
+            XmlElement block = doc.CreateElement(UserInfo.userCode);
+            root.AppendChild(block);
+            foreach (string setting in new[] { "AutoCheckMessage", "JobAttachmentPath", "ChargeAttachmentPath", "CarAttachmentPath", "SendEmailSmtp", "SendEmailAddress", "SendEmailName", "SendEmailPwd" })
+            {
+                XmlElement element = doc.CreateElement(setting);
+                element.InnerText = setting == name ? value : setting == "AutoCheckMessage" ? "从不" : "";
+                block.AppendChild(element);
+            }
         }
     }
 }
