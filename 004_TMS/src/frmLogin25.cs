@@ -706,7 +706,7 @@ namespace TMS
                 else
                 {
                     string str2 = UIProxy.ExecuteScalar("Login", "GetServerVersion", null);
-                    if (Convert.ToInt32(this.versionNoLocal.Replace(".", "")) < Convert.ToInt32(str2.Replace(".", "")))
+                    if (CompareVersion(this.versionNoLocal, str2) < 0)
                     {
                         // When the server is newer, the updater starts but DialogResult is not
                         // set, so this window stays open and the user code is not stored in
@@ -729,6 +729,24 @@ namespace TMS
                 MessageBox.Show("连接错误!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 ProjectData.ClearProjectError();
             }
+        }
+
+        /// <summary>Compares two dotted version numbers part by part; a missing part counts as 0.</summary>
+        internal static int CompareVersion(string a, string b)
+        {
+            string[] pa = a.Split('.');
+            string[] pb = b.Split('.');
+            int n = Math.Max(pa.Length, pb.Length);
+            for (int i = 0; i < n; i++)
+            {
+                int va = i < pa.Length ? Convert.ToInt32(pa[i]) : 0;
+                int vb = i < pb.Length ? Convert.ToInt32(pb[i]) : 0;
+                if (va != vb)
+                {
+                    return va < vb ? -1 : 1;
+                }
+            }
+            return 0;
         }
 
         private void btnExit_Click(object sender, EventArgs e)
