@@ -676,7 +676,7 @@ namespace TMS
                 {
                     var server = UIProxy.ExecuteScalar("Login", "GetServerVersion", null);
 
-                    if (Convert.ToInt32(this.versionNoLocal.Replace(".", "")) < Convert.ToInt32(server.Replace(".", "")))
+                    if (frmLogin25.CompareVersion(this.versionNoLocal, server) < 0)
                     {
                         // When the server is newer the updater is started, but DialogResult stays
                         // unset. The form stays open and UserInfo.userCode is not assigned, so
