@@ -638,7 +638,7 @@ namespace TMS
                     {
                         string versionNoServer = UIProxy.ExecuteScalar("Login", "GetServerVersion", (object[])null);
 
-                        if (Convert.ToInt32(versionNoLocal.Replace(".", "")) < Convert.ToInt32(versionNoServer.Replace(".", "")))
+                        if (frmLogin25.CompareVersion(versionNoLocal, versionNoServer) < 0)
                         {
                             // The update path never sets DialogResult, so the login form stays
                             // open while AutoUpdate.exe runs.
