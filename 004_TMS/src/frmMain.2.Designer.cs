@@ -276,6 +276,7 @@ namespace TMS
 					}
 					catch (Exception ex)
 					{
+						System.Windows.Forms.MessageBox.Show(ex.Message);
 					}
 				}
 				public void JumpToPage(TMS.Model.JumpToModel obj, string Caption)
