@@ -124,9 +124,9 @@ namespace TMS {
                 }
             } catch (Exception ex) {
                 // This path runs when the file is missing, unreadable or has no SystemSetting
-                // root, since a null root throws inside the loop. It rebuilds the file from
-                // scratch with only the current user's block and overwrites any other users'
-                // settings that were in it.
+                // root, since a null root throws inside the loop. Only a missing or unreadable file
+                // is built from scratch with the current user's block; a file that loads with its
+                // root still holds other users' blocks and is left as it is.
                 XmlDocument myXmlDocument;
                 XmlNode xmldecl;
                 XmlElement SystemSetting;
@@ -142,6 +142,14 @@ namespace TMS {
                 XmlElement SendEmailPwd = default(XmlElement);
                 try {
                     xmlPath = Application.StartupPath + @"\SystemSetting.xml";
+                    if (File.Exists(xmlPath)) {
+                        XmlDocument existing = new XmlDocument();
+                        try {
+                            existing.Load(xmlPath);
+                            if (existing.SelectSingleNode("SystemSetting") != null) return;
+                        } catch (XmlException) {
+                        }
+                    }
                     myXmlDocument = new XmlDocument();
                     // The declaration names gb2312 so that the Chinese default text is written in
                     // that encoding.
@@ -541,9 +549,8 @@ namespace TMS {
             if (dsStatics != null)
                 grdList.DataSource = dsStatics.Tables[0];
 
-            // This line needs dsReminder to be set. If the first GetReminder call fails before
-            // assigning it, this throws.
-            if (dsReminder.Tables[0].Rows.Count > 0) {
+            // dsReminder is null when the last GetReminder call failed.
+            if (dsReminder != null && dsReminder.Tables[0].Rows.Count > 0) {
                 lblNotice.Text = "我的提醒（" +  dsReminder.Tables[0].Rows.Count + "）";
             } else {
                 lblNotice.Text = "无提醒";
@@ -577,7 +584,7 @@ namespace TMS {
                             // Delete only marks the row, so the indexes stay stable during the
                             // loop. AcceptChanges afterwards removes the marked rows, so
                             // Rows.Count counts only the kept reminders. An exception partway
-                            // through skips AcceptChanges and leaves the marked rows in place.
+                            // through clears dsReminder.
                             dsReminder.Tables[0].Rows[i].Delete();
                         }
                     } else {
@@ -586,6 +593,7 @@ namespace TMS {
                 }
                 dsReminder.AcceptChanges();
             } catch (Exception ex) {
+                dsReminder = null;
             }
         }
         //提醒信息
