@@ -657,7 +657,7 @@ namespace TMS
             {
                 TreeList1.FindNodeByKeyID(dr["PRIVILEGE_ID"].ToString()).Checked = false;
             }
-            foreach (DataRow dr in ds.Tables["SELF_PRIVILEGE"].Rows)
+            foreach (DataRow dr in ds.Tables["SELF_PRIVILEGE"].Select())
             {
                 TreeList1.FindNodeByKeyID(dr["PRIVILEGE_ID"].ToString()).Checked = true;
             }
@@ -668,13 +668,12 @@ namespace TMS
         /// </summary>
         private void CButton1_Click(object sender, EventArgs e)
         {
-            foreach (DataRow dr in ds.Tables["SELF_PRIVILEGE"].Rows)
+            foreach (DataRow dr in ds.Tables["SELF_PRIVILEGE"].Select())
             {
                 dr.Delete();
             }
-            // The deletions are committed before new rows are added, so the table ends up holding
-            // exactly one row per privilege.
-            ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
+            // The deletions stay pending for the save, and the table ends up holding exactly one
+            // current row per privilege.
             foreach (DataRow dr in ds.Tables["SYS_PRIVILEGE"].Rows)
             {
                 DataRow ndr = ds.Tables["SELF_PRIVILEGE"].NewRow();
@@ -683,7 +682,6 @@ namespace TMS
                 ndr.ItemArray = dr.ItemArray;
                 ds.Tables["SELF_PRIVILEGE"].Rows.Add(ndr);
             }
-            ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
             bindCheck();
         }
 
@@ -708,9 +706,8 @@ namespace TMS
                     ds.Tables["SELF_PRIVILEGE"].Rows.Add(ndr);
                 }
             }
-            // This commit has the same purpose as in the check handler: bindCheck must not meet
-            // deleted rows.
-            ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
+            // The changes stay pending for the save. bindCheck reads only current rows, so it
+            // never meets deleted rows.
             bindCheck();
         }
 
@@ -780,9 +777,8 @@ namespace TMS
                 }
             }
 
-            // Deleted rows must leave the table before bindCheck reads them. Reading a column of a
-            // row in the Deleted state throws, and AcceptChanges drops those rows first.
-            ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
+            // The changes stay pending for the save. Reading a column of a row in the Deleted
+            // state throws, so bindCheck reads only current rows.
 
             bindCheck();
         }
