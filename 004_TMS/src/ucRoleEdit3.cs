@@ -68,7 +68,7 @@ namespace TMS
 			// point into the grid's current rows.
 			foreach (DataRow row1 in this.ds.Tables["SYS_PRIVILEGE"].Rows)
 			{
-				foreach (DataRow row2 in this.ds.Tables["SELF_PRIVILEGE"].Rows)
+				foreach (DataRow row2 in this.ds.Tables["SELF_PRIVILEGE"].Select())
 				{
 					if (Operators.CompareString(row1["PRIVILEGE_ID"].ToString(), row2["PRIVILEGE_ID"].ToString(), false) == 0)
 					{
@@ -78,7 +78,6 @@ namespace TMS
 				}
 			}
 			this.ds.Tables["SYS_PRIVILEGE"].AcceptChanges();
-			this.ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
 
 		}
 
@@ -95,7 +94,7 @@ namespace TMS
 
 			foreach (DataRow row1 in this.ds.Tables["SYS_PRIVILEGE"].Rows)
 			{
-				foreach (DataRow row2 in this.ds.Tables["SELF_PRIVILEGE"].Rows)
+				foreach (DataRow row2 in this.ds.Tables["SELF_PRIVILEGE"].Select())
 				{
 					if (Operators.CompareString(row1["PRIVILEGE_ID"].ToString(), row2["PRIVILEGE_ID"].ToString(), false) == 0)
 					{
@@ -105,7 +104,6 @@ namespace TMS
 				}
 			}
 			this.ds.Tables["SYS_PRIVILEGE"].AcceptChanges();
-			this.ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
 		}
 
 
@@ -120,7 +118,7 @@ namespace TMS
 				this.ds.Tables["SYS_PRIVILEGE"].Rows.Add(dr);
 			}
 
-			foreach (DataRow row1 in this.ds.Tables["SELF_PRIVILEGE"].Rows)
+			foreach (DataRow row1 in this.ds.Tables["SELF_PRIVILEGE"].Select())
 			{
 				foreach (DataRow row2 in this.ds.Tables["SYS_PRIVILEGE"].Rows)
 				{
@@ -132,13 +130,12 @@ namespace TMS
 				}
 			}
 			this.ds.Tables["SYS_PRIVILEGE"].AcceptChanges();
-			this.ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
 
 		}
 
 		private void btnOutAll_Click(object sender, System.EventArgs e)
 		{
-			foreach (DataRow dataRow in this.ds.Tables["SELF_PRIVILEGE"].Rows)
+			foreach (DataRow dataRow in this.ds.Tables["SELF_PRIVILEGE"].Select())
 			{
 
 				DataRow dr = this.ds.Tables["SYS_PRIVILEGE"].NewRow();
@@ -146,7 +143,7 @@ namespace TMS
 				this.ds.Tables["SYS_PRIVILEGE"].Rows.Add(dr);
 			}
 
-			foreach (DataRow row1 in this.ds.Tables["SELF_PRIVILEGE"].Rows)
+			foreach (DataRow row1 in this.ds.Tables["SELF_PRIVILEGE"].Select())
 			{
 				foreach (DataRow row2 in this.ds.Tables["SYS_PRIVILEGE"].Rows)
 				{
@@ -158,7 +155,6 @@ namespace TMS
 				}
 			}
 			this.ds.Tables["SYS_PRIVILEGE"].AcceptChanges();
-			this.ds.Tables["SELF_PRIVILEGE"].AcceptChanges();
 		}
 
 
