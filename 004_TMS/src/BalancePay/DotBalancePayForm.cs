@@ -308,7 +308,13 @@ namespace TMS.BalancePay
                         }
                         else
                         {
-                            SendKeys.Send("{BACKSPACE}");
+                            // The box is cleared here; a remembered password stays.
+                            TextBox box = this.ActiveControl as TextBox;
+                            if (box != null && box.Text != "" && !box.ReadOnly)
+                            {
+                                box.Text = "";
+                                flag = true;
+                            }
                             break;
                         }
 
