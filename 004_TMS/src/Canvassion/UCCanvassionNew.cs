@@ -481,9 +481,9 @@ namespace TMS.Canvassion
                     }
                     catch (Exception ex)
                     {
-                        // Exceptions from Check are logged, not shown, so a failed save surfaces
-                        // only in the log unless Check reports it itself.
+                        // Exceptions from Check are logged and shown.
                         TxtLog.Log(LogType.ERROR, "客户端异常：\r\n" + ex.Message + ex.StackTrace + ex.Source + ex.TargetSite.ToString());
+                        ClientHelper.ShowError("客户端异常：" + ex.Message);
                     }
                     finally
                     {
