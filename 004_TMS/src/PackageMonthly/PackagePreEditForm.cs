@@ -20,6 +20,8 @@ namespace TMS.PackageMonthly
     {
         private string PageType = "";
         public DataRow row;
+        // The loaded bill; its payment state stays when another user is picked.
+        DataRow billRow;
         private string no = "";
 
         private string payType = "";
@@ -110,7 +112,7 @@ namespace TMS.PackageMonthly
                 txtSumCount.Focus();
                 // The row is rebuilt from the loaded bill so Edit and the check step can read the
                 // customer fields without a new search. Selecting a user later replaces it.
-                row = DicToRow(dic);
+                row = billRow = DicToRow(dic);
                 // "修改" opens editing according to preStatus. Status 0 allows full editing and
                 // approval. Status 1 allows approval only, with the amount and parameters locked.
                 // Any other status is view only.
@@ -506,7 +508,7 @@ namespace TMS.PackageMonthly
             // A payStatus other than "1" means the customer has not paid yet, so a payment type is
             // asked for here. Otherwise the stored payChannel alone picks the endpoint and no
             // payment dialog is shown.
-            if (row["payStatus"].ToString() != "1")
+            if (billRow == null || billRow["payStatus"].ToString() != "1")
             {
                 PayTypeSetForm form = new PayTypeSetForm();
 
@@ -555,7 +557,7 @@ namespace TMS.PackageMonthly
             }
             else
             {
-                if (row["payChannel"].ToString() != "0")
+                if (billRow["payChannel"].ToString() != "0")
                 {
                     url = AppConfig.HostTMS + "api/tms/pc/pre/check/update";
 
