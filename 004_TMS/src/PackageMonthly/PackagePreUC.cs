@@ -373,6 +373,8 @@ namespace TMS.PackageMonthly
                 if (!dt.Columns.Contains("endTime1")) dt.Columns.Add("endTime1");
                 if (!dt.Columns.Contains("checkTime1")) dt.Columns.Add("checkTime1");
                 if (!dt.Columns.Contains("type1")) dt.Columns.Add("type1");
+                if (!dt.Columns.Contains("cancelStatus1")) dt.Columns.Add("cancelStatus1");
+                if (!dt.Columns.Contains("cancelTime1")) dt.Columns.Add("cancelTime1");
 
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -381,6 +383,8 @@ namespace TMS.PackageMonthly
                     if (!Public.IsNullOrEmpty(dr["endTime"])) dr["endTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(dr["endTime"].ToString()));
                     if (!Public.IsNullOrEmpty(dr["checkTime"])) dr["checkTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(dr["checkTime"].ToString()));
                     dr["userType1"] = Enum.GetName(typeof(SysEnum.AccountRole), ObjectDo.ObjectToInt(dr["userType"], 8));
+                    if (!Public.IsNullOrEmpty(dr["cancelTime"])) dr["cancelTime1"] = Public.TimeStampToDateTimeStr(Public.StrToInt64(dr["cancelTime"].ToString()));
+                    dr["cancelStatus1"] = ObjectDo.ObjectToBool(dr["cancelStatus"]) ? "已作废" : "正常";
                 }
 
                 // Renames each visible, bound column to its header text, so the exported sheet
