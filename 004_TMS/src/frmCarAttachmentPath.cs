@@ -258,9 +258,16 @@ namespace TMS
                 if (!hasFlag)
                 {
                     XmlElement User = (XmlElement)settingNode.SelectSingleNode(UserInfo.userCode);
-                    XmlElement AttPath = oXmlDoc.CreateElement("CarAttachmentPath");
-                    AttPath.InnerText = this.txtPath.Text;
-                    User.AppendChild(AttPath);
+                    if (User == null)
+                    {
+                        frmJobAttachmentPath.AppendUserBlock(oXmlDoc, settingNode, "CarAttachmentPath", this.txtPath.Text);
+                    }
+                    else
+                    {
+                        XmlElement AttPath = oXmlDoc.CreateElement("CarAttachmentPath");
+                        AttPath.InnerText = this.txtPath.Text;
+                        User.AppendChild(AttPath);
+                    }
                 }
                 oXmlDoc.Save(sUserFile);
             }
