@@ -70,6 +70,8 @@ namespace TMS
 			myCMD.ExecuteNonQuery( );
 			myCN.Close();
 			dgd_clientsmanage.EditItemIndex=-1;
+			if(dgd_clientsmanage.Items.Count == 1 && dgd_clientsmanage.CurrentPageIndex > 0)
+				dgd_clientsmanage.CurrentPageIndex--;
 			BindGrid();	
 		}
 		public void DataGrid_Page(Object sender, DataGridPageChangedEventArgs E)

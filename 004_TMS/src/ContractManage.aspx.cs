@@ -70,6 +70,8 @@ namespace TMS
 			}
 
 			dgd_contractmanage.EditItemIndex=-1;
+			if(dgd_contractmanage.Items.Count == 1 && dgd_contractmanage.CurrentPageIndex > 0)
+				dgd_contractmanage.CurrentPageIndex--;
 			BindGrid();
 		}
 

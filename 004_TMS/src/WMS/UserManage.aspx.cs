@@ -72,6 +72,8 @@ namespace WMS
 			sqlconn.Close();
 
 			dgd_usermanage.EditItemIndex=-1;
+			if(dgd_usermanage.Items.Count == 1 && dgd_usermanage.CurrentPageIndex > 0)
+				dgd_usermanage.CurrentPageIndex--;
 			BindGrid();
 		}
 
