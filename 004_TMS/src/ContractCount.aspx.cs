@@ -32,7 +32,7 @@ namespace TMS
 		{
 			try
 			{
-				if(Session["UPower"].ToString()=="1"){}
+				if(Session["UPower"].ToString()!="1") throw new Exception();
 
 			}
 			catch
