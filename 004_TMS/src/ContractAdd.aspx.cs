@@ -74,6 +74,9 @@ namespace TMS
 
 		protected void btn_submit_Click(object sender, System.EventArgs e)
 		{
+			double totalMoney;
+			if(!double.TryParse(tbx_ttotalmoney.Text, out totalMoney))
+				rvf_ttotalmoney.IsValid = false;
 			if(this.Page.IsValid)
 			{
 				string strSQL = ConfigurationSettings.AppSettings["dsn"];

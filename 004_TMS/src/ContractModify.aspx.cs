@@ -122,6 +122,9 @@ namespace TMS
 
 		protected void btn_modify_Click(object sender, System.EventArgs e)
 		{
+			double totalMoney;
+			if(!double.TryParse(tbx_ttotalmoney.Text, out totalMoney))
+				rvf_ttotalmoney.IsValid = false;
 			if (Page.IsValid)
 			{
 				string myDsn=ConfigurationSettings.AppSettings["dsn"];	
