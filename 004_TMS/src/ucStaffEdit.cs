@@ -78,7 +78,7 @@ namespace TMS
             // deleted from SYS_ROLE.
             foreach (DataRow r in ds.Tables["SYS_ROLE"].Rows)
             {
-                foreach (DataRow r1 in ds.Tables["SELF_ROLE"].Rows)
+                foreach (DataRow r1 in ds.Tables["SELF_ROLE"].Select())
                 {
                     if (r["ROLE_ID"].ToString() == r1["ROLE_ID"].ToString())
                     {
@@ -89,7 +89,6 @@ namespace TMS
                 }
             }
             ds.Tables["SYS_ROLE"].AcceptChanges();
-            ds.Tables["SELF_ROLE"].AcceptChanges();
 		}
 
 		private void btnInAll_Click(object sender, EventArgs e)
@@ -103,7 +102,7 @@ namespace TMS
 			}
 			foreach (DataRow r in ds.Tables["SYS_ROLE"].Rows)
 			{
-				foreach (DataRow r1 in ds.Tables["SELF_ROLE"].Rows)
+				foreach (DataRow r1 in ds.Tables["SELF_ROLE"].Select())
 				{
 					if (r["ROLE_ID"].ToString() == r1["ROLE_ID"].ToString())
 					{
@@ -114,7 +113,6 @@ namespace TMS
 				}
 			}
 			ds.Tables["SYS_ROLE"].AcceptChanges();
-			ds.Tables["SELF_ROLE"].AcceptChanges();
 		}
 
 		private void btnOut_Click(object sender, EventArgs e)
@@ -130,7 +128,7 @@ namespace TMS
             }
             // This mirrors the move in, removing from SELF_ROLE every role now present in
             // SYS_ROLE.
-            foreach (DataRow r in ds.Tables["SELF_ROLE"].Rows)
+            foreach (DataRow r in ds.Tables["SELF_ROLE"].Select())
             {
                 foreach (DataRow r1 in ds.Tables["SYS_ROLE"].Rows)
                 {
@@ -143,18 +141,17 @@ namespace TMS
                 }
             }
             ds.Tables["SYS_ROLE"].AcceptChanges();
-            ds.Tables["SELF_ROLE"].AcceptChanges();
 		}
 
 		private void btnOutAll_Click(object sender, EventArgs e)
 		{
-			foreach (DataRow r in ds.Tables["SELF_ROLE"].Rows)
+			foreach (DataRow r in ds.Tables["SELF_ROLE"].Select())
 			{
 				DataRow r1 = ds.Tables["SYS_ROLE"].NewRow();
 				r1.ItemArray = r.ItemArray;
 				ds.Tables["SYS_ROLE"].Rows.Add(r1);
 			}
-			foreach (DataRow r in ds.Tables["SELF_ROLE"].Rows)
+			foreach (DataRow r in ds.Tables["SELF_ROLE"].Select())
 			{
 				foreach (DataRow r1 in ds.Tables["SYS_ROLE"].Rows)
 				{
@@ -167,7 +164,6 @@ namespace TMS
 				}
 			}
 			ds.Tables["SYS_ROLE"].AcceptChanges();
-			ds.Tables["SELF_ROLE"].AcceptChanges();
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
