@@ -115,6 +115,15 @@ namespace TMS.Tests.Account
             using (StandIn server = Session.Login("admin"))
             {
                 TransferMoneyUC page = Open(new TransferMoneyUC());
+                // The company user (station 2) has no pooling button, and F3 opens nothing either.
+                List<Form> opened = new List<Form>();
+                Session.Answering(() => Session.Call(page, "ProcessCmdKey", Message.Create(IntPtr.Zero, 256, IntPtr.Zero, IntPtr.Zero), Keys.F3), onForm: f =>
+                {
+                    opened.Add(f);
+                    Later(f, f.Close);
+                });
+                Assert.Empty(opened);
+
                 Session.Answering(() => Session.Call(page, "zgImageButtonSuper1_Click", null, null), onForm: Answer((typeof(TransferMoneyForm), tf =>
                         {
                             Session.Find<ComboBox>(tf, "cmbRole").SelectedValue = "0";

@@ -198,16 +198,18 @@ namespace TMS.Tests.BasicData
             using (StandIn server = Screens.Login())
             {
                 LineUC page = Screens.Open(new LineUC(), "配送线路管理");
-                long id = server.Data["sendLines"].Insert(new Row { { "name", "天河-棠下线" }, { "storeId", 1L }, { "startDotId", 1L }, { "status", 0L }, { "createDate", 1L } }).Long("id");
+                long id = server.Data["sendLines"].Insert(new Row { { "name", "天河-棠下线" }, { "storeId", 1L }, { "startDotId", 1L }, { "status", 0L }, { "createDate", 1L }, { "stationSplit", 12.5m }, { "driverSplit", 87.5m } }).Long("id");
                 using (LineUpdateForm line = new LineUpdateForm(id.ToString()))
                 {
                     Screens.ShowModeless(line);
+                    Assert.Equal("12.5", Session.Find<ZGTextBox>(line, "txtstation_split").Text);
                     Session.Find<TextBox>(line, "txtline_desc").Text = "棠下片区";
                     List<string> messages = Session.Answering(() => Session.Click(line, "btnSaveSubmit"));
                     Assert.Empty(messages);
                     Assert.Equal(DialogResult.OK, line.DialogResult);
                 }
                 Assert.Equal(1L, server.Data["sendLines"].Find(id).Long("status"));
+                Assert.Equal(12.5m, server.Data["sendLines"].Find(id)["stationSplit"]);
                 Session.Click(page, "btnSearch");
                 Assert.Equal("已申请开通数：2", Session.Find<Label>(page, "label8").Text);
             }

@@ -142,6 +142,20 @@ namespace TMS.Tests.WaybillQuery
         }
 
         [Fact]
+        public void A_waybill_from_another_store_shows_its_batch_as_the_transfer_batch()
+        {
+            using (StandIn server = Session.Login("clerk"))
+            using (MainForm main = new MainForm())
+            {
+                UCWayBillQuery page = Open<UCWayBillQuery>(main, "1_2");
+                Session.Find<ZGDatePicker>(page, "dpWaybillDate").Value = DateTime.Today.AddDays(-3);
+                DataGridView grid = Search(page, "100003");
+                Assert.Equal("广州-长沙 早班", grid.Rows[0].Cells["中转班次"].Value);
+                Assert.Equal("广州-长沙 早班", grid.Rows[0].Cells["Column24"].Value);
+            }
+        }
+
+        [Fact]
         public void Opening_a_row_shows_that_waybill_in_the_entry_screen()
         {
             using (StandIn server = Session.Login())

@@ -49,6 +49,8 @@ namespace TMS.Tests.Web
             Assert.False(b.Shown("ctv_tid"));
             b.AddContract("T202", "", "P001", "1000");
             Assert.True(b.Shown("rfv_tcid"));
+            b.AddContract("T202", "C001", "P001", "一千");
+            Assert.True(b.Shown("rvf_ttotalmoney"));
             Assert.Null(site.Scalar("SELECT TID FROM Contract WHERE TID = @key", "T202"));
         }
 

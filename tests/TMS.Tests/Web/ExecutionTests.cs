@@ -37,6 +37,11 @@ namespace TMS.Tests.Web
             Assert.Equal(2L, site.Scalar("SELECT count(*) FROM ContractProgressInfor WHERE ITID = @key", "T301"));
             Assert.Equal(1000m, site.Scalar("SELECT IPay FROM ContractProgressInfor WHERE ITID = @key AND IDescribe = '第二期'", "T301"));
             Assert.Equal("3500.0000", Control("T301").Value("tbx_treadymoney"));
+
+            // An empty amount is refused on the page, and nothing is recorded.
+            b = Control("T301").Post("btn_submit", ("tbx_getmoney", ""), ("tbx_describe", "第三期"));
+            Assert.True(b.Shown("rv_getmoney"));
+            Assert.Equal(2L, site.Scalar("SELECT count(*) FROM ContractProgressInfor WHERE ITID = @key", "T301"));
         }
 
         [Fact]

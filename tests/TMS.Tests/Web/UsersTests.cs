@@ -27,6 +27,12 @@ namespace TMS.Tests.Web
             Assert.Equal("2", b.Value("ddl_upower"));
             Assert.Equal(false, site.Scalar("SELECT USex FROM Users WHERE UID = @key", "u201"));
             Assert.EndsWith("/contractlist.aspx", Browser.LoggedIn(site, "u201", "abc123").Url);
+
+            // A user of power 2 neither lists the users nor sees the statistics.
+            Browser clerk = Browser.LoggedIn(site, "u201", "abc123");
+            Assert.DoesNotContain("dgd_usermanage", clerk.Open("UserManage.aspx").Html);
+            Assert.Contains("您不是合法用户", clerk.Html);
+            Assert.Contains("您不是合法用户", clerk.Open("ContractCount.aspx").Html);
         }
 
         [Fact]
