@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): the push channel behind AppConfig.MQTTPoint.
-// Plain TCP, not MQTT. A client sends lines "MSG^ " + AES(JSON {Code, Message}) + "\r\n" (MainForm.2.cs
-// ConnectSocket, MainForm.3.cs timer3_Tick / SendSocketByGuestID). After its Login (Message = JSON of
+// Plain TCP, not MQTT. A client sends lines "MSG^ " + AES(JSON {Code, Message}) + "\r\n" (MainForm.MenuAndWindow.cs
+// ConnectSocket, MainForm.PushChannel.cs timer3_Tick / SendSocketByGuestID). After its Login (Message = JSON of
 // TMS.UserInfo) the channel relays each customer change (New, Update, Delete, StateClose, StateOpen) to
 // the other logged-in clients of the same store as one bare AES(JSON) write, the way MainForm.Receive
 // reads it (no prefix, no line end). Heartbeat is taken and ignored. Command sends the server's own

@@ -1,6 +1,6 @@
 namespace TMS.Canvassion
 {
-    // The fields of the controls UCCanvassionNew creates in InitializeComponent (UCCanvassionNew.5.cs), typed as it creates them.
+    // The fields of the controls UCCanvassionNew creates in InitializeComponent (UCCanvassionNew.Designer.cs), typed as it creates them.
     partial class UCCanvassionNew
     {
         private System.Windows.Forms.CheckBox cbgoodsAmountAdvanceType2;
