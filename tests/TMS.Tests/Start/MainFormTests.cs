@@ -82,6 +82,9 @@ namespace TMS.Tests.Start
                     string folder = AppDomain.CurrentDomain.BaseDirectory + "TMSLog/";
                     Directory.CreateDirectory(folder);
                     File.WriteAllText(folder + "push-test.txt", "日志内容");
+                    // an ask without a file name is passed over, and the clients go on listening
+                    Assert.Equal(2, server.Push.Command("1", "UploadLog", ""));
+                    System.Threading.Thread.Sleep(1000);
                     Assert.Equal(2, server.Push.Command("1", "UploadLog", "push-test.txt"));
                     WaitFor(() => server.Data["uploads"].Count == 2);
                     Assert.All(server.Data["uploads"], u => Assert.StartsWith("示例物流甲广州公司/天河总部分拣中心/张管理", u.Str("fileName")));
