@@ -143,8 +143,7 @@ namespace TMSServer
 
         /// <summary>
         /// The store's settlements of the month settleTime ("yyyyMM", the month of settleStartTime), by dotId,
-        /// supplierName and settleStatus; countInfo sums what is due and what was taken. No settleWay column
-        /// (the page would write to a column it lacks).
+        /// supplierName and settleStatus; countInfo sums what is due and what was taken.
         /// </summary>
         [Endpoint("HostQuery", "api/tms/pc/month/settle/list")]
         Reply MonthSettleList(Req r)
@@ -155,7 +154,6 @@ namespace TMSServer
                 Like(s.Str("supplierName"), r.Str("supplierName")) &&
                 (!r.Has("settleStatus") || s.Str("settleStatus") == r.Str("settleStatus")))
                 .OrderBy(s => s.Long("id")).Select(s => new Row(s)).ToList();
-            foreach (Row s in rows) s.Remove("settleWay");
             return Ok(Page(rows, r, new Dictionary<string, object>
             {
                 { "sumTotalAmount", rows.Sum(s => PkDec(s["totalAmount"])) },
