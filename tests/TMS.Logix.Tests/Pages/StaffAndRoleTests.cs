@@ -128,10 +128,12 @@ namespace TMS.Logix.Tests.Pages
                     Focus(list, "gcRole", "ROLE_NAME", "调度员");
                     Click(list, "btnEdit3");
                     ucRoleEdit3 page = Assert.IsType<ucRoleEdit3>(Page(main));
-                    SetText(page, "txtRoleName", "调度");
-                    SetText(page, "txtRoleDesc", "业务、售后与报表");
                     Focus(page, "gcSysPrivilege", "PRIVILEGE_NAME", "报表模板");
                     Click(page, "btnIn");
+                    // a privilege moved in is a change: closing asks first
+                    Assert.Equal(new[] { "数据有改变，确定关闭吗?" }, Answering(() => Click(page, "btnClose")));
+                    SetText(page, "txtRoleName", "调度");
+                    SetText(page, "txtRoleDesc", "业务、售后与报表");
                     Focus(page, "gcSelfPrivilege", "PRIVILEGE_NAME", "系统代码");
                     Click(page, "btnOut");
                     Click(page, "btnSave");
