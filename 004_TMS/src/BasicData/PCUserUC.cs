@@ -508,25 +508,46 @@ namespace TMS.BasicData
                 switch (keyData)
                 {
                     case Keys.F2:
-                        this.zgImageButtonSuper4_Click(null, null);
+                        if (zgPanel5.Visible && zgPanel5.Enabled)
+                        {
+                            this.zgImageButtonSuper4_Click(null, null);
+                        }
                         break;
                     case Keys.F3:
-                        this.zgImageButtonSuper5_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            this.zgImageButtonSuper5_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
-                        this.zgImageButtonSuper1_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            this.zgImageButtonSuper1_Click(null, null);
+                        }
                         break;
                     case Keys.F5:
-                        this.zgiPermissionSettings_Click(null, null);//权限设置
+                        if (zgPanel11.Visible && zgPanel11.Enabled)
+                        {
+                            this.zgiPermissionSettings_Click(null, null);//权限设置
+                        }
                         break;
                     case Keys.F6:
-                        this.zgImageButtonSuper6_Click(null, null);
+                        if (zgPanel7.Visible && zgPanel7.Enabled)
+                        {
+                            this.zgImageButtonSuper6_Click(null, null);
+                        }
                         break;
                     case Keys.F7:
-                        this.zgImageButtonSuper2_Click(null, null);
+                        if (zgPanel3.Visible && zgPanel3.Enabled)
+                        {
+                            this.zgImageButtonSuper2_Click(null, null);
+                        }
                         break;
                     case Keys.F8:
-                        btnAdvance_Click(null, null);
+                        if (zgPanel14.Visible && zgPanel14.Enabled)
+                        {
+                            btnAdvance_Click(null, null);
+                        }
                         break;
                     case Keys.Enter:
                         this.btnsearch_Click(null, null);
