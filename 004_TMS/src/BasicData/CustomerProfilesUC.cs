@@ -849,25 +849,46 @@ namespace TMS.BasicData
                 switch (keyData)
                 {
                     case Keys.F2:
-                        zgImageButtonSuper4_Click(null, null);
+                        if (zgPanel5.Visible && zgPanel5.Enabled)
+                        {
+                            zgImageButtonSuper4_Click(null, null);
+                        }
                         break;
                     case Keys.F3:
-                        zgImageButtonSuper5_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            zgImageButtonSuper5_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
-                        zgImageButtonSuper9_Click(null, null);
+                        if (zgPanel15.Visible && zgPanel15.Enabled)
+                        {
+                            zgImageButtonSuper9_Click(null, null);
+                        }
                         break;
                     case Keys.F7:
-                        btnExport_Click(null, null);
+                        if (zgPanel3.Visible && zgPanel3.Enabled)
+                        {
+                            btnExport_Click(null, null);
+                        }
                         break;
                     case Keys.F8:
-                        zgImageButtonSuper1_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            zgImageButtonSuper1_Click(null, null);
+                        }
                         break;
                     case Keys.F9:
-                        zgPanel7_Click(null, null);
+                        if (zgPanel7.Visible && zgPanel7.Enabled)
+                        {
+                            zgPanel7_Click(null, null);
+                        }
                         break;
                     case Keys.F10:
-                        zgImageButtonSuper2_Click(null, null);
+                        if (zgPanel13.Visible && zgPanel13.Enabled)
+                        {
+                            zgImageButtonSuper2_Click(null, null);
+                        }
                         break;
                     case Keys.Return:
                         btnsearch_Click(null, null);
