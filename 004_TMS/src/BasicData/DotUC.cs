@@ -169,16 +169,25 @@ namespace TMS.BasicData
                     case Keys.F2:
                         // Shortcuts call the click handlers with null sender and args, so those
                         // handlers must not use either parameter.
-                        btnSet_Click(null, null);
+                        if (zgPanel7.Visible && zgPanel7.Enabled)
+                        {
+                            btnSet_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
-                        btnPaySet_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            btnPaySet_Click(null, null);
+                        }
                         break;
                     case Keys.F6:
                         btnInsuredSet_Click(null, null);
                         break;
                     case Keys.F5:
-                        zgImageButtonSuper1_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            zgImageButtonSuper1_Click(null, null);
+                        }
                         break;
                     case Keys.F7:
                         btnExport_Click(null, null);
