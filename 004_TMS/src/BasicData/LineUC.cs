@@ -471,27 +471,45 @@ namespace TMS.BasicData
                 {
                     case Keys.F2:
                         //新建，保存
-                        zgImageButtonSuper4_Click_1(null, null);
+                        if (zgPanel5.Visible && zgPanel5.Enabled)
+                        {
+                            zgImageButtonSuper4_Click_1(null, null);
+                        }
                         break;
                     case Keys.F3:
                         //修改
-                        btnEdit_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            btnEdit_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
                         //单费设置
-                        btnBillingSettings_Click(null, null);
+                        if (zgPanel7.Visible && zgPanel7.Enabled)
+                        {
+                            btnBillingSettings_Click(null, null);
+                        }
                         break;
                     case Keys.F5:
                         //修改记录
-                        btnBillQuery_Click(null, null);
+                        if (zgPanel10.Visible && zgPanel10.Enabled)
+                        {
+                            btnBillQuery_Click(null, null);
+                        }
                         break;
                     case Keys.F6:
                         //权限控制
-                        btnRoleControl_Click(null, null);
+                        if (zgPanel11.Visible && zgPanel11.Enabled)
+                        {
+                            btnRoleControl_Click(null, null);
+                        }
                         break;
                     case Keys.F7:
                         //导出
-                        btnExport_Click(null, null);
+                        if (zgPanel3.Visible && zgPanel3.Enabled)
+                        {
+                            btnExport_Click(null, null);
+                        }
                         break;
                     case Keys.Enter:
                         //查询
