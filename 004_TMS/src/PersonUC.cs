@@ -825,43 +825,64 @@ namespace TMS
                         {
                             // Handlers are called with null sender and args; none of them reads
                             // these arguments.
-                            zgImageButtonSuper4_Click(null, null);
+                            if (zgPanel5.Visible && zgPanel5.Enabled)
+                            {
+                                zgImageButtonSuper4_Click(null, null);
+                            }
                             break;
                         }
                     //修改
                     case Keys.F3:
                         {
-                            btnEdit_Click(null, null);
+                            if (zgPanel6.Visible && zgPanel6.Enabled)
+                            {
+                                btnEdit_Click(null, null);
+                            }
                             break;
                         }
                     //解聘
                     case Keys.F4:
                         {
-                            zgImageButtonSuper1_Click(null, null);
+                            if (zgPanel2.Visible && zgPanel2.Enabled)
+                            {
+                                zgImageButtonSuper1_Click(null, null);
+                            }
                             break;
                         }
                     //权限设置
                     case Keys.F5:
                         {
-                            zgiPermissionSettings_Click(null, null);
+                            if (zgPanel13.Visible && zgPanel13.Enabled)
+                            {
+                                zgiPermissionSettings_Click(null, null);
+                            }
                             break;
                         }
                     //重新聘用
                     case Keys.F6:
                         {
-                            zgImageButtonSuper6_Click(null, null);
+                            if (zgPanel7.Visible && zgPanel7.Enabled)
+                            {
+                                zgImageButtonSuper6_Click(null, null);
+                            }
                             break;
                         }
                     //导出F7
                     case Keys.F7:
                         {
-                            btnExport_Click(null, null);
+                            if (zgPanel3.Visible && zgPanel3.Enabled)
+                            {
+                                btnExport_Click(null, null);
+                            }
                             break;
                         }
                     //垫付权限
                     case Keys.F8:
                         {
-                            btnAdvance_Click(null, null);
+                            if (zgPanel14.Visible && zgPanel14.Enabled)
+                            {
+                                btnAdvance_Click(null, null);
+                            }
                             break;
                         }
 
