@@ -181,10 +181,16 @@ namespace TMS.BasicData
                         zgImageButtonSuper6_Click(null, null);
                         break;
                     case Keys.F4:
-                        btnBillingSettings_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            btnBillingSettings_Click(null, null);
+                        }
                         break;
                     case Keys.F5:
-                        btnBillQuery_Click(null, null);
+                        if (zgPanel10.Visible && zgPanel10.Enabled)
+                        {
+                            btnBillQuery_Click(null, null);
+                        }
                         break;
                     // Enter runs a search from page 1, like the search button.
                     case Keys.Return:
