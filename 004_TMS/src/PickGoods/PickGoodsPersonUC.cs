@@ -209,10 +209,16 @@ namespace TMS.PickGoods
                 switch (keyData)
                 {
                     case Keys.F2:
-                        btnSet_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            btnSet_Click(null, null);
+                        }
                         break;
                     case Keys.F3:
-                        btnCancelSet_Click(null, null);
+                        if (zgPanel5.Visible && zgPanel5.Enabled)
+                        {
+                            btnCancelSet_Click(null, null);
+                        }
                         break;
                     case Keys.Escape:
                         btnReset_Click(null, null);
