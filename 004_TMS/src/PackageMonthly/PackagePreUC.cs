@@ -427,25 +427,46 @@ namespace TMS.PackageMonthly
                 switch (keyData)
                 {
                     case Keys.F2:
-                        btnNew_Click(null, null);
+                        if (zgPanel5.Visible && zgPanel5.Enabled)
+                        {
+                            btnNew_Click(null, null);
+                        }
                         break;
                     case Keys.F3:
-                        btnDelete_Click(null, null);
+                        if (zgPanel13.Visible && zgPanel13.Enabled)
+                        {
+                            btnDelete_Click(null, null);
+                        }
                         break;
                     case Keys.F4:
-                        btnEdit_Click(null, null);
+                        if (zgPanel14.Visible && zgPanel14.Enabled)
+                        {
+                            btnEdit_Click(null, null);
+                        }
                         break;
                     case Keys.F5:
-                        btnEditRecord_Click(null, null);
+                        if (zgPanel8.Visible && zgPanel8.Enabled)
+                        {
+                            btnEditRecord_Click(null, null);
+                        }
                         break;
                     case Keys.F6:
-                        btnDetail_Click(null, null);
+                        if (zgPanel2.Visible && zgPanel2.Enabled)
+                        {
+                            btnDetail_Click(null, null);
+                        }
                         break;
                     case Keys.F7:
-                        btnExport_Click(null, null);
+                        if (zgPanel3.Visible && zgPanel3.Enabled)
+                        {
+                            btnExport_Click(null, null);
+                        }
                         break;
                     case Keys.F8:
-                        zgImageButtonSuper1_Click(null, null);
+                        if (zgPanel6.Visible && zgPanel6.Enabled)
+                        {
+                            zgImageButtonSuper1_Click(null, null);
+                        }
                         break;
                     case Keys.Return:
                         btnsearch_Click(null, null);
