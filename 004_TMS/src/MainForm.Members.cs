@@ -9,7 +9,7 @@ using TMS.Control.Control;
 
 namespace TMS
 {
-    // What the pieces of MainForm use and none of them declares (survey-pieces §1.4, survey-infra §4.5):
+    // What the pieces of MainForm use and none of them declares:
     // its constructor, state fields, MainForm_Load with the settings drop-down, and the Windows calls.
     public partial class MainForm
     {

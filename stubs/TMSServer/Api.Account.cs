@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): the fund account (资金账户) endpoints of menu 6_x,
-// as Account/* calls them (survey-api §1.4 I): the account and its records,
+// as Account/* calls them: the account and its records,
 // withdrawing, the deposit (保证金), recharges and their check, transfer applications, their approval
 // and the collection (归集) of a dot's money to its company. Balances change with every movement:
 // sumAmount = extractAmount (usable) + fixedAmount (frozen while a transfer waits for approval).

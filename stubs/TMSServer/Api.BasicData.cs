@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): the basic-data endpoints of the lines, transfer
 // lines, ferry lines and dots screens (BasicData/LineUC, TransferLineUC, FerryLineUC, DotUC and their
-// dialogs; survey-api §1.4 B). The line list itself and the cache reload are in Api.Cache.cs.
+// dialogs). The line list itself and the cache reload are in Api.Cache.cs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

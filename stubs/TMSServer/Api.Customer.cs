@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): the customer archive (客户档案) endpoints,
 // as BasicData/CustomerProfilesUC and its dialogs (CustomerAddFrm, CustomerEditFrm, CustomerImportForm)
-// call them (survey-api §1.4 B).
+// call them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

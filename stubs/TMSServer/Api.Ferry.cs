@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): the ferry (摆渡) endpoints of the FerryQuery host,
-// as Dispatch/Local's ferry pages, FerryUnInUC and FerryInStockForm call them (survey-api §1.4 D). A ferry
+// as Dispatch/Local's ferry pages, FerryUnInUC and FerryInStockForm call them. A ferry
 // sheet (ferrySheets) carries boxes (ferryBoxes, status 0 not yet received / 1 received) from its out dot
 // to its destination dot; the boxes of the waybills (waybillBoxes) tell where each box is.
 using System;

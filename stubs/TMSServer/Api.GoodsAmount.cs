@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): cash on delivery (代收货款) and advances (垫付) of
-// menu 12_x, as GoodsAmountManage/* calls them (survey-api §1.4 H): the fee settings of remittances
+// menu 12_x, as GoodsAmountManage/* calls them: the fee settings of remittances
 // (loanSets) and of advances (advanceSets), the signed cash-on-delivery waybills waiting to be remitted,
 // their submission for review (loanApplies) and its approval, the advanced waybills and the advances
 // to recover. A waybill's remitStatus: 0/null waiting, 1 submitted, 2 remitted.

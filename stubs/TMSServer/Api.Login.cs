@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): login. The client's login form is missing from
-// the first commit, so this endpoint is the stand-in's own design (survey-api §3 says what it must deliver).
+// the first commit, so this endpoint is the stand-in's own design.
 using System;
 using System.Collections.Generic;
 using System.Linq;

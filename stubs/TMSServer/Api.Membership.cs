@@ -1,7 +1,7 @@
 // The server stand-in (not the client's real server): membership cards and the platform's registered
 // users, as MembershipCard/CreateMembershipCardFrm (9_1), EditMembershipCardFrm + PayFrm (9_2) and
-// RegUserQueryUC with RegUserEditForm, SetQuotaForm, MemberDetailCardSetFrm (9_3) call them
-// (survey-api §1.4 J). A customer's card is customers.membershipCard; the registered users are the
+// RegUserQueryUC with RegUserEditForm, SetQuotaForm, MemberDetailCardSetFrm (9_3) call them.
+// A customer's card is customers.membershipCard; the registered users are the
 // table platformUsers (user_name = the registered mobile, as the package bills' user lookup sends it;
 // number = the customer's guestNo); a card
 // reissue that costs a fee (membershipCardSettings.reissueFee of the store) waits in mcardOrders until

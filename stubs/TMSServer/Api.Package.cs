@@ -4,7 +4,7 @@
 // the waybills a bill paid, and the per-user summaries. Bills live in packageMonthlies / packagePres; the
 // users a bill is opened for in platformUsers (findUserByCondition); changes in packageRecords; the dot
 // balance in accounts (account, extractAmount, sumAmount, payPassword). The list, msg, add, update, check,
-// remove, cancel and case endpoints are as the client reads them (survey-api §F); pre/list, pre/case/list,
+// remove, cancel and case endpoints are as the client reads them; pre/list, pre/case/list,
 // the pre twins of remove and cancel, */record/list and */detail are the stand-in's own design, written from
 // the screens' jobs. A bill's used waybills are the waybills of its user (senderId = guestNo) paid by that
 // kind (paymentType 1 monthly, 2 per-piece) inside the bill's dates.

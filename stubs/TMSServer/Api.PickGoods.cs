@@ -3,7 +3,7 @@
 // merchants' monthly settlements (monthSettles) paid by QR order, by the dot's balance (accounts) or
 // submitted to the merchant's PC, and the pickup waybills (pickWaybills, each with the settleNo of the
 // settlement that holds it). claim/list, claim/remove, pickperson/list, cancel/set/pick/person,
-// month/settle/list and the settlement payments are as the client reads them (survey-api §G);
+// month/settle/list and the settlement payments are as the client reads them;
 // claim/set, set/pick/person, month/settle/detail and pick/waybill/list are the stand-in's own design,
 // written from the dialogs' and pages' jobs.
 using System;

@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): delivery out-bills (配送出库, SendOutUC) and the dot's
-// pre-outbound sorting of waybills onto delivery lines (网点预出库分拣, DotOutSoringUc) (survey-api §1.4 C).
+// pre-outbound sorting of waybills onto delivery lines (网点预出库分拣, DotOutSoringUc).
 using System;
 using System.Collections.Generic;
 using System.Linq;

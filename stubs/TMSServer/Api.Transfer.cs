@@ -1,5 +1,5 @@
 // The server stand-in (not the client's real server): the transfer (中转) endpoints, as the pages of
-// Dispatch/Transfer call them (survey-api §1.4 E): lists on TransferQuery, actions on TransferHost.
+// Dispatch/Transfer call them: lists on TransferQuery, actions on TransferHost.
 // A transfer bill (transferBills) carries waybills (transferBillDetails: pieces loaded and unloaded)
 // from one store to another. Its states are SysEnum.TransferBillStatus: 1 中转中 (loaded, on the way),
 // 2 待确认 (received into the destination's warehouse), 3 已完成 (arrival confirmed).

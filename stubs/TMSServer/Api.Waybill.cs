@@ -1,6 +1,6 @@
 // The server stand-in (not the client's real server): the waybill family, as the waybill entry
 // screen (Canvassion/UCCanvassionNew), CodeHelper (WaybillHelper, GuestHelper) and their dialogs
-// call it (survey-api §1.4 A): entering and checking a waybill with its sender and receiver
+// call it: entering and checking a waybill with its sender and receiver
 // (customers are found or created), one waybill by number, the customer look-ups of the entry,
 // sorting a waybill without a line, voiding, the membership card, and collecting the freight
 // (cash, coupon, the sender's balance, the dot's fund account). Each change writes a row of waybillLogs

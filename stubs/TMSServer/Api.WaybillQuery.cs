@@ -1,7 +1,7 @@
 // The server stand-in (not the client's real server): querying waybills (运单查询 1_2, 中转到货运单查询 1_4)
 // and what their dialogs do to a waybill: the log, boxes, payment cancel and refresh, COD, freight and
 // door-service fee changes with their histories, line adjustments and the temporary transfer sign.
-// searchWaybillList and transfer/arrival/list are as the client reads them (survey-api §1.4 A); the
+// searchWaybillList and transfer/arrival/list are as the client reads them; the
 // dialog endpoints are the stand-in's own design, written from the dialogs' jobs. Every change to a
 // waybill writes a row of waybillLogs, which the log dialog lists.
 using System;

@@ -9,7 +9,7 @@ using TMS.CodeHelper;
 namespace TMS.Canvassion
 {
     // What the pieces of UCCanvassionNew use and none of them declares: its state fields and the
-    // members it calls on itself (survey-pieces §1.2). CheckWaybill, AddEvent, DeleteEvent,
+    // members it calls on itself. CheckWaybill, AddEvent, DeleteEvent,
     // loadOneWaybill, GetNextNo, GetNextWaybillNo, txtAmount_Leave (SumData) and
     // cbgoodsAmountAdvanceType1_Click come from the older UCCanvassion; LoadData and ResetForWaybill
     // follow its LoadData and addClick, SetWaybillControl its SetCtrlEnabled.
