@@ -38,7 +38,7 @@ namespace Utils
         }
 
         /// <summary>Writes key=value into the section (replacing the key's line, adding the section if missing).</summary>
-        public void Writue(string section, string key, string value)
+        public void Write(string section, string key, string value)
         {
             List<string> lines = File.Exists(path) ? new List<string>(File.ReadAllLines(path, Encoding.UTF8)) : new List<string>();
             string current = null;

@@ -52,8 +52,8 @@ namespace TMS.BalancePay
                 }
             }
             IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-            string anhao = ifile.ReadValue("余额付", "余额付");
-            if (Public.IsNullOrEmpty(anhao))
+            string savedPassword = ifile.ReadValue("余额付", "余额付");
+            if (Public.IsNullOrEmpty(savedPassword))
             {
                 tbP1.Focus();
                 tbP1.SelectionStart = 0;
@@ -62,7 +62,7 @@ namespace TMS.BalancePay
             zgPanel3.Enabled = false;
             tbP6.ReadOnly = tbP5.ReadOnly = tbP4.ReadOnly = tbP3.ReadOnly = tbP2.ReadOnly = tbP1.ReadOnly = true;
             cbNoPassWord.Checked = true;
-            Pay(anhao);
+            Pay(savedPassword);
         }
 
         private void tbP1_TextChanged(object sender, EventArgs e)
@@ -109,8 +109,8 @@ namespace TMS.BalancePay
         {
             #region 修改密码校验
             IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-            string anhao = ifile.ReadValue("余额付", "余额付");
-            if (Public.IsNullOrEmpty(anhao))
+            string savedPassword = ifile.ReadValue("余额付", "余额付");
+            if (Public.IsNullOrEmpty(savedPassword))
             {
                 if (string.IsNullOrEmpty(tbP1.Text.Trim()) || string.IsNullOrEmpty(tbP2.Text.Trim()) ||
                     string.IsNullOrEmpty(tbP3.Text.Trim()) || string.IsNullOrEmpty(tbP4.Text.Trim()) ||
@@ -119,10 +119,10 @@ namespace TMS.BalancePay
                     ClientHelper.ShowMsg("请输入六位数密码");
                     return;
                 }
-                anhao = tbP1.Text.Trim() + tbP2.Text.Trim() + tbP3.Text.Trim() + tbP4.Text.Trim() + tbP5.Text.Trim() + tbP6.Text.Trim();
+                savedPassword = tbP1.Text.Trim() + tbP2.Text.Trim() + tbP3.Text.Trim() + tbP4.Text.Trim() + tbP5.Text.Trim() + tbP6.Text.Trim();
             }
             #endregion
-            Pay(anhao);
+            Pay(savedPassword);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -183,7 +183,7 @@ namespace TMS.BalancePay
                 if (cbNoPassWord.Checked == true)
                 {
                     IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-                    ifile.Writue("余额付", "余额付", password);
+                    ifile.Write("余额付", "余额付", password);
                 }
                 DialogResult = DialogResult.OK;
             }
@@ -216,7 +216,7 @@ namespace TMS.BalancePay
                     {
                         ClientHelper.ShowError(hr.Message);
                         IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-                        ifile.Writue("余额付", "余额付", "");
+                        ifile.Write("余额付", "余额付", "");
                         zgPanel3.Enabled = true;
                         tbP6.ReadOnly = tbP5.ReadOnly = tbP4.ReadOnly = tbP3.ReadOnly = tbP2.ReadOnly = tbP1.ReadOnly = false;
                         tbP1.Text = tbP2.Text = tbP3.Text = tbP4.Text = tbP5.Text = tbP6.Text = "";

@@ -36,8 +36,8 @@ namespace TMS.Canvassion
                 return;
             }
             IniHelper helper = new IniHelper(dir + "/" + appname + ".ini");              
-            helper.Writue("默认付款方式", "寄方付", cbSendPay.Checked ? "是" : "否");
-            helper.Writue("默认付款方式", "收方付", cbReceivePay.Checked ? "是" : "否");
+            helper.Write("默认付款方式", "寄方付", cbSendPay.Checked ? "是" : "否");
+            helper.Write("默认付款方式", "收方付", cbReceivePay.Checked ? "是" : "否");
 
             #region 开单检索参数
             List<string> guides = new List<string>();
@@ -51,11 +51,11 @@ namespace TMS.Canvassion
                     guides.Add(item.Tag.ToString());
                 }
             }
-            helper.Writue("开单检索项", "开单检索项", string.Join(",", guides.ToArray()));
+            helper.Write("开单检索项", "开单检索项", string.Join(",", guides.ToArray()));
             #endregion
 
             #region 基础设置
-            helper.Writue("开单检索项", "电话起始位数", txtBeginCharIndex.Text);
+            helper.Write("开单检索项", "电话起始位数", txtBeginCharIndex.Text);
             // Tag holds the value read at load time, so the notice appears only when the digit
             // count differs from what the open order-entry screen is using.
             if (txtBeginCharIndex.Text != txtBeginCharIndex.Tag.ToString())

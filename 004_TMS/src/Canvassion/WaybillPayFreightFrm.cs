@@ -103,10 +103,10 @@ namespace TMS.Canvassion
                 this.btnUseCoupon.Enabled = false;
             // A missing coupon amount, pickup fee or insurance fee counts as 0.
             // Example: 100 - 20 + 5 + 3 = 88.
-            var amo = waybill.freightAmount - (waybill.couponAmount ?? 0) + (waybill.sinceFeeAmount ?? 0) + (waybill.insuredFeeAmount ?? 0);
-            if (amo > 0)//需要支付的大于0
+            var payableAmount = waybill.freightAmount - (waybill.couponAmount ?? 0) + (waybill.sinceFeeAmount ?? 0) + (waybill.insuredFeeAmount ?? 0);
+            if (payableAmount > 0)//需要支付的大于0
             {
-                lblAmount.Text = amo + "";
+                lblAmount.Text = payableAmount + "";
             }
             else
             {

@@ -95,10 +95,10 @@ namespace TMS.PackageMonthly
             }
             Dictionary<string, object> rs = hr.InfoToArray();
             // Expects countInfo and list in every successful reply; a missing key throws here.
-            Dictionary<string, object> rs1 = rs["countInfo"] as Dictionary<string, object>;
-            lb1.Text = "用户数：" + rs1["preTotalCount"];
-            lb2.Text = "包件金额合计：" + rs1["preTotalMoney"];
-            lb3.Text = "已使用运单数：" + rs1["preTotalUse"];
+            Dictionary<string, object> countInfo = rs["countInfo"] as Dictionary<string, object>;
+            lb1.Text = "用户数：" + countInfo["preTotalCount"];
+            lb2.Text = "包件金额合计：" + countInfo["preTotalMoney"];
+            lb3.Text = "已使用运单数：" + countInfo["preTotalUse"];
             zgPager1.RecordCount = ObjectDo.ObjectToInt(rs["totalRecord"]);//总数据量
             DataTable dt = JsonHelper.ToObject<DataTable>(rs["list"]);
             //转换数据

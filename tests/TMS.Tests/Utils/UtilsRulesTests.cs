@@ -183,10 +183,10 @@ namespace TMS.Tests.UtilsTests
             {
                 IniHelper ini = new IniHelper(path);
                 Assert.Equal("", ini.ReadValue("默认付款方式", "寄方付"));
-                ini.Writue("默认付款方式", "寄方付", "是");
-                ini.Writue("余额付", "余额付", "123456");
-                ini.Writue("默认付款方式", "收方付", "否");
-                ini.Writue("默认付款方式", "寄方付", "否");
+                ini.Write("默认付款方式", "寄方付", "是");
+                ini.Write("余额付", "余额付", "123456");
+                ini.Write("默认付款方式", "收方付", "否");
+                ini.Write("默认付款方式", "寄方付", "否");
                 IniHelper again = new IniHelper(path);
                 Assert.Equal("否", again.ReadValue("默认付款方式", "寄方付"));
                 Assert.Equal("否", again.ReadValue("默认付款方式", "收方付"));

@@ -280,13 +280,13 @@ namespace TMS.Dispatch.Local
 
             //Keys.F7是导出快捷键
 
-            int center2 = 0x0100;
+            int WM_KEYDOWN = 0x0100;
             // 0x0100 and 0x0104 are the Windows key-down and system-key-down messages; shortcuts
             // fire only on key press, not on release.
-            int center1 = 0x0104;
+            int WM_SYSKEYDOWN = 0x0104;
             bool returnBool = false;
 
-            if (msg.Msg == center2 || msg.Msg == center1)
+            if (msg.Msg == WM_KEYDOWN || msg.Msg == WM_SYSKEYDOWN)
             {
                 switch (keyData)
                 {
