@@ -518,7 +518,7 @@ namespace TMS
                     // swallowed, so the customer reload above still counts and the timer keeps
                     // running.
                     SysFunc.LoaddtSenderAnddtReceiver();
-                    RefrashUCCanvassionCBS();//表格数据自动刷新
+                    RefreshCanvassionCustomers();//表格数据自动刷新
                 }
                 catch  
                 { 

@@ -53,25 +53,25 @@ namespace TMS
                                     break;
                                 case SocketHelper.SocketSendType.New:
                                     TMS.CodeHelper.GuestHelper.UpdateGuestDataTable(tempMessage.Message);
-                                    RefrashUCCanvassionCBS();
+                                    RefreshCanvassionCustomers();
                                     break;
                                 case SocketHelper.SocketSendType.Update:
                                     TMS.CodeHelper.GuestHelper.UpdateGuestDataTable(tempMessage.Message);
-                                    RefrashUCCanvassionCBS();
+                                    RefreshCanvassionCustomers();
                                     break;
                                 case SocketHelper.SocketSendType.Delete:
                                     TMS.CodeHelper.GuestHelper.DeleteGuestDataTable(tempMessage.Message);
-                                    RefrashUCCanvassionCBS();
+                                    RefreshCanvassionCustomers();
                                     break;
                                 case SocketHelper.SocketSendType.StateClose:
                                     // State 0 marks the listed customers closed and state 1 marks
                                     // them open.
                                     TMS.CodeHelper.GuestHelper.UpdateGuestState(tempMessage.Message, 0);
-                                    RefrashUCCanvassionCBS();
+                                    RefreshCanvassionCustomers();
                                     break;
                                 case SocketHelper.SocketSendType.StateOpen:
                                     TMS.CodeHelper.GuestHelper.UpdateGuestState(tempMessage.Message, 1);
-                                    RefrashUCCanvassionCBS();
+                                    RefreshCanvassionCustomers();
                                     break;
 
                                 ///上传日志
@@ -178,11 +178,11 @@ namespace TMS
             }
         }
         //刷新揽件界面寄件人/收件人数据源
-        public void RefrashUCCanvassionCBS()
+        public void RefreshCanvassionCustomers()
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new Action(RefrashUCCanvassionCBS));
+                BeginInvoke(new Action(RefreshCanvassionCustomers));
                 return;
             }
             if (menuBar.MenuControlList.ContainsKey("UCCanvassionNew"))

@@ -124,7 +124,7 @@ namespace TMS
                         var dr = lcf.ShowDialog();
                         if (dr == DialogResult.OK)
                         {
-                            RefrashUCCanvassionCBS();
+                            RefreshCanvassionCustomers();
                         }
                     }
                     break;

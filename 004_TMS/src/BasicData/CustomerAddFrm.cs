@@ -120,7 +120,7 @@ namespace TMS.BasicData
             if (main != null)
             {
                 main.SendSocketByGuestID(SocketHelper.SocketSendType.New, id);
-                main.RefrashUCCanvassionCBS();
+                main.RefreshCanvassionCustomers();
             }
             ClientHelper.ShowMsg("新增成功");
             DialogResult = DialogResult.OK;

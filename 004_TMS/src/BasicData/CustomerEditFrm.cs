@@ -143,7 +143,7 @@ namespace TMS.BasicData
             if (main != null)
             {
                 main.SendSocketByGuestID(SocketHelper.SocketSendType.Update, id);
-                main.RefrashUCCanvassionCBS();
+                main.RefreshCanvassionCustomers();
             }
             ClientHelper.ShowMsg("修改成功");
             DialogResult = DialogResult.OK;

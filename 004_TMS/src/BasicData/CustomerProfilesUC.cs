@@ -302,7 +302,7 @@ namespace TMS.BasicData
                     SQLiteHelper.ExecuteNonQuery(string.Format("update dtGuest set isOpen = 0 where id in ({0}) ", ToIdList(ids)), new object[0]);
                     TMS.CodeHelper.GuestHelper.UpdateGuestState(ids, 0);
                     ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.StateClose, ids);
-                    ((MainForm)this.ParentForm).RefrashUCCanvassionCBS();
+                    ((MainForm)this.ParentForm).RefreshCanvassionCustomers();
                     ClientHelper.ShowMsg(result.Message);
                     BindData();
                 }
@@ -342,7 +342,7 @@ namespace TMS.BasicData
                     SQLiteHelper.ExecuteNonQuery(string.Format("update dtGuest set isOpen = 1 where id in ({0}) ", ToIdList(ids)), new object[0]);
                     TMS.CodeHelper.GuestHelper.UpdateGuestState(ids, 1);
                     ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.StateOpen, ids);
-                    (this.ParentForm as MainForm).RefrashUCCanvassionCBS();
+                    (this.ParentForm as MainForm).RefreshCanvassionCustomers();
                     ClientHelper.ShowMsg(result.Message);
                     BindData();
                 }
@@ -431,7 +431,7 @@ namespace TMS.BasicData
                 if (result != null && result.Success)
                 {
                     TMS.CodeHelper.GuestHelper.UpdateGuestDataTable(checkedRow.Cells["customerId"].Value.ToString());
-                    (this.ParentForm as MainForm).RefrashUCCanvassionCBS();
+                    (this.ParentForm as MainForm).RefreshCanvassionCustomers();
                     ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.Update, checkedRow.Cells["customerId"].Value.ToString());
                     ClientHelper.ShowMsg("更新成功");
                     BindData();
@@ -516,7 +516,7 @@ namespace TMS.BasicData
                     {
                         TMS.CodeHelper.GuestHelper.DeleteGuestDataTable(ids);
                         ((MainForm)this.ParentForm).SendSocketByGuestID(SocketHelper.SocketSendType.Delete, ids);
-                        ((MainForm)this.ParentForm).RefrashUCCanvassionCBS();
+                        ((MainForm)this.ParentForm).RefreshCanvassionCustomers();
                     }
                     catch
                     {

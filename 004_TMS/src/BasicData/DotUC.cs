@@ -81,10 +81,10 @@ namespace TMS.BasicData
             zgPager1.RecordCount = ObjectDo.ObjectToInt(dicData["totalRecord"]);
             // countInfo is optional in the response; when it is missing or is not a dictionary,
             // the count label falls back to 0 instead of throwing.
-            Dictionary<string, object> ssss = dicData.ContainsKey("countInfo") ? dicData["countInfo"] as Dictionary<string, object> : null;
-            if (ssss != null)
+            Dictionary<string, object> countInfo = dicData.ContainsKey("countInfo") ? dicData["countInfo"] as Dictionary<string, object> : null;
+            if (countInfo != null)
             {
-                lb1.Text = "用户数量：" + ssss["totalNum"];
+                lb1.Text = "用户数量：" + countInfo["totalNum"];
             }
             else
             {
