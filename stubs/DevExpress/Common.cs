@@ -1,5 +1,5 @@
 // Stands in for DevExpress (not served, not rebuilt): one assembly with only the types and members the other-version
-// client (004_TMS/Logix) uses, each over the nearest WinForms control doing the real work. Skins and look-and-feel are
+// client (TMS/Logix) uses, each over the nearest WinForms control doing the real work. Skins and look-and-feel are
 // names kept and nothing more. This file: appearance, look-and-feel, skins, data-controller and nav-bar pieces.
 using System;
 using System.Drawing;

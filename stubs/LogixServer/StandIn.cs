@@ -1,6 +1,6 @@
 // The application-server stand-in: it stands in for the other-version client's application server, which cannot be had
 // here (it is not the real server). An HttpListener on 127.0.0.1 answers UIProxy's calls in the wire format documented
-// at the top of 004_TMS/Logix/GUI/UIProxy.cs: POST /<call> with a JSON body. The four Execute* calls run a method of a
+// at the top of TMS/Logix/GUI/UIProxy.cs: POST /<call> with a JSON body. The four Execute* calls run a method of a
 // module, a class of LogixServer.Modules named as the module (Modules/<Module>.cs, deriving from Module); the other
 // calls are the methods of AppServer (Calls.cs). Every answer is computed from the tables (Db.cs, SQLite in memory,
 // created and filled from seed.sql at start) and the call; the client's Oracle SQL runs after OracleSql's rewrites.

@@ -1,5 +1,5 @@
 // The SQL Server stand-in's database (not SQL Server): SQLite in memory (Microsoft.Data.Sqlite over the system's
-// libsqlite3), built at start from the site's script (004_TMS/Web/App_Data/TMS.sql). The script's batches are split
+// libsqlite3), built at start from the site's script (TMS/Web/App_Data/TMS.sql). The script's batches are split
 // on GO lines; a CREATE PROCEDURE batch is kept as a procedure (its name, declared parameters and body), every other
 // batch runs on SQLite as it is. A call runs the body's statements with the call's arguments converted to the
 // declared types, as SQL Server converts them; a batch that is only a procedure's name calls that procedure.

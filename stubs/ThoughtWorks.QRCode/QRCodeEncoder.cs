@@ -1,5 +1,5 @@
 // Stand-in for ThoughtWorks.QRCode (not served by NuGet): only the encoder member that
-// 004_TMS/src/CodeHelper/QRCodeHelper.cs calls, handing the real encoding to the QRCoder package.
+// TMS/src/CodeHelper/QRCodeHelper.cs calls, handing the real encoding to the QRCoder package.
 using System.Drawing;
 using System.IO;
 using System.Text;
