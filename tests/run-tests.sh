@@ -9,7 +9,7 @@ LOG="${TMS_TEST_LOG:-/tmp/tms-tests.log}"
 set +e
 
 # Runs the tests the arguments select into the log file $1. Every MainForm a test opens leaves its
-# push-channel receive loop running (it never ends in the program either), and Mono may then hang
+# push-channel receive loop running (it ends only when its socket closes or is replaced), and Mono may then hang
 # unloading the test domain after the last test; libgdiplus may also abort the process (a font freed by
 # the finalizer while another is made) and Mono's crash report may then hang. Once the runner says
 # "Finished:" or reports a native crash, it gets a minute to exit before it is stopped; a run whose log
