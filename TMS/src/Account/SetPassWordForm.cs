@@ -227,7 +227,7 @@ string.IsNullOrEmpty(tb2P6.Text.Trim()))
             argv.Add("account", SysData.User.account);
 
 
-            var x = HttpUtils.HttpGet(AppConfig.HostAdd + "api/app/account/password/edit", argv.ArrayToString(), "");
+            var x = HttpUtils.HttpPost(AppConfig.HostAdd + "api/app/account/password/edit", argv.EncryptionToString());
             if (x != null && x.Success)
             {
                 this.DialogResult = DialogResult.OK;

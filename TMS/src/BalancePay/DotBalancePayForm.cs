@@ -176,7 +176,7 @@ namespace TMS.BalancePay
             HttpResult hr = new HttpResult();
             LoadingFormHelper.AsyncAction(this, () =>
                 {
-                    hr = HttpUtils.HttpGet(GetUrl, pars.ArrayToString());
+                    hr = HttpUtils.HttpPost(GetUrl, pars.EncryptionToString());
                 }, "正在支付，请稍候...");
             if (hr != null && hr.Success)
             {

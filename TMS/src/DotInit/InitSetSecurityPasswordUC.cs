@@ -44,7 +44,7 @@ namespace TMS.DotInit
             Utils.Pars pars = new Utils.Pars();
             pars.Add("password", newPassword);
             pars.Add("account", SysData.User.account);
-            var result = Utils.HttpUtils.HttpGet(Utils.AppConfig.HostAdd + url, pars.ArrayToString(), "");
+            var result = Utils.HttpUtils.HttpPost(Utils.AppConfig.HostAdd + url, pars.EncryptionToString());
 
             if (result == null)
             {

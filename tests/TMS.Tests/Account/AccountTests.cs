@@ -90,6 +90,8 @@ namespace TMS.Tests.Account
             using (StandIn server = Session.Login("clerk"))
             {
                 List<string> messages = new List<string>();
+                System.IO.StringWriter requests = new System.IO.StringWriter();
+                server.Log = System.IO.TextWriter.Synchronized(requests);
                 AccountUC page = Open(new AccountUC(), Answer((typeof(SetPassWordForm), form =>
                         {
                             SetPassWordForm pw = (SetPassWordForm)form;
@@ -106,6 +108,7 @@ namespace TMS.Tests.Account
                 Assert.Equal("请输入六位安全密码", messages[0]);
                 Assert.Contains("数字", messages[1]);
                 Assert.Equal("246810", Account(server, "A10002").Str("payPassword"));
+                Assert.Matches(@"POST /\S*api/app/account/password/edit", requests.ToString()); // not in the address
             }
         }
 

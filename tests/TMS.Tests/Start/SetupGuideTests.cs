@@ -60,6 +60,8 @@ namespace TMS.Tests.Start
                         Assert.Equal(4, init.step);
 
                         InitSetSecurityPasswordUC password = Session.Find<InitSetSecurityPasswordUC>(init, "initSetSecurityPasswordUC");
+                        StringWriter requests = new StringWriter();
+                        server.Log = TextWriter.Synchronized(requests);
                         foreach (string box in new[] { "tbP", "tb2P" })
                         {
                             for (int i = 1; i <= 6; i++)
@@ -69,6 +71,8 @@ namespace TMS.Tests.Start
                         }
                         Assert.Empty(Session.Answering(() => Session.Click(password, "btnNext")));
                         Assert.Equal(5, init.step);
+                        // the password goes in the request's body, not in its address
+                        Assert.Matches(@"POST /\S*api/app/account/password/edit", requests.ToString());
 
                         Session.Click(Session.Find<InitDoneUC>(init, "initDoneUC"), "btnLogIn");
                     }

@@ -45,7 +45,7 @@ namespace TMS.Canvassion.BalancePay
             HttpResult hr = null;
             LoadingFormHelper.AsyncAction(this, () =>
             {
-                hr = HttpUtils.HttpGet(AppConfig.HostTMS + "api/tms/pc/waybill/payBySurplus", pars.ArrayToString(), "");
+                hr = HttpUtils.HttpPost(AppConfig.HostTMS + "api/tms/pc/waybill/payBySurplus", pars.EncryptionToString());
             }, "正在支付，请稍候...");
             if (hr != null && hr.Success)
             {
