@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using TMS;
 using TMS.Control.Control;
@@ -52,7 +54,7 @@ namespace TMS.BalancePay
                 }
             }
             IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-            string savedPassword = ifile.ReadValue("余额付", "余额付");
+            string savedPassword = Unprotect(ifile.ReadValue("余额付", "余额付"));
             if (Public.IsNullOrEmpty(savedPassword))
             {
                 tbP1.Focus();
@@ -109,7 +111,7 @@ namespace TMS.BalancePay
         {
             #region 修改密码校验
             IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-            string savedPassword = ifile.ReadValue("余额付", "余额付");
+            string savedPassword = Unprotect(ifile.ReadValue("余额付", "余额付"));
             if (Public.IsNullOrEmpty(savedPassword))
             {
                 if (string.IsNullOrEmpty(tbP1.Text.Trim()) || string.IsNullOrEmpty(tbP2.Text.Trim()) ||
@@ -183,7 +185,7 @@ namespace TMS.BalancePay
                 if (cbNoPassWord.Checked == true)
                 {
                     IniHelper ifile = new IniHelper(dir + "/" + appname + ".ini");
-                    ifile.Write("余额付", "余额付", password);
+                    ifile.Write("余额付", "余额付", Protect(password));
                 }
                 DialogResult = DialogResult.OK;
             }
@@ -225,6 +227,25 @@ namespace TMS.BalancePay
                     }
                 }
                 ClientHelper.ShowError(hr == null ? "支付失败" : hr.Message);
+            }
+        }
+
+        /// <summary>The remembered password is kept in the ini encrypted for the Windows user (DPAPI).</summary>
+        static string Protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>Decrypts what Protect kept; a password an older version saved in plain text is read as it is.</summary>
+        static string Unprotect(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return saved;
             }
         }
 

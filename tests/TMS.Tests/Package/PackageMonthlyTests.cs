@@ -72,18 +72,27 @@ namespace TMS.Tests.Package
                 Assert.Equal(30, bill.Long("totalDay"));
                 Assert.Contains(bill.Str("no"), Session.Column(grid, "no"));
 
-                // audit, paid from the dot's balance (admin's account A10001, password 123456)
+                // audit, paid from the dot's balance (admin's account A10001, password 123456), the password remembered
                 Row account = server.Data["accounts"].First(a => a.Str("account") == "A10001");
                 decimal before = Convert.ToDecimal(account["extractAmount"]);
                 Select(grid, bill.Str("no"));
                 Session.Answering(() => Session.Call(page, "dgvResult_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, grid.CurrentRow.Index)), onForm: f =>
                 {
                     if (f is PackageMonthlyEditForm edit) Later(edit, () => Session.Click(edit, "btnCheck"));
-                    else PayByBalance(f, "123456");
+                    else
+                    {
+                        if (f is BalancePay.DotBalancePayForm) Session.Find<CheckBox>(f, "cbNoPassWord").Checked = true;
+                        PayByBalance(f, "123456");
+                    }
                 });
                 Assert.True((bool)bill["checkFlag"]);
                 Assert.Equal("1", bill.Str("payStatus"));
                 Assert.Equal(before - 450m, Convert.ToDecimal(account["extractAmount"]));
+                IniHelper ini = new IniHelper(Public.AppPath() + "/" + Public.AppName() + ".ini");
+                string remembered = ini.ReadValue("余额付", "余额付");
+                ini.Write("余额付", "余额付", "");
+                Assert.NotEqual("", remembered);
+                Assert.DoesNotContain("123456", remembered); // not kept in plain text
 
                 // adjust (数据调整): a later end date, then the history shows the change
                 Select(grid, bill.Str("no"));
