@@ -7,7 +7,7 @@ namespace TMS
 {
     public class MySQLDatabaseIntegration
     {
-        private string connectionString = "Server=localhost; database=tms; UID=root; password=";
+        private string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["tms"].ConnectionString;
 
         /// <summary>
         /// Returns whatever rows were read before an error, so a failure partway through gives a
