@@ -29,6 +29,15 @@ namespace WMS
 	
 		protected void Page_Load(object sender, System.EventArgs e)
 		{
+			try
+			{
+				if(Session["UPower"].ToString()!="1") throw new Exception();
+			}
+			catch
+			{
+				Response.Write("您不是合法用户，请登录后再操作，<a href='default.aspx'>返回</a>");
+				Response.End();
+			}
 			if(!IsPostBack)
 			{
 				string strcn=ConfigurationSettings.AppSettings["dsn"];

@@ -33,6 +33,9 @@ namespace TMS.Tests.Web
             Assert.DoesNotContain("dgd_usermanage", clerk.Open("UserManage.aspx").Html);
             Assert.Contains("您不是合法用户", clerk.Html);
             Assert.Contains("您不是合法用户", clerk.Open("ContractCount.aspx").Html);
+            Assert.DoesNotContain("tbx_uname", clerk.Open("usermodify.aspx?uid=admin").Html);
+            Assert.Contains("您不是合法用户", clerk.Html);
+            Assert.Contains("您不是合法用户", clerk.Open("UserAdd.aspx").Html);
         }
 
         [Fact]
