@@ -392,6 +392,10 @@ namespace TMS.Canvassion
         private void cbinsuredFeeAmount_CheckedChanged(object sender, EventArgs e)
         {
             txtinsuredFeeAmount.Enabled = cbinsuredFeeAmount.Checked;
+            if (!cbinsuredFeeAmount.Checked)
+            {
+                txtinsuredFeeAmount.Text = "0";
+            }
         }
 
         /// <summary>

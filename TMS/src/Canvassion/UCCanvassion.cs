@@ -323,9 +323,12 @@ namespace TMS.Canvassion
                 //保险费
                 if (cbinsuredFeeAmount.Checked)
                 {
-                    // When the box is unchecked, insuredFeeAmount keeps its value: the stored
-                    // waybill's when editing, or the model default for a new one.
                     waybill.insuredFeeAmount = ObjectDo.ObjectToDecimal(txtinsuredFeeAmount.Text, decimal.Zero);
+                }
+                else
+                {
+                    // When the box is unchecked, the waybill carries no insurance fee.
+                    waybill.insuredFeeAmount = 0;
                 }
                 //提货费
                 waybill.sinceFeeAmount = ObjectDo.ObjectToDecimal(txtsinceFeeAmount.Text, decimal.Zero);

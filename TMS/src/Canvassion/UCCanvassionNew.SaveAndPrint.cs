@@ -292,11 +292,14 @@ namespace TMS.Canvassion
                 // Check used for the fee rule.
                 waybill.freightAmount = Utils.Public.StrToDecimalX(tbOldFreightAmount.Text);
                 waybill.sumAmount = ObjectDo.ObjectToDecimal(tbSumAmount.Text, 0);
-                // With the insurance box unchecked, insuredFeeAmount is left as it was: unset for
-                // a new waybill, the server value when editing.
+                // With the insurance box unchecked, the waybill carries no insurance fee.
                 if (cbinsuredFeeAmount.Checked)
                 {
                     waybill.insuredFeeAmount = ObjectDo.ObjectToDecimal(txtinsuredFeeAmount.Text, 0);
+                }
+                else
+                {
+                    waybill.insuredFeeAmount = 0;
                 }
                 waybill.sinceFeeAmount = ObjectDo.ObjectToDecimal(txtsinceFeeAmount.Text, 0);
                 waybill.payType = getPayType();
@@ -572,11 +575,11 @@ namespace TMS.Canvassion
         {
             if (Public.ObjToStr(SysData.Store.id) == destinationStoreId)
             {
-                if (this.cbMonthly.Checked == true)
+                if (this.cbMonthly.Checked == true || this.cbRecMonthly.Checked == true)
                 {
                     return 1;
                 }
-                else if (this.cbPre.Checked == true)
+                else if (this.cbPre.Checked == true || this.cbRecPre.Checked == true)
                 {
                     return 2;
                 }

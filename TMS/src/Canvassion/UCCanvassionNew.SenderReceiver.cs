@@ -769,8 +769,8 @@ namespace TMS.Canvassion
         {
             try
             {
-                // Settlement flags apply only under sender pay; otherwise all four boxes are
-                // cleared and nothing is requested.
+                // Settlement flags are asked for the paying customer (the sender under sender
+                // pay, the receiver under receiver pay); with neither all four boxes are cleared.
                 string senderId = "";
                 string areaId = "";
                 int goodsCount = 0;
@@ -779,6 +779,10 @@ namespace TMS.Canvassion
                 {
                     senderId = WaybillSender.guestNo;
                 }
+                else if (cbReceiverPay.Checked)
+                {
+                    senderId = WaybillReceiver.guestNo;
+                }
                 else
                 {
                     cbMonthly.Checked = cbPre.Checked = cbRecMonthly.Checked = cbRecPre.Checked = false;
@@ -786,7 +790,7 @@ namespace TMS.Canvassion
                 }
                 areaId = WaybillSender.areaId;
                 goodsCount = ObjectDo.ObjectToInt(tbGoodsQuantity.Text, 0);
-                // The server is asked only with a sender guestNo, a non-empty area and a positive
+                // The server is asked only with a payer guestNo, a non-empty area and a positive
                 // quantity; a quantity that does not parse counts as 0, so the call is skipped and
                 // the boxes keep their state.
                 if (!Public.IsNullOrEmpty(senderId) && areaId != "" && goodsCount > 0)
@@ -855,9 +859,13 @@ namespace TMS.Canvassion
         /// </summary>
         private void cbinsuredFeeAmount_CheckedChanged(object sender, EventArgs e)
         {
-            // The insured amount is editable only while insurance is ticked; the value itself is
-            // not cleared here.
+            // The insured amount is editable only while insurance is ticked; unticked, it is 0, so
+            // the total no longer counts it.
             txtinsuredFeeAmount.Enabled = cbinsuredFeeAmount.Checked;
+            if (!cbinsuredFeeAmount.Checked)
+            {
+                txtinsuredFeeAmount.Text = "0";
+            }
         }
 
         #endregion

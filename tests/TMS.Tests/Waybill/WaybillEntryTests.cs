@@ -118,6 +118,49 @@ namespace TMS.Tests.Waybill
             }
         }
 
+        // Under receiver pay the receiver's running monthly bill (G0001's) is asked for and the waybill paid by it.
+        [Fact]
+        public void A_receiver_with_a_monthly_bill_pays_a_receiver_paid_waybill_monthly()
+        {
+            using (StandIn server = Session.Login("admin"))
+            {
+                UCCanvassionNew page = OpenEntry(out MainForm main);
+                Pick(page, "cbsSender", "G0002");
+                Goods(page, "茶具", "2", "20", "cbReceiverPay");
+                Pick(page, "cbsReceiver", "G0001");
+                Assert.True(Session.Find<CheckBox>(page, "cbRecMonthly").Checked);
+
+                Check(page, Close);
+                Row saved = server.Data["waybills"].Single(w => w.Str("goodsName") == "茶具");
+                Assert.Equal(2, saved.Int("payType"));
+                Assert.Equal(1, saved.Int("paymentType"));
+                main.Close();
+            }
+        }
+
+        // An order with an insurance fee, priced with the insurance unticked: neither the waybill nor its total keeps the fee.
+        [Fact]
+        public void Unticking_the_insurance_of_an_order_removes_its_insurance_fee()
+        {
+            using (StandIn server = Session.Login("admin"))
+            {
+                Row order = server.Data["waybills"].Single(w => w.Str("no") == "100011");
+                order["insuredFeeAmount"] = 2m;
+                OpenEntry(out MainForm main);
+                main.ShowWaybill("100011");
+                UCCanvassionNew page = Entry(main);
+                ZGCheckBox insured = Session.Find<ZGCheckBox>(page, "cbinsuredFeeAmount");
+                Assert.True(insured.Checked);
+                insured.Checked = false;
+                Session.Find<TextBox>(page, "tbOldFreightAmount").Text = "30";
+
+                Check(page, Close);
+                Assert.Equal(0m, decimal.Parse(order.Str("insuredFeeAmount")));
+                Assert.Equal(30m, decimal.Parse(order.Str("sumAmount")));
+                main.Close();
+            }
+        }
+
         [Fact]
         public void A_waybill_without_goods_name_is_refused_with_the_screens_message()
         {
