@@ -363,23 +363,23 @@ namespace TMS
 
 		private void btnTest_Click(object sender, EventArgs e)
 		{
-			SmtpClient client = new SmtpClient();
-			client.DeliveryMethod = SmtpDeliveryMethod.Network;
-			client.EnableSsl = false;
-			client.Host = this.txtSmtp.Text;
-			client.Port = 25;
-			client.Credentials = new System.Net.NetworkCredential(this.txtAddress.Text, this.txtPwd.Text);
-			MailMessage mailMessage = new MailMessage();
-			mailMessage.Priority = MailPriority.High;
-			mailMessage.From = new MailAddress(this.txtAddress.Text, this.txtName.Text, Encoding.GetEncoding(936));
-			mailMessage.To.Add(this.txtAddress.Text);
-			mailMessage.Subject = "TMS邮件测试";
-			mailMessage.SubjectEncoding = Encoding.GetEncoding(936);
-			mailMessage.IsBodyHtml = true;
-			mailMessage.BodyEncoding = Encoding.GetEncoding(936);
-			mailMessage.Body = "TMS发邮件设置测试";
 			try
 			{
+				SmtpClient client = new SmtpClient();
+				client.DeliveryMethod = SmtpDeliveryMethod.Network;
+				client.EnableSsl = false;
+				client.Host = this.txtSmtp.Text;
+				client.Port = 25;
+				client.Credentials = new System.Net.NetworkCredential(this.txtAddress.Text, this.txtPwd.Text);
+				MailMessage mailMessage = new MailMessage();
+				mailMessage.Priority = MailPriority.High;
+				mailMessage.From = new MailAddress(this.txtAddress.Text, this.txtName.Text, Encoding.GetEncoding(936));
+				mailMessage.To.Add(this.txtAddress.Text);
+				mailMessage.Subject = "TMS邮件测试";
+				mailMessage.SubjectEncoding = Encoding.GetEncoding(936);
+				mailMessage.IsBodyHtml = true;
+				mailMessage.BodyEncoding = Encoding.GetEncoding(936);
+				mailMessage.Body = "TMS发邮件设置测试";
 				client.Send(mailMessage);
 				MessageBox.Show("测试通过", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}

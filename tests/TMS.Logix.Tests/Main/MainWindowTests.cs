@@ -211,6 +211,8 @@ namespace TMS.Logix.Tests.Main
                     RunAs(server, "dd", main => messages = Answering(() => SystemMenu(main, "发邮件设置"), form =>
                     {
                         Find<Control>(form, "txtSmtp").Text = "127.0.0.1";
+                        Find<Control>(form, "txtAddress").Text = "";
+                        Find<Button>(form, "btnTest").PerformClick(); // no address: reported, not thrown
                         Find<Control>(form, "txtAddress").Text = "dd@tms.example";
                         Find<Control>(form, "txtName").Text = "张调度";
                         Find<Button>(form, "btnTest").PerformClick();
@@ -221,7 +223,7 @@ namespace TMS.Logix.Tests.Main
                 {
                     if (!smtp.HasExited) smtp.Kill();
                 }
-                Assert.Equal(new[] { "测试通过" }, messages);
+                Assert.Equal(new[] { "测试不通过", "测试通过" }, messages);
                 Assert.Contains("b'To: dd@tms.example'", File.ReadAllText(mails));
                 Assert.Equal("127.0.0.1", TMS.Model.SystemSetting.sendEmailSmtp);
             }
